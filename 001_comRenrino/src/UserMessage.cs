@@ -1256,4 +1256,136 @@ namespace com.Renrino {
             return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
     }
+    
+    /// <summary>
+    /// One day of the daily reward table. day and chip are required; resource is optional and is
+    /// left off the wire while it is an empty string.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"ConfigDayDailyReward")]
+    public class ConfigDayDailyReward : global::ProtoBuf.IExtensible {
+        
+        private int _day;
+        
+        private long _chip;
+        
+        private string _resource = "";
+
+        private global::ProtoBuf.IExtension extensionObject;
+        
+        public ConfigDayDailyReward() {
+        }
+        
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=true, Name=@"day", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+        public int day {
+            get {
+                return this._day;
+            }
+            set {
+                this._day = value;
+            }
+        }
+        
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=true, Name=@"chip", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+        public long chip {
+            get {
+                return this._chip;
+            }
+            set {
+                this._chip = value;
+            }
+        }
+        
+        [global::System.ComponentModel.DefaultValueAttribute(@"")]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name=@"resource", DataFormat=global::ProtoBuf.DataFormat.Default)]
+        public string resource {
+            get {
+                return this._resource;
+            }
+            set {
+                this._resource = value;
+            }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+    
+    /// <summary>
+    /// A player's poker statistics. The four numbers are required; listCard is optional and is left
+    /// off the wire while it is an empty string.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::ProtoBuf.ProtoContractAttribute(Name=@"PokerStatistics")]
+    public class PokerStatistics : global::ProtoBuf.IExtensible {
+        
+        private float _winningRate;
+        
+        private long _highestChipWin;
+        
+        private long _totalGameWin;
+        
+        private long _totalWinChip;
+        
+        private string _listCard = "";
+
+        private global::ProtoBuf.IExtension extensionObject;
+        
+        public PokerStatistics() {
+        }
+        
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=true, Name=@"winningRate", DataFormat=global::ProtoBuf.DataFormat.FixedSize)]
+        public float winningRate {
+            get {
+                return this._winningRate;
+            }
+            set {
+                this._winningRate = value;
+            }
+        }
+        
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=true, Name=@"highestChipWin", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+        public long highestChipWin {
+            get {
+                return this._highestChipWin;
+            }
+            set {
+                this._highestChipWin = value;
+            }
+        }
+        
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=true, Name=@"totalGameWin", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+        public long totalGameWin {
+            get {
+                return this._totalGameWin;
+            }
+            set {
+                this._totalGameWin = value;
+            }
+        }
+        
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=true, Name=@"totalWinChip", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+        public long totalWinChip {
+            get {
+                return this._totalWinChip;
+            }
+            set {
+                this._totalWinChip = value;
+            }
+        }
+        
+        [global::System.ComponentModel.DefaultValueAttribute(@"")]
+        [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name=@"listCard", DataFormat=global::ProtoBuf.DataFormat.Default)]
+        public string listCard {
+            get {
+                return this._listCard;
+            }
+            set {
+                this._listCard = value;
+            }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
 }
