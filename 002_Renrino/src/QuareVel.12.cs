@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// read. Every Read accepts fields in any order. When a scalar field appears twice, the later value
 /// overwrites the earlier one. Fields the reader does not know are kept as extension data.
 /// </summary>
-public sealed class QuareVel : TypeModel {
+public sealed partial class QuareVel : TypeModel {
     /// <summary>
     /// The instance is built lazily on the first field header and registered with NoteObject before
     /// any value is stored, so the reader can track it. If the stream holds no fields at all, the
@@ -183,7 +183,7 @@ public sealed class QuareVel : TypeModel {
                     List<global::com.Renrino.PKTableInfoBean> target = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each element is read starting from null, so it becomes a new object.
-                    global::com.Renrino.PKTableInfoBean item = QuareVel.Read(null, source);
+                    global::com.Renrino.PKTableInfoBean item = QuareVel.Read((global::com.Renrino.PKTableInfoBean)null, source);
                     ProtoReader.EndSubItem(token, source);
                     target.Add(item);
                 }
@@ -541,7 +541,7 @@ public sealed class QuareVel : TypeModel {
                         // Each bet entry is read inside its own length-delimited sub-item, and the
                         // token must be closed before the next header is read.
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        global::com.Renrino.PKBetInfoBean item = QuareVel.Read(null, source);
+                        global::com.Renrino.PKBetInfoBean item = QuareVel.Read((global::com.Renrino.PKBetInfoBean)null, source);
                         ProtoReader.EndSubItem(token, source);
                         target.Add(item);
                     }

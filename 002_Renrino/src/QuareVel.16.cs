@@ -21,7 +21,7 @@ public sealed partial class QuareVel : TypeModel
 			// a plain varint it takes 10 bytes.
 			if(val != default(long))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val, writer);
 			}
 		}
@@ -29,7 +29,7 @@ public sealed partial class QuareVel : TypeModel
 			long val = obj.diamond;
 			if(val != default(long))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val, writer);
 			}
 		}
@@ -100,12 +100,12 @@ public sealed partial class QuareVel : TypeModel
 		{
 			long val = obj.chip;
 			// Always written, so a reader always receives an explicit chip, zero included.
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		}
 		{
 			int val = obj.gender;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -133,7 +133,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.level;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
@@ -141,7 +141,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.exp_current;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
@@ -149,7 +149,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.exp_total;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
@@ -157,7 +157,7 @@ public sealed partial class QuareVel : TypeModel
 			long val = obj.diamond;
 			if(val != default(long))
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val, writer);
 			}
 		}
@@ -275,7 +275,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.gender;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
@@ -283,7 +283,7 @@ public sealed partial class QuareVel : TypeModel
 			long val = obj.registerDate;
 			if(val != default(long))
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val, writer);
 			}
 		}
@@ -291,7 +291,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.language;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
@@ -307,7 +307,7 @@ public sealed partial class QuareVel : TypeModel
 			long val = obj.chip;
 			if(val != default(long))
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val, writer);
 			}
 		}
@@ -325,7 +325,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.expCurrent;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
@@ -333,7 +333,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.level;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
@@ -341,7 +341,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.expTotal;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
@@ -349,7 +349,7 @@ public sealed partial class QuareVel : TypeModel
 			long val = obj.diamond;
 			if(val != default(long))
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val, writer);
 			}
 		}
@@ -381,7 +381,7 @@ public sealed partial class QuareVel : TypeModel
 			{
 				foreach(int item in val)
 				{
-					ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
@@ -536,7 +536,7 @@ public sealed partial class QuareVel : TypeModel
 						// Packed form: a single length-delimited block holding back-to-back
 						// varints, read until the block ends.
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							pmOn.Add(reader.ReadInt32());
 						}
@@ -622,12 +622,12 @@ public sealed partial class QuareVel : TypeModel
 		{
 			// Not skipped at zero, unlike the optional fields around it.
 			long val = obj.xcoinAmount;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		}
 		{
 			long val = obj.time;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		}
 		{
@@ -686,12 +686,12 @@ public sealed partial class QuareVel : TypeModel
 		{
 			// Written even when zero, so field 1 is always on the wire.
 			int val = obj.handler;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		{
 			int val = obj.beanType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		{
@@ -709,7 +709,7 @@ public sealed partial class QuareVel : TypeModel
 			int val = obj.errorCode;
 			if(val != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}

@@ -11,7 +11,7 @@ public sealed partial class QuareVel : TypeModel
     /// number. An unknown key returns null instead of throwing, so callers must check for null
     /// before they use the result.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // The keys are in alphabetical order of type name, ignoring case, so adding or renaming a
         // message type shifts every key after it. Keys, case labels and the model's type list must

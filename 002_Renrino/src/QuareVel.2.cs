@@ -19,7 +19,7 @@ public sealed partial class QuareVel : TypeModel
 		val = ((instance.day));
 		// Written even when day is 0, unlike the fields of ExchangeMessage. As a varint, a
 		// negative int32 costs 10 bytes; for example, -1 becomes ten bytes on the wire.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		tmp = (val);
 		ProtoWriter.WriteInt32(tmp, dest);
 		List<com.Renrino.ConfigDayDailyReward> list;
@@ -153,55 +153,55 @@ public sealed partial class QuareVel : TypeModel
 		val = ((instance.resource));
 		// resource and the eight int64 fields after it are always written, zeros included. A
 		// negative value costs 10 bytes as a varint.
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		tmp = (val);
 		ProtoWriter.WriteInt32(tmp, dest);
 		long val_1;
 		long tmp_1;
 		val_1 = ((instance.vg));
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		tmp_1 = (val_1);
 		ProtoWriter.WriteInt64(tmp_1, dest);
 		long val_2;
 		long tmp_2;
 		val_2 = ((instance.cg));
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		tmp_2 = (val_2);
 		ProtoWriter.WriteInt64(tmp_2, dest);
 		long val_3;
 		long tmp_3;
 		val_3 = ((instance.ciap));
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		tmp_3 = (val_3);
 		ProtoWriter.WriteInt64(tmp_3, dest);
 		long val_4;
 		long tmp_4;
 		val_4 = ((instance.viap));
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		tmp_4 = (val_4);
 		ProtoWriter.WriteInt64(tmp_4, dest);
 		long val_5;
 		long tmp_5;
 		val_5 = ((instance.ccc));
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		tmp_5 = (val_5);
 		ProtoWriter.WriteInt64(tmp_5, dest);
 		long val_6;
 		long tmp_6;
 		val_6 = ((instance.vcc));
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		tmp_6 = (val_6);
 		ProtoWriter.WriteInt64(tmp_6, dest);
 		long val_7;
 		long tmp_7;
 		val_7 = ((instance.cb));
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		tmp_7 = (val_7);
 		ProtoWriter.WriteInt64(tmp_7, dest);
 		long val_8;
 		long tmp_8;
 		val_8 = ((instance.vb));
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		tmp_8 = (val_8);
 		ProtoWriter.WriteInt64(tmp_8, dest);
 		string str_3;
@@ -399,7 +399,7 @@ public sealed partial class QuareVel : TypeModel
 		int val;
 		int tmp;
 		val = ((instance.error_code));
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		tmp = (val);
 		ProtoWriter.WriteInt32(tmp, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -442,7 +442,7 @@ public sealed partial class QuareVel : TypeModel
 		int tmp;
 		val = ((instance.type));
 		// type is always written, while value and from are omitted only when null.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		tmp = (val);
 		ProtoWriter.WriteInt32(tmp, dest);
 		string str;
@@ -599,7 +599,7 @@ public sealed partial class QuareVel : TypeModel
 		long tmp;
 		val = ((instance.time));
 		// time is an int64 varint and is written even when 0.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		tmp = (val);
 		ProtoWriter.WriteInt64(tmp, dest);
 		string str;
@@ -687,7 +687,7 @@ public sealed partial class QuareVel : TypeModel
 		// type, value, amount and phone at the constructor's values when the sender had 0 or "".
 		if(val==0) {} else
 			{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			tmp = (val);
 			ProtoWriter.WriteInt32(tmp, dest);
 			}
@@ -697,7 +697,7 @@ public sealed partial class QuareVel : TypeModel
 		val_1 = ((instance.value));
 		if(val_1==0) {} else
 			{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			tmp_1 = (val_1);
 			ProtoWriter.WriteInt64(tmp_1, dest);
 			}
@@ -707,7 +707,7 @@ public sealed partial class QuareVel : TypeModel
 		val_2 = ((instance.amount));
 		if(val_2==0) {} else
 			{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			tmp_2 = (val_2);
 			ProtoWriter.WriteInt32(tmp_2, dest);
 			}
@@ -804,7 +804,7 @@ public sealed partial class QuareVel : TypeModel
 		val = ((instance.value));
 		if(val==0) {} else
 			{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			tmp = (val);
 			ProtoWriter.WriteInt64(tmp, dest);
 			}
@@ -863,19 +863,19 @@ public sealed partial class QuareVel : TypeModel
 		val = ((instance.vl));
 		// All three fields are always written, zeros included, so a decoded ratio item carries
 		// explicit values for vl, xP and bonus.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		tmp = (val);
 		ProtoWriter.WriteInt64(tmp, dest);
 		long val_1;
 		long tmp_1;
 		val_1 = ((instance.xP));
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		tmp_1 = (val_1);
 		ProtoWriter.WriteInt64(tmp_1, dest);
 		int val_2;
 		int tmp_2;
 		val_2 = ((instance.bonus));
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		tmp_2 = (val_2);
 		ProtoWriter.WriteInt32(tmp_2, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);

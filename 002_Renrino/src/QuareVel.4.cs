@@ -10,13 +10,13 @@ private static void Write(com.Renrino.gcBuyDiamondResult obj, ProtoBuf.ProtoWrit
 // diamond is written even when it is 0, so field 1 is always present. Example: diamond 300 goes
 // out as 08 AC 02, where 0x08 is the header (1 << 3 | 0) and AC 02 is 300 as a two-byte varint.
 long objdiamond = obj.diamond;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt64(objdiamond, writer);
 long objgc = obj.gc;
 	// gc is omitted at 0. When it is absent, Read leaves gc at whatever the freshly built object
 	// holds.
 	if(objgc != 0L) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(objgc, writer);
 	}
 // Writes the unknown fields that Read's default case captured, after the known ones, so they
@@ -52,10 +52,10 @@ return obj; }
 /// </summary>
 private static void Write(com.Renrino.GMMaintancePokerTableInfo obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.GMMaintancePokerTableInfo)) ThrowUnexpectedSubtype(typeof(com.Renrino.GMMaintancePokerTableInfo), obj.GetType());
 int objtableID = obj.tableID;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt32(objtableID, writer);
 bool objisMaintance = obj.isMaintance;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteBoolean(objisMaintance, writer);
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 private static com.Renrino.GMMaintancePokerTableInfo Read(com.Renrino.GMMaintancePokerTableInfo obj, ProtoBuf.ProtoReader reader) { int num;
@@ -88,7 +88,7 @@ string objuid = obj.uid;
 }
 // type and fields 6 to 10 are always written, including 0 and false.
 int objtype = obj.type;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt32(objtype, writer);
 string objname = obj.name;
 	if (objname != null) {
@@ -101,19 +101,19 @@ string objnameDesciption = obj.nameDesciption;
 	ProtoBuf.ProtoWriter.WriteString(objnameDesciption, writer);
 }
 long objgoal = obj.goal;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt64(objgoal, writer);
 long objprogress = obj.progress;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt64(objprogress, writer);
 bool objisDone = obj.isDone;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteBoolean(objisDone, writer);
 bool objisRecieveReward = obj.isRecieveReward;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteBoolean(objisRecieveReward, writer);
 long objmoneyReward = obj.moneyReward;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt64(objmoneyReward, writer);
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 /// <summary>
@@ -190,7 +190,7 @@ string objid2 = obj.id;
 };
 int objplatform = obj.platform;
 	if(objplatform != 0) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(objplatform, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
@@ -227,7 +227,7 @@ return obj; }
 private static void Write(com.Renrino.IAPItemSuccess obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.IAPItemSuccess)) ThrowUnexpectedSubtype(typeof(com.Renrino.IAPItemSuccess), obj.GetType());
 long objdiamond = obj.diamond;
 	if(objdiamond != 0L) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(objdiamond, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
@@ -259,41 +259,41 @@ string objnickName = obj.nickName;
 };
 long objchip = obj.chip;
 	if(objchip != 0L) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(objchip, writer);
 	}
 // position, role and betType are int32 varints. A negative value is sign-extended to 64 bits, so
 // -1 takes ten bytes on the wire instead of one.
 int objposition = obj.position;
 	if(objposition != 0) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(objposition, writer);
 	}
 int objrole = obj.role;
 	if(objrole != 0) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(objrole, writer);
 	}
 long objmoneyOnTable = obj.moneyOnTable;
 	if(objmoneyOnTable != 0L) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(objmoneyOnTable, writer);
 	}
 bool objinGame = obj.inGame;
 	// false is not written. The reader then keeps the member's initial value instead of setting it
 	// explicitly.
 	if(objinGame) { 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(objinGame, writer);
 	}
 int objbetType = obj.betType;
 	if(objbetType != 0) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(objbetType, writer);
 	}
 long objchipBeforeMatch = obj.chipBeforeMatch;
 	if(objchipBeforeMatch != 0L) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(objchipBeforeMatch, writer);
 	}
 string objavatar = obj.avatar;
@@ -303,7 +303,7 @@ string objavatar = obj.avatar;
 };
 long objchipBetInMatch = obj.chipBetInMatch;
 	if(objchipBetInMatch != 0L) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(objchipBetInMatch, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
@@ -357,16 +357,16 @@ return obj; }
 /// </summary>
 private static void Write(com.Renrino.LGRequestAutoTableInfo obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.LGRequestAutoTableInfo)) ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestAutoTableInfo), obj.GetType());
 int objroomId = obj.roomId;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt32(objroomId, writer);
 bool objobserver = obj.observer;
 	if(objobserver) { 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(objobserver, writer);
 	}
 bool objautoBuyIn = obj.autoBuyIn;
 	if(objautoBuyIn) { 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(objautoBuyIn, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
@@ -395,16 +395,16 @@ return obj; }
 private static void Write(com.Renrino.LGRequestJoinRoom obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.LGRequestJoinRoom)) ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestJoinRoom), obj.GetType());
 // roomID is always written, so a room of 0 still arrives as an explicit field 1.
 int objroomID = obj.roomID;
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt32(objroomID, writer);
 bool objisObserver = obj.isObserver;
 	if(objisObserver) { 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(objisObserver, writer);
 	}
 bool objisAutoBuyin = obj.isAutoBuyin;
 	if(objisAutoBuyin) { 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(objisAutoBuyin, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }

@@ -65,10 +65,10 @@ private static void Write(com.Renrino.PKRequestJoinTableBean request, ProtoWrite
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestJoinTableBean), request.GetType());
     }
     int tableId = request.tableId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tableId, writer);
     bool observe = request.observe;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(observe, writer);
     string password = request.password;
     // A null password is left out, but an empty string is still written as field 3 with length
@@ -81,22 +81,22 @@ private static void Write(com.Renrino.PKRequestJoinTableBean request, ProtoWrite
     // False is the default, so it is omitted; a reader that sees no field 4 keeps false, or the
     // prior value when merging into an existing instance.
     if (isInvited) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isInvited, writer);
     }
     long buyIn = request.buyIn;
     if (buyIn != 0L) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt64(buyIn, writer);
     }
     bool isAutoBuyIn = request.isAutoBuyIn;
     if (isAutoBuyIn) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isAutoBuyIn, writer);
     }
     int position = request.position;
     if (position != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(position, writer);
     }
     // Extension data captured by Read goes last, after the known fields, so unknown fields survive
@@ -176,10 +176,10 @@ private static void Write(com.Renrino.PKRequestLeaveTableBean request, ProtoWrit
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestLeaveTableBean), request.GetType());
     }
     int tableId = request.tableId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tableId, writer);
     bool toObserver = request.toObserver;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(toObserver, writer);
     ProtoWriter.AppendExtensionData(request, writer);
 }
@@ -221,11 +221,11 @@ private static void Write(com.Renrino.PKRequestNotificationBean request, ProtoWr
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestNotificationBean), request.GetType());
     }
     int code = request.code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(code, writer);
     long value = request.value;
     if (value != 0L) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
     }
     string description = request.description;
@@ -284,16 +284,16 @@ private static void Write(com.Renrino.PKRequestObserverToPlayerBean request, Pro
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestObserverToPlayerBean), request.GetType());
     }
     int tableId = request.tableId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tableId, writer);
     int position = request.position;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(position, writer);
     long buyIn = request.buyIn;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt64(buyIn, writer);
     bool isAutoBuyIn = request.isAutoBuyIn;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(isAutoBuyIn, writer);
     ProtoWriter.AppendExtensionData(request, writer);
 }
@@ -346,7 +346,7 @@ private static void Write(com.Renrino.PKRequestPlayerToObserverBean request, Pro
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestPlayerToObserverBean), request.GetType());
     }
     int tableId = request.tableId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tableId, writer);
     ProtoWriter.AppendExtensionData(request, writer);
 }
@@ -382,23 +382,23 @@ private static void Write(com.Renrino.PKRequestResumeGame request, ProtoWriter w
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestResumeGame), request.GetType());
     }
     int tableId = request.tableId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tableId, writer);
     bool isInvited = request.isInvited;
     if (isInvited) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isInvited, writer);
     }
     long buyIn = request.buyIn;
     // The test is against 0L exactly, so a negative buyIn is still written; as a non-zigzag Int64
     // varint it takes 10 bytes.
     if (buyIn != 0L) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(buyIn, writer);
     }
     bool isAutoBuyIn = request.isAutoBuyIn;
     if (isAutoBuyIn) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isAutoBuyIn, writer);
     }
     ProtoWriter.AppendExtensionData(request, writer);
@@ -453,12 +453,12 @@ private static void Write(com.Renrino.PKRequestSetBetMoneyBean request, ProtoWri
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestSetBetMoneyBean), request.GetType());
     }
     int tableId = request.tableId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tableId, writer);
     // newBetMoney is a long on the wire (Int64 varint); a value such as 5000 takes 2 bytes after
     // the header.
     long newBetMoney = request.newBetMoney;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt64(newBetMoney, writer);
     ProtoWriter.AppendExtensionData(request, writer);
 }

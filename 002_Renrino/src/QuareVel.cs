@@ -5,7 +5,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class QuareVel : TypeModel
 {
-  private static readonly Dictionary<global::System.Type, int> knownTypes = new Dictionary<global::System.Type, int>();
   /// <summary>
   /// Field numbers and wire types in these methods must match the peer's schema. Changing either
   /// one makes existing messages read into the wrong field or into extension data.

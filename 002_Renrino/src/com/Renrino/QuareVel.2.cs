@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.Renrino
-{
+using com.Renrino;
     public sealed partial class QuareVel : TypeModel
     {
         private static void Write(LoginFacebook obj, ProtoWriter writer)
@@ -134,7 +133,7 @@ namespace com.Renrino
             // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 8, so a time of 0
             // costs two bytes: 8, then 0.
             long num = obj.time;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // WriteInt64 uses a plain varint with no zigzag step, so a negative time takes ten
             // bytes.
             ProtoWriter.WriteInt64(num, writer);
@@ -211,14 +210,14 @@ namespace com.Renrino
                 TypeModel.ThrowUnexpectedSubtype(typeof(MaintenanceBean), type);
             }
             int num = obj.code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // code is a plain varint, so a negative code such as -1 is sent as ten bytes rather
             // than one.
             ProtoWriter.WriteInt32(num, writer);
             // isMaintenace is always written, so false travels as field 2 with value 0.
             // MiniSicBoBet.increasePlayer, by contrast, is omitted when false.
             bool flag = obj.isMaintenace;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -335,7 +334,7 @@ namespace com.Renrino
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Each element is read with a null target, so it is always a fresh
                                 // MaintenanceBean and is never merged into an existing one.
-                                MaintenanceBean item = Read(null, reader);
+                                MaintenanceBean item = Read((MaintenanceBean)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 targetList.Add(item);
                             }
@@ -373,13 +372,13 @@ namespace com.Renrino
             // MiniPokerAuto message carries all three fields. The tag for field 3 is (3 << 3) | 0
             // = 24.
             int num = obj.money;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.currencyType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             bool flag = obj.turn;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -456,7 +455,7 @@ namespace com.Renrino
             }
             // cardType is always written, even when zero.
             int num = obj.cardType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             // Each card is written unpacked, with one field 2 header per element. Three cards make
             // three header and value pairs, and a null or empty list writes nothing.
@@ -467,7 +466,7 @@ namespace com.Renrino
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current, writer);
                 }
             }
@@ -532,7 +531,7 @@ namespace com.Renrino
                                 // HasSubValue keeps returning true until the packed block's
                                 // declared length is used up. EndSubItem then closes that block
                                 // before the outer loop resumes.
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     list.Add(reader.ReadInt32());
                                 }
@@ -570,10 +569,10 @@ namespace com.Renrino
             // This uses the same field numbers as MiniPokerAuto but has no field 3. An incoming
             // turn value lands here as extension data and is written back unchanged.
             int num = obj.money;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.currencyType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -653,13 +652,13 @@ namespace com.Renrino
             // type, money and currencyType are always written, after the optional uid and in field
             // order 2, 3, 4. money is a long here, while MiniPokerStart.money is an int.
             int num = obj.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             long num2 = obj.money;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
             int num3 = obj.currencyType;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             bool flag = obj.increasePlayer;
             // increasePlayer goes on the wire only when true. A false value and a missing field
@@ -667,7 +666,7 @@ namespace com.Renrino
             // present.
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(flag, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -775,15 +774,15 @@ namespace com.Renrino
             // so it needs two varint bytes: the low seven bits with the continuation bit set give
             // 0xE8, then 0x07.
             long num = obj.money;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
             // playerCount is an int while the amounts beside it are longs, so each must be read
             // with the matching width on the other side.
             int num2 = obj.playerCount;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             long num3 = obj.userBet;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num3, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -863,18 +862,18 @@ namespace com.Renrino
             }
             // error is always written, so an error of 0 is sent explicitly as field 1.
             int num = obj.error;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             long num3 = obj.money;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num3, writer);
             // Only the field number 4 goes on the wire, not the member name currency. It pairs
             // with field 4 in the peer's schema, whatever that field is called.
             int num4 = obj.currency;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -1023,4 +1022,3 @@ namespace com.Renrino
             return obj;
         }
     }
-}

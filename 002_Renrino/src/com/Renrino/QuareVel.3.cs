@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
-namespace com.Renrino {
+using com.Renrino;
     public sealed partial class QuareVel : TypeModel {
         private static com.Renrino.PKTableInfoBean Read(com.Renrino.PKTableInfoBean @object, global::ProtoBuf.ProtoReader source)
         {
@@ -585,7 +585,7 @@ namespace com.Renrino {
                     // StartSubItem and EndSubItem frame the nested message with its length prefix.
                     // They must be paired around the nested Write for every element.
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(rankUserInfo, dest);
-                    global::com.Renrino.QuareVel.Write(rankUserInfo, dest);
+                    global::QuareVel.Write(rankUserInfo, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -627,7 +627,7 @@ namespace com.Renrino {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes each element a fresh RankUserInfo, so entries never
                         // merge into one another.
-                        global::com.Renrino.RankUserInfo item = global::com.Renrino.QuareVel.Read((global::com.Renrino.RankUserInfo)null, source);
+                        global::com.Renrino.RankUserInfo item = global::QuareVel.Read((global::com.Renrino.RankUserInfo)null, source);
                         // EndSubItem must follow the nested Read so that the outer reader
                         // continues right after this element.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -1190,4 +1190,3 @@ namespace com.Renrino {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
     }
-}

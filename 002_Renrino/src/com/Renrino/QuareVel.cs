@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE0079, IDE1006, IDE0059, CA1822
-namespace com.Renrino{
+using com.Renrino;
 public sealed partial class QuareVel : TypeModel {
 /// <summary>
 /// Reads an LGRequestJoinRoom. The object is only created when the first field arrives, so a
@@ -438,7 +438,7 @@ while (enumerator3.MoveNext())
 LGPlayerInfo current = enumerator3.Current;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-com.Renrino.QuareVel.Write(current, dest);
+QuareVel.Write(current, dest);
 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 }
@@ -716,7 +716,7 @@ do
 List<com.Renrino.LGPlayerInfo> list = value6;
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 // Passing null makes every player a new object rather than reusing an existing one.
-LGPlayerInfo item = com.Renrino.QuareVel.Read((LGPlayerInfo)null, source);
+LGPlayerInfo item = QuareVel.Read((LGPlayerInfo)null, source);
 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 list.Add(item);
 }
@@ -910,6 +910,5 @@ global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varia
 global::ProtoBuf.ProtoWriter.WriteBoolean(value2, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
-}
 }
 }
