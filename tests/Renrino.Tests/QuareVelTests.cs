@@ -15,6 +15,7 @@ namespace Renrino.Tests
     public class QuareVelTests
     {
         private static readonly QuareVel Model = new QuareVel();
+        private static readonly RuntimeTypeModel AttributeModel = RuntimeTypeModel.Create();
 
         private static byte[] Write(TypeModel model, object message)
         {
@@ -32,7 +33,7 @@ namespace Renrino.Tests
         private static T SameBytesAndBack<T>(T message) where T : class
         {
             byte[] wire = Write(Model, message);
-            Assert.Equal(Write(RuntimeTypeModel.Create(), message), wire);
+            Assert.Equal(Write(AttributeModel, message), wire);
             return Read<T>(wire);
         }
 
@@ -277,14 +278,13 @@ namespace Renrino.Tests
         {
             Type[] contracts = typeof(XMessage).Assembly.GetTypes().Where(t => t.IsDefined(typeof(ProtoContractAttribute))).ToArray();
             Assert.Equal(169, contracts.Length);
-            var attributeModel = RuntimeTypeModel.Create();
             var unknownField = new byte[] { 0xC0, 0x3E, 0x07 }; // field 1000, varint 7
             foreach (Type type in contracts)
             {
                 Assert.True(Model.IsDefined(type), type.Name);
                 object message = Fill(type, 0, atDefaults);
                 byte[] wire = Write(Model, message);
-                Assert.True(Write(attributeModel, message).SequenceEqual(wire), type.Name);
+                Assert.True(Write(AttributeModel, message).SequenceEqual(wire), type.Name);
 
                 byte[] extended = wire.Concat(unknownField).ToArray();
                 object back = Model.Deserialize(new MemoryStream(extended), null, type);
