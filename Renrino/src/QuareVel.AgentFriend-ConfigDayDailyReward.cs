@@ -9,31 +9,31 @@ public sealed partial class QuareVel : TypeModel
   /// Field numbers and wire types in these methods must match the peer's schema. Changing either
   /// one makes existing messages read into the wrong field or into extension data.
   /// </summary>
-  private static void Write(AgentFriend Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(AgentFriend instance, global::ProtoBuf.ProtoWriter writer)
   {
     // Only the exact type is accepted. A derived type could carry fields this method does not
     // know, so it is rejected rather than written in part.
-    if (Obj.GetType() != typeof(AgentFriend))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AgentFriend), Obj.GetType());
-    string local1 = Obj.name;
+    if (instance.GetType() != typeof(AgentFriend))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AgentFriend), instance.GetType());
+    string name = instance.name;
     // Only null is skipped here. An empty string is still written, as a field with length 0.
-    if (local1 != null)
+    if (name != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(name, writer);
     }
-    string local2 = Obj.pn;
-    if (local2 != null)
+    string pn = instance.pn;
+    if (pn != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local2, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(pn, writer);
     }
     // Unknown fields kept from an earlier read are written after the known ones. This way a
     // message from a newer schema keeps its extra fields through a read and write.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static AgentFriend Read(AgentFriend Obj, global::ProtoBuf.ProtoReader reader)
+  private static AgentFriend Read(AgentFriend instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which ends
@@ -43,72 +43,72 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          // The instance is created on the first field, so an Obj passed in by the caller is
+          // The instance is created on the first field, so an instance passed in by the caller is
           // filled in place. NoteObject registers a new instance with the reader before any of its
           // fields are set.
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new AgentFriend()), reader);
-          string local1 = reader.ReadString();
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new AgentFriend(), reader);
+          string name = reader.ReadString();
           // A null read leaves the earlier value. When a field number appears twice, the last
           // value read wins.
-          if (local1 == null)
+          if (name == null)
             continue;
-          Obj.name = local1;
+          instance.name = name;
           continue;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new AgentFriend()), reader);
-          string local2 = reader.ReadString();
-          if (local2 == null)
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new AgentFriend(), reader);
+          string pn = reader.ReadString();
+          if (pn == null)
             continue;
-          Obj.pn = local2;
+          instance.pn = pn;
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new AgentFriend()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new AgentFriend(), reader);
           // Fields whose numbers this type does not define are stored on the object instead of
           // being dropped.
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     // An empty message still yields an instance, never null. Its fields keep the values a new
     // instance starts with.
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new AgentFriend()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new AgentFriend(), reader);
+    return instance;
   }
 
-  private static void Write(Announce Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(Announce instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(Announce))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Announce), Obj.GetType());
-    string local1 = Obj.content;
+    if (instance.GetType() != typeof(Announce))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Announce), instance.GetType());
+    string content = instance.content;
     // Both null and empty content are skipped, so an empty string sent from here reads back as
     // whatever a new Announce holds.
-    if (local1 != null && local1 != "")
+    if (content != null && content != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(content, writer);
     }
-    long local2 = Obj.expireTime;
+    long expireTime = instance.expireTime;
     // Zero is not sent. On reading, an absent field leaves the value the instance already has, so
     // a zero time and a missing one look the same on the wire.
-    if (local2 != 0L)
+    if (expireTime != 0L)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(local2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(expireTime, writer);
     }
-    long local3 = Obj.createTime;
-    if (local3 != 0L)
+    long createTime = instance.createTime;
+    if (createTime != 0L)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(local3, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(createTime, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static Announce Read(Announce Obj, global::ProtoBuf.ProtoReader reader)
+  private static Announce Read(Announce instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -116,62 +116,60 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new Announce()), reader);
-          string local1 = reader.ReadString();
-          if (local1 == null)
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new Announce(), reader);
+          string content = reader.ReadString();
+          if (content == null)
             continue;
-          Obj.content = local1;
+          instance.content = content;
           continue;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new Announce()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new Announce(), reader);
           // This is a signed 64-bit variant, matching WriteInt64 on the writing side. Writer and
           // reader must agree on the width.
-          long local2 = reader.ReadInt64();
-          Obj.expireTime = local2;
+          instance.expireTime = reader.ReadInt64();
           continue;
         case 3:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new Announce()), reader);
-          long local3 = reader.ReadInt64();
-          Obj.createTime = local3;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new Announce(), reader);
+          instance.createTime = reader.ReadInt64();
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new Announce()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new Announce(), reader);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new Announce()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new Announce(), reader);
+    return instance;
   }
 
-  private static void Write(Announcement Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(Announcement instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(Announcement))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Announcement), Obj.GetType());
-    List<Announce> local1 = Obj.announce;
-    if (local1 != null)
+    if (instance.GetType() != typeof(Announcement))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Announcement), instance.GetType());
+    List<Announce> announce = instance.announce;
+    if (announce != null)
     {
       // A null entry throws in the nested Write, because GetType is called on it. An empty list
       // writes nothing, so on the wire it is the same as a null one.
-      foreach (Announce spawn1 in local1)
+      foreach (Announce item in announce)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         // Each entry is written as a length-delimited nested message. The token marks where the
         // length goes, and EndSubItem fills it in once the body has been written.
-        global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object) spawn1, writer);
-        Write(spawn1, writer);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static Announcement Read(Announcement Obj, global::ProtoBuf.ProtoReader reader)
+  private static Announcement Read(Announcement instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -179,58 +177,55 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new Announcement()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new Announcement(), reader);
           // A list already on the object is appended to, not replaced.
-          List<Announce> spawn1 = Obj.announce;
-          if (spawn1 == null)
-            spawn1 = new List<Announce>();
+          List<Announce> announce = instance.announce;
+          if (announce == null)
+            announce = new List<Announce>();
           // FieldNumber is the tag just read. The loop keeps reading while the next header carries
           // the same number, so a run of consecutive entries is taken in one pass. Entries
           // separated by other fields come back into this case and are read the same way.
-          int num1 = reader.FieldNumber;
+          int field = reader.FieldNumber;
           do
           {
-            List<Announce> local1 = spawn1;
             // StartSubItem reads the length prefix and limits the reader to it. The nested Read
             // then sees the end of data at the entry's end and returns, and EndSubItem checks that
             // it stopped exactly there.
-            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // Passing null makes each entry a new Announce, so entries are never merged into one
             // another.
-            Announce spawn2 = Read((Announce) null, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-            Announce obj1 = spawn2;
-            local1.Add(obj1);
+            Announce item = Read((Announce) null, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            announce.Add(item);
           }
-          while (reader.TryReadFieldHeader(num1));
+          while (reader.TryReadFieldHeader(field));
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new Announcement()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new Announcement(), reader);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new Announcement()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new Announcement(), reader);
+    return instance;
   }
 
-  private static void Write(BuyChipItem Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(BuyChipItem instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(BuyChipItem))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyChipItem), Obj.GetType());
-    int local = Obj.id;
+    if (instance.GetType() != typeof(BuyChipItem))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyChipItem), instance.GetType());
     // The id is written even when it is zero, so field 1 is always present in the output.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     // An Int32 variant takes 1 to 5 bytes for non-negative values and 10 bytes for negatives. For
     // example, 300 takes 2 bytes and -1 takes 10.
-    global::ProtoBuf.ProtoWriter.WriteInt32(local, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt32(instance.id, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static BuyChipItem Read(BuyChipItem Obj, global::ProtoBuf.ProtoReader reader)
+  private static BuyChipItem Read(BuyChipItem instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -238,41 +233,39 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyChipItem()), reader);
-          int local = reader.ReadInt32();
-          Obj.id = local;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyChipItem(), reader);
+          instance.id = reader.ReadInt32();
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyChipItem()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyChipItem(), reader);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyChipItem()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyChipItem(), reader);
+    return instance;
   }
 
-  private static void Write(BuyDiamondbc Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(BuyDiamondbc instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(BuyDiamondbc))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyDiamondbc), Obj.GetType());
-    string local1 = Obj.cid;
-    if (local1 != null)
+    if (instance.GetType() != typeof(BuyDiamondbc))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyDiamondbc), instance.GetType());
+    string cid = instance.cid;
+    if (cid != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(cid, writer);
     }
-    long local2 = Obj.amount;
     // Amount is written even when zero, while a null cid is left out.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt64(local2, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt64(instance.amount, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static BuyDiamondbc Read(BuyDiamondbc Obj, global::ProtoBuf.ProtoReader reader)
+  private static BuyDiamondbc Read(BuyDiamondbc instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -280,57 +273,56 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondbc()), reader);
-          string local1 = reader.ReadString();
-          if (local1 == null)
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondbc(), reader);
+          string cid = reader.ReadString();
+          if (cid == null)
             continue;
-          Obj.cid = local1;
+          instance.cid = cid;
           continue;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondbc()), reader);
-          long local2 = reader.ReadInt64();
-          Obj.amount = local2;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondbc(), reader);
+          instance.amount = reader.ReadInt64();
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondbc()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondbc(), reader);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondbc()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondbc(), reader);
+    return instance;
   }
 
-  private static void Write(BuyDiamondc Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(BuyDiamondc instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(BuyDiamondc))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyDiamondc), Obj.GetType());
-    string local1 = Obj.cardType;
-    if (local1 != null)
+    if (instance.GetType() != typeof(BuyDiamondc))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyDiamondc), instance.GetType());
+    string cardType = instance.cardType;
+    if (cardType != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(cardType, writer);
     }
-    string local2 = Obj.sr;
-    if (local2 != null)
+    string sr = instance.sr;
+    if (sr != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local2, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(sr, writer);
     }
-    string local3 = Obj.p;
-    if (local3 != null)
+    string p = instance.p;
+    if (p != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local3, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(p, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static BuyDiamondc Read(BuyDiamondc Obj, global::ProtoBuf.ProtoReader reader)
+  private static BuyDiamondc Read(BuyDiamondc instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -341,53 +333,52 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondc()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondc(), reader);
           local = reader.ReadString();
           if (local == null)
             break;
-          Obj.cardType = local;
+          instance.cardType = local;
           break;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondc()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondc(), reader);
           local = reader.ReadString();
           if (local == null)
             break;
-          Obj.sr = local;
+          instance.sr = local;
           break;
         case 3:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondc()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondc(), reader);
           local = reader.ReadString();
           if (local == null)
             break;
-          Obj.p = local;
+          instance.p = local;
           break;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondc()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondc(), reader);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondc()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondc(), reader);
+    return instance;
   }
 
-  private static void Write(BuyDiamondgcAmount Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(BuyDiamondgcAmount instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(BuyDiamondgcAmount))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyDiamondgcAmount), Obj.GetType());
-    long local = Obj.gc;
+    if (instance.GetType() != typeof(BuyDiamondgcAmount))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyDiamondgcAmount), instance.GetType());
     // gc is written even when zero, so the message is never empty of known fields.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt64(local, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt64(instance.gc, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static BuyDiamondgcAmount Read(BuyDiamondgcAmount Obj, global::ProtoBuf.ProtoReader reader)
+  private static BuyDiamondgcAmount Read(BuyDiamondgcAmount instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -395,41 +386,39 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondgcAmount()), reader);
-          long local = reader.ReadInt64();
-          Obj.gc = local;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondgcAmount(), reader);
+          instance.gc = reader.ReadInt64();
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondgcAmount()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondgcAmount(), reader);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyDiamondgcAmount()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyDiamondgcAmount(), reader);
+    return instance;
   }
 
-  private static void Write(BuyItem Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(BuyItem instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(BuyItem))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyItem), Obj.GetType());
-    int local1 = Obj.type;
+    if (instance.GetType() != typeof(BuyItem))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (BuyItem), instance.GetType());
     // Type is always written. The id string is skipped when it is null or empty.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(local1, writer);
-    string local2 = Obj.id;
-    if (local2 != null && local2 != "")
+    global::ProtoBuf.ProtoWriter.WriteInt32(instance.type, writer);
+    string id = instance.id;
+    if (id != null && id != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local2, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(id, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static BuyItem Read(BuyItem Obj, global::ProtoBuf.ProtoReader reader)
+  private static BuyItem Read(BuyItem instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -437,50 +426,48 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyItem()), reader);
-          int local1 = reader.ReadInt32();
-          Obj.type = local1;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyItem(), reader);
+          instance.type = reader.ReadInt32();
           continue;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyItem()), reader);
-          string local2 = reader.ReadString();
-          if (local2 == null)
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyItem(), reader);
+          string id = reader.ReadString();
+          if (id == null)
             continue;
-          Obj.id = local2;
+          instance.id = id;
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyItem()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyItem(), reader);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new BuyItem()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new BuyItem(), reader);
+    return instance;
   }
 
-  private static void Write(cBuyDiamondResult Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(cBuyDiamondResult instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(cBuyDiamondResult))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (cBuyDiamondResult), Obj.GetType());
-    string local1 = Obj.value;
-    if (local1 != null)
+    if (instance.GetType() != typeof(cBuyDiamondResult))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (cBuyDiamondResult), instance.GetType());
+    string value = instance.value;
+    if (value != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(value, writer);
     }
     // Diamond is written even when zero, so field 2 is always present. Value is skipped only when
     // null.
-    long local2 = Obj.diamond;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt64(local2, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt64(instance.diamond, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static cBuyDiamondResult Read(cBuyDiamondResult Obj, global::ProtoBuf.ProtoReader reader)
+  private static cBuyDiamondResult Read(cBuyDiamondResult instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -488,137 +475,133 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new cBuyDiamondResult()), reader);
-          string local1 = reader.ReadString();
-          if (local1 == null)
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new cBuyDiamondResult(), reader);
+          string value = reader.ReadString();
+          if (value == null)
             continue;
-          Obj.value = local1;
+          instance.value = value;
           continue;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new cBuyDiamondResult()), reader);
-          long local2 = reader.ReadInt64();
-          Obj.diamond = local2;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new cBuyDiamondResult(), reader);
+          instance.diamond = reader.ReadInt64();
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new cBuyDiamondResult()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new cBuyDiamondResult(), reader);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new cBuyDiamondResult()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new cBuyDiamondResult(), reader);
+    return instance;
   }
 
-  private static void Write(CheckAndResume Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(CheckAndResume instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(CheckAndResume))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CheckAndResume), Obj.GetType());
-    int local1 = Obj.gameID;
+    if (instance.GetType() != typeof(CheckAndResume))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CheckAndResume), instance.GetType());
+    int gameID = instance.gameID;
     // A zero game or table id is not sent. Reading it back then leaves whatever value the instance
     // already holds.
-    if (local1 != 0)
+    if (gameID != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(local1, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(gameID, writer);
     }
-    int local2 = Obj.tableID;
-    if (local2 != 0)
+    int tableID = instance.tableID;
+    if (tableID != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(local2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(tableID, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static CheckAndResume Read(CheckAndResume Obj, global::ProtoBuf.ProtoReader reader)
+  private static CheckAndResume Read(CheckAndResume instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
     {
-      int local;
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new CheckAndResume()), reader);
-          local = reader.ReadInt32();
-          Obj.gameID = local;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new CheckAndResume(), reader);
+          instance.gameID = reader.ReadInt32();
           break;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new CheckAndResume()), reader);
-          local = reader.ReadInt32();
-          Obj.tableID = local;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new CheckAndResume(), reader);
+          instance.tableID = reader.ReadInt32();
           break;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new CheckAndResume()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new CheckAndResume(), reader);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new CheckAndResume()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new CheckAndResume(), reader);
+    return instance;
   }
 
-  private static void Write(ChipItem Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(ChipItem instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(ChipItem))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ChipItem), Obj.GetType());
-    string local1 = Obj.id;
+    if (instance.GetType() != typeof(ChipItem))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ChipItem), instance.GetType());
+    string id = instance.id;
     // The id skips only null. Name, description and cost type also skip the empty string, so an
     // empty id still goes on the wire with length 0.
-    if (local1 != null)
+    if (id != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local1, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(id, writer);
     }
-    string local2 = Obj.name;
-    if (local2 != null && local2 != "")
+    string name = instance.name;
+    if (name != null && name != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local2, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(name, writer);
     }
-    string local3 = Obj.description;
-    if (local3 != null && local3 != "")
+    string description = instance.description;
+    if (description != null && description != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local3, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(description, writer);
     }
     // Resource, value and cost are each left out when zero.
-    int local4 = Obj.resource;
-    if (local4 != 0)
+    int resource = instance.resource;
+    if (resource != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(local4, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(resource, writer);
     }
-    string local5 = Obj.costType;
-    if (local5 != null && local5 != "")
+    string costType = instance.costType;
+    if (costType != null && costType != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local5, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(costType, writer);
     }
-    long local6 = Obj.value;
-    if (local6 != 0L)
+    long value = instance.value;
+    if (value != 0L)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(local6, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
     }
-    long local7 = Obj.cost;
-    if (local7 != 0L)
+    long cost = instance.cost;
+    if (cost != 0L)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(local7, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(cost, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static ChipItem Read(ChipItem Obj, global::ProtoBuf.ProtoReader reader)
+  private static ChipItem Read(ChipItem instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -627,89 +610,84 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
           local = reader.ReadString();
           if (local == null)
             break;
-          Obj.id = local;
+          instance.id = local;
           break;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
           local = reader.ReadString();
           if (local == null)
             break;
-          Obj.name = local;
+          instance.name = local;
           break;
         case 3:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
           local = reader.ReadString();
           if (local == null)
             break;
-          Obj.description = local;
+          instance.description = local;
           break;
         case 4:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
-          int val1 = reader.ReadInt32();
-          Obj.resource = val1;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
+          instance.resource = reader.ReadInt32();
           break;
         case 5:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
           local = reader.ReadString();
           if (local == null)
             break;
-          Obj.costType = local;
+          instance.costType = local;
           break;
         case 6:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
-          long val2 = reader.ReadInt64();
-          Obj.value = val2;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
+          instance.value = reader.ReadInt64();
           break;
         case 7:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
-          long val3 = reader.ReadInt64();
-          Obj.cost = val3;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
+          instance.cost = reader.ReadInt64();
           break;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ChipItem()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new ChipItem(), reader);
+    return instance;
   }
 
-  private static void Write(ConfigDayDailyReward Obj, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(ConfigDayDailyReward instance, global::ProtoBuf.ProtoWriter writer)
   {
-    if (Obj.GetType() != typeof(ConfigDayDailyReward))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ConfigDayDailyReward), Obj.GetType());
+    if (instance.GetType() != typeof(ConfigDayDailyReward))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ConfigDayDailyReward), instance.GetType());
     // Day and chip are sent even when zero. The resource string is skipped when it is null or
     // empty.
-    int local1 = Obj.day;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(local1, writer);
-    long local2 = Obj.chip;
+    global::ProtoBuf.ProtoWriter.WriteInt32(instance.day, writer);
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt64(local2, writer);
-    string local3 = Obj.resource;
-    if (local3 != null && local3 != "")
+    global::ProtoBuf.ProtoWriter.WriteInt64(instance.chip, writer);
+    string resource = instance.resource;
+    if (resource != null && resource != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(local3, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(resource, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) Obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static ConfigDayDailyReward Read(ConfigDayDailyReward Obj, global::ProtoBuf.ProtoReader reader)
+  private static ConfigDayDailyReward Read(ConfigDayDailyReward instance, global::ProtoBuf.ProtoReader reader)
   {
     int tag;
     while ((tag = reader.ReadFieldHeader()) > 0)
@@ -717,34 +695,32 @@ public sealed partial class QuareVel : TypeModel
       switch (tag)
       {
         case 1:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ConfigDayDailyReward()), reader);
-          int local1 = reader.ReadInt32();
-          Obj.day = local1;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ConfigDayDailyReward(), reader);
+          instance.day = reader.ReadInt32();
           continue;
         case 2:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ConfigDayDailyReward()), reader);
-          long local2 = reader.ReadInt64();
-          Obj.chip = local2;
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ConfigDayDailyReward(), reader);
+          instance.chip = reader.ReadInt64();
           continue;
         case 3:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ConfigDayDailyReward()), reader);
-          string local3 = reader.ReadString();
-          if (local3 == null)
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ConfigDayDailyReward(), reader);
+          string resource = reader.ReadString();
+          if (resource == null)
             continue;
-          Obj.resource = local3;
+          instance.resource = resource;
           continue;
         default:
-          if (Obj == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ConfigDayDailyReward()), reader);
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) Obj);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new ConfigDayDailyReward(), reader);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
-    if (Obj == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (Obj = new ConfigDayDailyReward()), reader);
-    return Obj;
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new ConfigDayDailyReward(), reader);
+    return instance;
   }
 }
