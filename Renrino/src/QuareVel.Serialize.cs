@@ -21,39 +21,38 @@ public sealed partial class QuareVel : TypeModel
                     // The object is created only when the first field arrives. Every case repeats
                     // this guard because any field number may come first. NoteObject registers the
                     // new object with the reader before its fields are filled.
-                    if (instance == null) { var __newInstance_gen = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(__newInstance_gen, source); instance = __newInstance_gen; }
+                    if (instance == null) { var created = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
                     // For the int fields (handler, beanType, errorCode), a repeated occurrence
                     // overwrites the earlier value, so the last one wins.
                     instance.handler = source.ReadInt32();
                     break;
                 case 2:
-                    if (instance == null) { var __newInstance_gen = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(__newInstance_gen, source); instance = __newInstance_gen; }
+                    if (instance == null) { var created = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
                     instance.beanType = source.ReadInt32();
                     break;
                 case 3:
-                    if (instance == null) { var __newInstance_gen = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(__newInstance_gen, source); instance = __newInstance_gen; }
+                    if (instance == null) { var created = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
                     // Unlike the int fields, the bytes field accumulates rather than overwrites.
-                    byte[] oldVal = instance.data;
-                    // AppendBytes adds the incoming bytes after oldVal. For example, two field-3
+                    // AppendBytes adds the incoming bytes after the data. For example, two field-3
                     // entries of 3 and 5 bytes leave data 8 bytes long. A passed-in instance that
                     // already holds data is extended, not replaced.
-                    byte[] newVal = ProtoBuf.ProtoReader.AppendBytes(oldVal, source);
+                    byte[] newVal = ProtoBuf.ProtoReader.AppendBytes(instance.data, source);
                     // A null result leaves data untouched.
                     if (newVal != null) { instance.data = newVal; }
                     break;
                 case 4:
-                    if (instance == null) { var __newInstance_gen = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(__newInstance_gen, source); instance = __newInstance_gen; }
+                    if (instance == null) { var created = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
                     instance.errorCode = source.ReadInt32();
                     break;
                 case 5:
-                    if (instance == null) { var __newInstance_gen = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(__newInstance_gen, source); instance = __newInstance_gen; }
+                    if (instance == null) { var created = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
                     // A null string leaves errorMessage as it was instead of clearing it.
-                    string newVal_gen = source.ReadString();
-                    if (newVal_gen != null) { instance.errorMessage = newVal_gen; }
+                    string errorMessage = source.ReadString();
+                    if (errorMessage != null) { instance.errorMessage = errorMessage; }
                     break;
                 default:
                     // Field numbers other than 1 to 5 are not skipped.
-                    if (instance == null) { var __newInstance_gen = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(__newInstance_gen, source); instance = __newInstance_gen; }
+                    if (instance == null) { var created = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
                     // The unknown field is stored on the instance as extension data rather than
                     // dropped.
                     source.AppendExtensionData(instance);
@@ -63,7 +62,7 @@ public sealed partial class QuareVel : TypeModel
         // On empty input the loop never runs and instance may still be null here. This guard means
         // the method always returns an XMessage, with every field at its default in that case, and
         // never null.
-        if (instance == null) { var __newInstance_gen = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(__newInstance_gen, source); instance = __newInstance_gen; }
+        if (instance == null) { var created = new com.Renrino.XMessage(); ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
         return instance;
     }
 
@@ -93,177 +92,177 @@ public sealed partial class QuareVel : TypeModel
         // Write overload or fails the cast.
         switch (key)
         {
-            case 0: Write((com.Renrino.AgentFriend)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 1: Write((com.Renrino.Announce)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 2: Write((com.Renrino.Announcement)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 3: Write((com.Renrino.BuyChipItem)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 4: Write((com.Renrino.BuyDiamondbc)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 5: Write((com.Renrino.BuyDiamondc)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 6: Write((com.Renrino.BuyDiamondgcAmount)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 7: Write((com.Renrino.BuyItem)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 8: Write((com.Renrino.cBuyDiamondResult)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 9: Write((com.Renrino.CheckAndResume)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 10: Write((com.Renrino.ChipItem)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 11: Write((com.Renrino.ConfigDayDailyReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 12: Write((com.Renrino.DailyReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 13: Write((com.Renrino.DiamondItem)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 14: Write((com.Renrino.DisconnectResponse)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 15: Write((com.Renrino.EmailIfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 16: Write((com.Renrino.ExchangeHistory)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 17: Write((com.Renrino.ExchangeHistoryItem)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 18: Write((com.Renrino.ExchangeMessage)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 19: Write((com.Renrino.ExchangeMessageGcoin)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 20: Write((com.Renrino.EXItemRatio)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 21: Write((com.Renrino.EXXCC)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 22: Write((com.Renrino.EXXConfig)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 23: Write((com.Renrino.FriendGift)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 24: Write((com.Renrino.FriendInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 25: Write((com.Renrino.FriendList)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 26: Write((com.Renrino.FriendRequest)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 27: Write((com.Renrino.gcAddress)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 28: Write((com.Renrino.gcBuyDiamondResult)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 29: Write((com.Renrino.GMMaintancePokerTableInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 30: Write((com.Renrino.GrowthMissionInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 31: Write((com.Renrino.IAPItem)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 32: Write((com.Renrino.IAPItemSuccess)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 33: Write((com.Renrino.LGPlayerInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 34: Write((com.Renrino.LGRequestAutoTableInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 35: Write((com.Renrino.LGRequestJoinRoom)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 36: Write((com.Renrino.LGRequestJoinTable)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 37: Write((com.Renrino.LGRequestLeaveTable)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 38: Write((com.Renrino.LGRequestResumeGame)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 39: Write((com.Renrino.LGResponseJoinTable)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 40: Write((com.Renrino.LGResponseLeaveTable)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 41: Write((com.Renrino.LGResponseNewPlayerJoin)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 42: Write((com.Renrino.LGResponseRoomList)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 43: Write((com.Renrino.LGRoomInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 44: Write((com.Renrino.LimitationAttribute)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 45: Write((com.Renrino.ListFriendsRequest)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 46: Write((com.Renrino.ListMail)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 47: Write((com.Renrino.Login)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 48: Write((com.Renrino.LoginDevice)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 49: Write((com.Renrino.LoginFacebook)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 50: Write((com.Renrino.Mail)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 51: Write((com.Renrino.MaintenanceBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 52: Write((com.Renrino.MaintenanceInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 53: Write((com.Renrino.MiniPokerAuto)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 54: Write((com.Renrino.MiniPokerResult)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 55: Write((com.Renrino.MiniPokerStart)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 56: Write((com.Renrino.MiniSicBoBet)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 57: Write((com.Renrino.MiniSicBoBetInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 58: Write((com.Renrino.MiniSicBoBetResponse)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 59: Write((com.Renrino.MiniSicBoCancelBet)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 60: Write((com.Renrino.MiniSicBoFinish)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 61: Write((com.Renrino.MiniSicBoHistory)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 62: Write((com.Renrino.MiniSicBoHistoryRequest)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 63: Write((com.Renrino.MiniSicBoHistoryResponse)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 64: Write((com.Renrino.MiniSicBoJoin)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 65: Write((com.Renrino.MiniSicBoUpdate)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 66: Write((com.Renrino.MissionInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 67: Write((com.Renrino.MomentMissionInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 68: Write((com.Renrino.PK_REQUEST_TABLE_INFO_LIST_BEAN)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 69: Write((com.Renrino.PKBetInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 70: Write((com.Renrino.PKBuyInInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 71: Write((com.Renrino.PKFinishGamePotDetailBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 72: Write((com.Renrino.PKFinishGameResponseBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 73: Write((com.Renrino.PKFinishPlayerBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 74: Write((com.Renrino.PKLitePlayerInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 75: Write((com.Renrino.PKObserverInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 76: Write((com.Renrino.PKPlayerInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 77: Write((com.Renrino.PKPotBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 78: Write((com.Renrino.PKRequestAutoTableInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 79: Write((com.Renrino.PKRequestChangeTableInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 80: Write((com.Renrino.PKRequestInstantStartGameBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 81: Write((com.Renrino.PKRequestJoinRoomBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 82: Write((com.Renrino.PKRequestJoinTableBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 83: Write((com.Renrino.PKRequestLeaveTableBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 84: Write((com.Renrino.PKRequestNotificationBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 85: Write((com.Renrino.PKRequestObserverToPlayerBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 86: Write((com.Renrino.PKRequestPlayerToObserverBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 87: Write((com.Renrino.PKRequestResumeGame)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 88: Write((com.Renrino.PKRequestSetBetMoneyBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 89: Write((com.Renrino.PKResponseJoinTableBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 90: Write((com.Renrino.PKResponseLeaveTableBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 91: Write((com.Renrino.PKResponseNewPlayerJoinBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 92: Write((com.Renrino.PKResponseRoomListBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 93: Write((com.Renrino.PKResponseStartCountingBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 94: Write((com.Renrino.PKResponseStartGameBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 95: Write((com.Renrino.PKResponseStartPlayerBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 96: Write((com.Renrino.PKResponseTableInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 97: Write((com.Renrino.PKResponseTableListBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 98: Write((com.Renrino.PKRoomInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 99: Write((com.Renrino.PKSetBetMoneyResponseBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 100: Write((com.Renrino.PKTableInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 101: Write((com.Renrino.PKTipInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 102: Write((com.Renrino.PMSwitch)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 103: Write((com.Renrino.PokerStatistics)value, (ProtoBuf.ProtoWriter)dest); break;
+            case 0: Write((com.Renrino.AgentFriend)value, dest); break;
+            case 1: Write((com.Renrino.Announce)value, dest); break;
+            case 2: Write((com.Renrino.Announcement)value, dest); break;
+            case 3: Write((com.Renrino.BuyChipItem)value, dest); break;
+            case 4: Write((com.Renrino.BuyDiamondbc)value, dest); break;
+            case 5: Write((com.Renrino.BuyDiamondc)value, dest); break;
+            case 6: Write((com.Renrino.BuyDiamondgcAmount)value, dest); break;
+            case 7: Write((com.Renrino.BuyItem)value, dest); break;
+            case 8: Write((com.Renrino.cBuyDiamondResult)value, dest); break;
+            case 9: Write((com.Renrino.CheckAndResume)value, dest); break;
+            case 10: Write((com.Renrino.ChipItem)value, dest); break;
+            case 11: Write((com.Renrino.ConfigDayDailyReward)value, dest); break;
+            case 12: Write((com.Renrino.DailyReward)value, dest); break;
+            case 13: Write((com.Renrino.DiamondItem)value, dest); break;
+            case 14: Write((com.Renrino.DisconnectResponse)value, dest); break;
+            case 15: Write((com.Renrino.EmailIfo)value, dest); break;
+            case 16: Write((com.Renrino.ExchangeHistory)value, dest); break;
+            case 17: Write((com.Renrino.ExchangeHistoryItem)value, dest); break;
+            case 18: Write((com.Renrino.ExchangeMessage)value, dest); break;
+            case 19: Write((com.Renrino.ExchangeMessageGcoin)value, dest); break;
+            case 20: Write((com.Renrino.EXItemRatio)value, dest); break;
+            case 21: Write((com.Renrino.EXXCC)value, dest); break;
+            case 22: Write((com.Renrino.EXXConfig)value, dest); break;
+            case 23: Write((com.Renrino.FriendGift)value, dest); break;
+            case 24: Write((com.Renrino.FriendInfo)value, dest); break;
+            case 25: Write((com.Renrino.FriendList)value, dest); break;
+            case 26: Write((com.Renrino.FriendRequest)value, dest); break;
+            case 27: Write((com.Renrino.gcAddress)value, dest); break;
+            case 28: Write((com.Renrino.gcBuyDiamondResult)value, dest); break;
+            case 29: Write((com.Renrino.GMMaintancePokerTableInfo)value, dest); break;
+            case 30: Write((com.Renrino.GrowthMissionInfo)value, dest); break;
+            case 31: Write((com.Renrino.IAPItem)value, dest); break;
+            case 32: Write((com.Renrino.IAPItemSuccess)value, dest); break;
+            case 33: Write((com.Renrino.LGPlayerInfo)value, dest); break;
+            case 34: Write((com.Renrino.LGRequestAutoTableInfo)value, dest); break;
+            case 35: Write((com.Renrino.LGRequestJoinRoom)value, dest); break;
+            case 36: Write((com.Renrino.LGRequestJoinTable)value, dest); break;
+            case 37: Write((com.Renrino.LGRequestLeaveTable)value, dest); break;
+            case 38: Write((com.Renrino.LGRequestResumeGame)value, dest); break;
+            case 39: Write((com.Renrino.LGResponseJoinTable)value, dest); break;
+            case 40: Write((com.Renrino.LGResponseLeaveTable)value, dest); break;
+            case 41: Write((com.Renrino.LGResponseNewPlayerJoin)value, dest); break;
+            case 42: Write((com.Renrino.LGResponseRoomList)value, dest); break;
+            case 43: Write((com.Renrino.LGRoomInfo)value, dest); break;
+            case 44: Write((com.Renrino.LimitationAttribute)value, dest); break;
+            case 45: Write((com.Renrino.ListFriendsRequest)value, dest); break;
+            case 46: Write((com.Renrino.ListMail)value, dest); break;
+            case 47: Write((com.Renrino.Login)value, dest); break;
+            case 48: Write((com.Renrino.LoginDevice)value, dest); break;
+            case 49: Write((com.Renrino.LoginFacebook)value, dest); break;
+            case 50: Write((com.Renrino.Mail)value, dest); break;
+            case 51: Write((com.Renrino.MaintenanceBean)value, dest); break;
+            case 52: Write((com.Renrino.MaintenanceInfo)value, dest); break;
+            case 53: Write((com.Renrino.MiniPokerAuto)value, dest); break;
+            case 54: Write((com.Renrino.MiniPokerResult)value, dest); break;
+            case 55: Write((com.Renrino.MiniPokerStart)value, dest); break;
+            case 56: Write((com.Renrino.MiniSicBoBet)value, dest); break;
+            case 57: Write((com.Renrino.MiniSicBoBetInfo)value, dest); break;
+            case 58: Write((com.Renrino.MiniSicBoBetResponse)value, dest); break;
+            case 59: Write((com.Renrino.MiniSicBoCancelBet)value, dest); break;
+            case 60: Write((com.Renrino.MiniSicBoFinish)value, dest); break;
+            case 61: Write((com.Renrino.MiniSicBoHistory)value, dest); break;
+            case 62: Write((com.Renrino.MiniSicBoHistoryRequest)value, dest); break;
+            case 63: Write((com.Renrino.MiniSicBoHistoryResponse)value, dest); break;
+            case 64: Write((com.Renrino.MiniSicBoJoin)value, dest); break;
+            case 65: Write((com.Renrino.MiniSicBoUpdate)value, dest); break;
+            case 66: Write((com.Renrino.MissionInfo)value, dest); break;
+            case 67: Write((com.Renrino.MomentMissionInfo)value, dest); break;
+            case 68: Write((com.Renrino.PK_REQUEST_TABLE_INFO_LIST_BEAN)value, dest); break;
+            case 69: Write((com.Renrino.PKBetInfoBean)value, dest); break;
+            case 70: Write((com.Renrino.PKBuyInInfo)value, dest); break;
+            case 71: Write((com.Renrino.PKFinishGamePotDetailBean)value, dest); break;
+            case 72: Write((com.Renrino.PKFinishGameResponseBean)value, dest); break;
+            case 73: Write((com.Renrino.PKFinishPlayerBean)value, dest); break;
+            case 74: Write((com.Renrino.PKLitePlayerInfoBean)value, dest); break;
+            case 75: Write((com.Renrino.PKObserverInfoBean)value, dest); break;
+            case 76: Write((com.Renrino.PKPlayerInfoBean)value, dest); break;
+            case 77: Write((com.Renrino.PKPotBean)value, dest); break;
+            case 78: Write((com.Renrino.PKRequestAutoTableInfoBean)value, dest); break;
+            case 79: Write((com.Renrino.PKRequestChangeTableInfo)value, dest); break;
+            case 80: Write((com.Renrino.PKRequestInstantStartGameBean)value, dest); break;
+            case 81: Write((com.Renrino.PKRequestJoinRoomBean)value, dest); break;
+            case 82: Write((com.Renrino.PKRequestJoinTableBean)value, dest); break;
+            case 83: Write((com.Renrino.PKRequestLeaveTableBean)value, dest); break;
+            case 84: Write((com.Renrino.PKRequestNotificationBean)value, dest); break;
+            case 85: Write((com.Renrino.PKRequestObserverToPlayerBean)value, dest); break;
+            case 86: Write((com.Renrino.PKRequestPlayerToObserverBean)value, dest); break;
+            case 87: Write((com.Renrino.PKRequestResumeGame)value, dest); break;
+            case 88: Write((com.Renrino.PKRequestSetBetMoneyBean)value, dest); break;
+            case 89: Write((com.Renrino.PKResponseJoinTableBean)value, dest); break;
+            case 90: Write((com.Renrino.PKResponseLeaveTableBean)value, dest); break;
+            case 91: Write((com.Renrino.PKResponseNewPlayerJoinBean)value, dest); break;
+            case 92: Write((com.Renrino.PKResponseRoomListBean)value, dest); break;
+            case 93: Write((com.Renrino.PKResponseStartCountingBean)value, dest); break;
+            case 94: Write((com.Renrino.PKResponseStartGameBean)value, dest); break;
+            case 95: Write((com.Renrino.PKResponseStartPlayerBean)value, dest); break;
+            case 96: Write((com.Renrino.PKResponseTableInfoBean)value, dest); break;
+            case 97: Write((com.Renrino.PKResponseTableListBean)value, dest); break;
+            case 98: Write((com.Renrino.PKRoomInfoBean)value, dest); break;
+            case 99: Write((com.Renrino.PKSetBetMoneyResponseBean)value, dest); break;
+            case 100: Write((com.Renrino.PKTableInfoBean)value, dest); break;
+            case 101: Write((com.Renrino.PKTipInfo)value, dest); break;
+            case 102: Write((com.Renrino.PMSwitch)value, dest); break;
+            case 103: Write((com.Renrino.PokerStatistics)value, dest); break;
             // The envelope type read above is the last key and can be written like any other
             // message.
-            case 104: Write((com.Renrino.RankRequest)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 105: Write((com.Renrino.RankUserInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 106: Write((com.Renrino.RequestActionBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 107: Write((com.Renrino.RequestChangeProfile)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 108: Write((com.Renrino.RequestChatBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 109: Write((com.Renrino.RequestEmotionBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 110: Write((com.Renrino.RequestGetInfoOtherPlayer)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 111: Write((com.Renrino.RequestGetListGrowthMission)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 112: Write((com.Renrino.RequestGetListMission)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 113: Write((com.Renrino.RequestGetPokerStatics)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 114: Write((com.Renrino.RequestGrowthMissionRecieveReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 115: Write((com.Renrino.RequestListUserID)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 116: Write((com.Renrino.RequestMail)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 117: Write((com.Renrino.RequestMissionRecieveReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 118: Write((com.Renrino.RequestMomentMissionRecieveReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 119: Write((com.Renrino.RequestSendXcoinGift)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 120: Write((com.Renrino.RequestTakeXcoinGift)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 121: Write((com.Renrino.RequestXcoinEx)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 122: Write((com.Renrino.ResponseActionBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 123: Write((com.Renrino.ResponseChatBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 124: Write((com.Renrino.ResponseCheckAndResume)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 125: Write((com.Renrino.ResponseChestRecieveReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 126: Write((com.Renrino.ResponseCurrentTimeChest)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 127: Write((com.Renrino.ResponseEmotionBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 128: Write((com.Renrino.ResponseGetListGrowthMission)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 129: Write((com.Renrino.ResponseGetListMission)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 130: Write((com.Renrino.ResponseGetListMomentMission)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 131: Write((com.Renrino.ResponseGrowthMissionRecieveReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 132: Write((com.Renrino.ResponseInfoOtherPlayer)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 133: Write((com.Renrino.ResponseMissionRecieveReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 134: Write((com.Renrino.ResponseMomentMissionRecieveReward)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 135: Write((com.Renrino.ResponseNotificationBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 136: Write((com.Renrino.ResponseUserInfos)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 137: Write((com.Renrino.ReturnXcoin)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 138: Write((com.Renrino.SBBet)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 139: Write((com.Renrino.SBBetInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 140: Write((com.Renrino.SBBetMoney)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 141: Write((com.Renrino.SBBetRequest)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 142: Write((com.Renrino.SBBetResponse)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 143: Write((com.Renrino.SBBetResponseBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 144: Write((com.Renrino.SBBetResponseFailure)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 145: Write((com.Renrino.SBBetResponseInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 146: Write((com.Renrino.SBCancelResponse)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 147: Write((com.Renrino.SBFinishResponse)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 148: Write((com.Renrino.SBJoinRequest)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 149: Write((com.Renrino.SBJoinResponse)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 150: Write((com.Renrino.SBMoneyInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 151: Write((com.Renrino.SBPlayerBetInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 152: Write((com.Renrino.SBPlayerCount)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 153: Write((com.Renrino.SBPlayerCountBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 154: Write((com.Renrino.SBPlayerInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 155: Write((com.Renrino.SBQuitInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 156: Write((com.Renrino.SBResultInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 157: Write((com.Renrino.SBSittingInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 158: Write((com.Renrino.SBStandInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 159: Write((com.Renrino.SBStartAnimationInfoBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 160: Write((com.Renrino.SBStartBean)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 161: Write((com.Renrino.StoreConfig)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 162: Write((com.Renrino.SwitchVar)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 163: Write((com.Renrino.UpdateMoney)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 164: Write((com.Renrino.UserInfo)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 165: Write((com.Renrino.UserProfile)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 166: Write((com.Renrino.UserProperty)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 167: Write((com.Renrino.XcoinGift)value, (ProtoBuf.ProtoWriter)dest); break;
-            case 168: Write((com.Renrino.XMessage)value, (ProtoBuf.ProtoWriter)dest); break;
+            case 104: Write((com.Renrino.RankRequest)value, dest); break;
+            case 105: Write((com.Renrino.RankUserInfo)value, dest); break;
+            case 106: Write((com.Renrino.RequestActionBean)value, dest); break;
+            case 107: Write((com.Renrino.RequestChangeProfile)value, dest); break;
+            case 108: Write((com.Renrino.RequestChatBean)value, dest); break;
+            case 109: Write((com.Renrino.RequestEmotionBean)value, dest); break;
+            case 110: Write((com.Renrino.RequestGetInfoOtherPlayer)value, dest); break;
+            case 111: Write((com.Renrino.RequestGetListGrowthMission)value, dest); break;
+            case 112: Write((com.Renrino.RequestGetListMission)value, dest); break;
+            case 113: Write((com.Renrino.RequestGetPokerStatics)value, dest); break;
+            case 114: Write((com.Renrino.RequestGrowthMissionRecieveReward)value, dest); break;
+            case 115: Write((com.Renrino.RequestListUserID)value, dest); break;
+            case 116: Write((com.Renrino.RequestMail)value, dest); break;
+            case 117: Write((com.Renrino.RequestMissionRecieveReward)value, dest); break;
+            case 118: Write((com.Renrino.RequestMomentMissionRecieveReward)value, dest); break;
+            case 119: Write((com.Renrino.RequestSendXcoinGift)value, dest); break;
+            case 120: Write((com.Renrino.RequestTakeXcoinGift)value, dest); break;
+            case 121: Write((com.Renrino.RequestXcoinEx)value, dest); break;
+            case 122: Write((com.Renrino.ResponseActionBean)value, dest); break;
+            case 123: Write((com.Renrino.ResponseChatBean)value, dest); break;
+            case 124: Write((com.Renrino.ResponseCheckAndResume)value, dest); break;
+            case 125: Write((com.Renrino.ResponseChestRecieveReward)value, dest); break;
+            case 126: Write((com.Renrino.ResponseCurrentTimeChest)value, dest); break;
+            case 127: Write((com.Renrino.ResponseEmotionBean)value, dest); break;
+            case 128: Write((com.Renrino.ResponseGetListGrowthMission)value, dest); break;
+            case 129: Write((com.Renrino.ResponseGetListMission)value, dest); break;
+            case 130: Write((com.Renrino.ResponseGetListMomentMission)value, dest); break;
+            case 131: Write((com.Renrino.ResponseGrowthMissionRecieveReward)value, dest); break;
+            case 132: Write((com.Renrino.ResponseInfoOtherPlayer)value, dest); break;
+            case 133: Write((com.Renrino.ResponseMissionRecieveReward)value, dest); break;
+            case 134: Write((com.Renrino.ResponseMomentMissionRecieveReward)value, dest); break;
+            case 135: Write((com.Renrino.ResponseNotificationBean)value, dest); break;
+            case 136: Write((com.Renrino.ResponseUserInfos)value, dest); break;
+            case 137: Write((com.Renrino.ReturnXcoin)value, dest); break;
+            case 138: Write((com.Renrino.SBBet)value, dest); break;
+            case 139: Write((com.Renrino.SBBetInfo)value, dest); break;
+            case 140: Write((com.Renrino.SBBetMoney)value, dest); break;
+            case 141: Write((com.Renrino.SBBetRequest)value, dest); break;
+            case 142: Write((com.Renrino.SBBetResponse)value, dest); break;
+            case 143: Write((com.Renrino.SBBetResponseBean)value, dest); break;
+            case 144: Write((com.Renrino.SBBetResponseFailure)value, dest); break;
+            case 145: Write((com.Renrino.SBBetResponseInfo)value, dest); break;
+            case 146: Write((com.Renrino.SBCancelResponse)value, dest); break;
+            case 147: Write((com.Renrino.SBFinishResponse)value, dest); break;
+            case 148: Write((com.Renrino.SBJoinRequest)value, dest); break;
+            case 149: Write((com.Renrino.SBJoinResponse)value, dest); break;
+            case 150: Write((com.Renrino.SBMoneyInfo)value, dest); break;
+            case 151: Write((com.Renrino.SBPlayerBetInfo)value, dest); break;
+            case 152: Write((com.Renrino.SBPlayerCount)value, dest); break;
+            case 153: Write((com.Renrino.SBPlayerCountBean)value, dest); break;
+            case 154: Write((com.Renrino.SBPlayerInfo)value, dest); break;
+            case 155: Write((com.Renrino.SBQuitInfo)value, dest); break;
+            case 156: Write((com.Renrino.SBResultInfo)value, dest); break;
+            case 157: Write((com.Renrino.SBSittingInfo)value, dest); break;
+            case 158: Write((com.Renrino.SBStandInfo)value, dest); break;
+            case 159: Write((com.Renrino.SBStartAnimationInfoBean)value, dest); break;
+            case 160: Write((com.Renrino.SBStartBean)value, dest); break;
+            case 161: Write((com.Renrino.StoreConfig)value, dest); break;
+            case 162: Write((com.Renrino.SwitchVar)value, dest); break;
+            case 163: Write((com.Renrino.UpdateMoney)value, dest); break;
+            case 164: Write((com.Renrino.UserInfo)value, dest); break;
+            case 165: Write((com.Renrino.UserProfile)value, dest); break;
+            case 166: Write((com.Renrino.UserProperty)value, dest); break;
+            case 167: Write((com.Renrino.XcoinGift)value, dest); break;
+            case 168: Write((com.Renrino.XMessage)value, dest); break;
         }
     }
 }
