@@ -14,28 +14,22 @@ public sealed partial class QuareVel : TypeModel
 		// Exact type check: a subclass could carry members this writer cannot emit, so it is
 		// rejected rather than written partially.
 		if(instance.GetType()!=typeof(com.Renrino.DailyReward)) ThrowUnexpectedSubtype(typeof(com.Renrino.DailyReward), instance.GetType());
-		int val;
-		int tmp;
-		val = ((instance.day));
 		// Written even when day is 0, unlike the fields of ExchangeMessage. As a varint, a
 		// negative int32 costs 10 bytes; for example, -1 becomes ten bytes on the wire.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		tmp = (val);
-		ProtoWriter.WriteInt32(tmp, dest);
-		List<com.Renrino.ConfigDayDailyReward> list;
-		list = ((instance.config));
-		if(list==null) {} else
+		ProtoWriter.WriteInt32(instance.day, dest);
+		List<com.Renrino.ConfigDayDailyReward> config;
+		config = ((instance.config));
+		if(config==null) {} else
 			{
-			List<com.Renrino.ConfigDayDailyReward> listValue;
-			listValue = (list);
-			foreach (com.Renrino.ConfigDayDailyReward loopValue in listValue)
+			foreach (com.Renrino.ConfigDayDailyReward dayConfig in config)
 				{
 				// Each element gets its own header and its own length-prefixed body, so the list
 				// is not packed. A null list and an empty list both write nothing.
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				SubItemToken token;
-				token = ProtoWriter.StartSubItem(loopValue, dest);
-				Write(loopValue, dest);
+				token = ProtoWriter.StartSubItem(dayConfig, dest);
+				Write(dayConfig, dest);
 				ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -46,13 +40,13 @@ public sealed partial class QuareVel : TypeModel
 		}
 	private static com.Renrino.DailyReward Read(com.Renrino.DailyReward instance, ProtoReader source)
 		{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message, or at the end of the current
 		// sub-item, which ends the loop. Fields may arrive in any order. A scalar field that
 		// appears twice is overwritten, so the last value wins.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
@@ -62,43 +56,39 @@ public sealed partial class QuareVel : TypeModel
 					// the new object with the reader before any member is set.
 					ProtoReader.NoteObject(instance=new com.Renrino.DailyReward(), source);
 					}
-				int val_1;
-				val_1 = (source.ReadInt32());
-				(instance.day) = val_1;
+				instance.day = source.ReadInt32();
 				continue;
 			case 2:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DailyReward(), source);
 					}
-				List<com.Renrino.ConfigDayDailyReward> val_2;
+				List<com.Renrino.ConfigDayDailyReward> config;
 				// When config is already set, the decoded entries are appended to its existing
 				// items rather than replacing them.
-				val_2 = (instance.config);
-				if(val_2==null)
+				config = (instance.config);
+				if(config==null)
 					{
-					val_2=new List<com.Renrino.ConfigDayDailyReward>();
+					config=new List<com.Renrino.ConfigDayDailyReward>();
 					}
-				int num2_1;
-				num2_1 = (source.FieldNumber);
+				int fieldNumber;
+				fieldNumber = (source.FieldNumber);
 				// Consecutive entries with field number 2 are read in this one loop.
 				// TryReadFieldHeader consumes the next header only when it carries the same
 				// number; otherwise the outer loop reads it. Entries separated by other fields
 				// come back through this case again.
 				do
 				{
-				List<com.Renrino.ConfigDayDailyReward> list;
-				list = (val_2);
 				SubItemToken token;
 				token = ProtoReader.StartSubItem(source);
-				com.Renrino.ConfigDayDailyReward val_4;
+				com.Renrino.ConfigDayDailyReward dayConfig;
 				// Passing null makes the nested Read build a fresh element for each entry, so even
 				// an empty sub-message becomes its own object.
-				val_4 = (Read((com.Renrino.ConfigDayDailyReward)null, source));
+				dayConfig = (Read((com.Renrino.ConfigDayDailyReward)null, source));
 				ProtoReader.EndSubItem(token, source);
-				list.Add(val_4);
+				config.Add(dayConfig);
 				}
-				while (source.TryReadFieldHeader(num2_1));
+				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			default:
 				if(instance==null)
@@ -122,125 +112,89 @@ public sealed partial class QuareVel : TypeModel
 	private static void Write(com.Renrino.DiamondItem instance, ProtoWriter dest)
 		{
 		if(instance.GetType()!=typeof(com.Renrino.DiamondItem)) ThrowUnexpectedSubtype(typeof(com.Renrino.DiamondItem), instance.GetType());
-		string str;
-		str = ((instance.id));
-		if(str==null) {} else
+		string id;
+		id = ((instance.id));
+		if(id==null) {} else
 			{
 			// Null strings are omitted. An empty string is still written as a zero-length field
 			// and reads back as "".
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(str, dest);
+			ProtoWriter.WriteString(id, dest);
 			}
 
-		string str_1;
-		str_1 = ((instance.name));
-		if(str_1==null) {} else
+		string name;
+		name = ((instance.name));
+		if(name==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(str_1, dest);
+			ProtoWriter.WriteString(name, dest);
 			}
 
-		string str_2;
-		str_2 = ((instance.description));
-		if(str_2==null) {} else
+		string description;
+		description = ((instance.description));
+		if(description==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(str_2, dest);
+			ProtoWriter.WriteString(description, dest);
 			}
 
-		int val;
-		int tmp;
-		val = ((instance.resource));
 		// resource and the eight int64 fields after it are always written, zeros included. A
 		// negative value costs 10 bytes as a varint.
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		tmp = (val);
-		ProtoWriter.WriteInt32(tmp, dest);
-		long val_1;
-		long tmp_1;
-		val_1 = ((instance.vg));
+		ProtoWriter.WriteInt32(instance.resource, dest);
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		tmp_1 = (val_1);
-		ProtoWriter.WriteInt64(tmp_1, dest);
-		long val_2;
-		long tmp_2;
-		val_2 = ((instance.cg));
+		ProtoWriter.WriteInt64(instance.vg, dest);
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		tmp_2 = (val_2);
-		ProtoWriter.WriteInt64(tmp_2, dest);
-		long val_3;
-		long tmp_3;
-		val_3 = ((instance.ciap));
+		ProtoWriter.WriteInt64(instance.cg, dest);
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-		tmp_3 = (val_3);
-		ProtoWriter.WriteInt64(tmp_3, dest);
-		long val_4;
-		long tmp_4;
-		val_4 = ((instance.viap));
+		ProtoWriter.WriteInt64(instance.ciap, dest);
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-		tmp_4 = (val_4);
-		ProtoWriter.WriteInt64(tmp_4, dest);
-		long val_5;
-		long tmp_5;
-		val_5 = ((instance.ccc));
+		ProtoWriter.WriteInt64(instance.viap, dest);
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-		tmp_5 = (val_5);
-		ProtoWriter.WriteInt64(tmp_5, dest);
-		long val_6;
-		long tmp_6;
-		val_6 = ((instance.vcc));
+		ProtoWriter.WriteInt64(instance.ccc, dest);
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-		tmp_6 = (val_6);
-		ProtoWriter.WriteInt64(tmp_6, dest);
-		long val_7;
-		long tmp_7;
-		val_7 = ((instance.cb));
+		ProtoWriter.WriteInt64(instance.vcc, dest);
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-		tmp_7 = (val_7);
-		ProtoWriter.WriteInt64(tmp_7, dest);
-		long val_8;
-		long tmp_8;
-		val_8 = ((instance.vb));
+		ProtoWriter.WriteInt64(instance.cb, dest);
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-		tmp_8 = (val_8);
-		ProtoWriter.WriteInt64(tmp_8, dest);
-		string str_3;
-		str_3 = ((instance.iapGGPackage));
+		ProtoWriter.WriteInt64(instance.vb, dest);
+		string iapGGPackage;
+		iapGGPackage = ((instance.iapGGPackage));
 		// Unlike the earlier strings, these two are also omitted when empty. After a read, the
 		// member then keeps whatever the constructor set instead of "".
-		if(str_3==null || str_3=="") {} else
+		if(iapGGPackage==null || iapGGPackage=="") {} else
 			{
 			ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-			ProtoWriter.WriteString(str_3, dest);
+			ProtoWriter.WriteString(iapGGPackage, dest);
 			}
 
-		string str_4;
-		str_4 = ((instance.iapIOSPackage));
-		if(str_4==null || str_4=="") {} else
+		string iapIOSPackage;
+		iapIOSPackage = ((instance.iapIOSPackage));
+		if(iapIOSPackage==null || iapIOSPackage=="") {} else
 			{
 			ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-			ProtoWriter.WriteString(str_4, dest);
+			ProtoWriter.WriteString(iapIOSPackage, dest);
 			}
 
 		ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	private static com.Renrino.DiamondItem Read(com.Renrino.DiamondItem instance, ProtoReader source)
 		{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				string str;
-				str = (source.ReadString());
-				if(str==null) {} else
+				string id;
+				id = (source.ReadString());
+				if(id==null) {} else
 					{
-					(instance.id) = str;
+					(instance.id) = id;
 					}
 
 				continue;
@@ -249,11 +203,11 @@ public sealed partial class QuareVel : TypeModel
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				string str_1;
-				str_1 = (source.ReadString());
-				if(str_1==null) {} else
+				string name;
+				name = (source.ReadString());
+				if(name==null) {} else
 					{
-					(instance.name) = str_1;
+					(instance.name) = name;
 					}
 
 				continue;
@@ -262,11 +216,11 @@ public sealed partial class QuareVel : TypeModel
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				string str_2;
-				str_2 = (source.ReadString());
-				if(str_2==null) {} else
+				string description;
+				description = (source.ReadString());
+				if(description==null) {} else
 					{
-					(instance.description) = str_2;
+					(instance.description) = description;
 					}
 
 				continue;
@@ -275,92 +229,74 @@ public sealed partial class QuareVel : TypeModel
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				int val_4;
-				val_4 = (source.ReadInt32());
-				(instance.resource) = val_4;
+				instance.resource = source.ReadInt32();
 				continue;
 			case 5:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				long val_5;
-				val_5 = (source.ReadInt64());
-				(instance.vg) = val_5;
+				instance.vg = source.ReadInt64();
 				continue;
 			case 6:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				long val_6;
-				val_6 = (source.ReadInt64());
-				(instance.cg) = val_6;
+				instance.cg = source.ReadInt64();
 				continue;
 			case 7:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				long val_7;
-				val_7 = (source.ReadInt64());
-				(instance.ciap) = val_7;
+				instance.ciap = source.ReadInt64();
 				continue;
 			case 8:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				long val_8;
-				val_8 = (source.ReadInt64());
-				(instance.viap) = val_8;
+				instance.viap = source.ReadInt64();
 				continue;
 			case 9:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				long val_9;
-				val_9 = (source.ReadInt64());
-				(instance.ccc) = val_9;
+				instance.ccc = source.ReadInt64();
 				continue;
 			case 10:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				long val_10;
-				val_10 = (source.ReadInt64());
-				(instance.vcc) = val_10;
+				instance.vcc = source.ReadInt64();
 				continue;
 			case 11:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				long val_11;
-				val_11 = (source.ReadInt64());
-				(instance.cb) = val_11;
+				instance.cb = source.ReadInt64();
 				continue;
 			case 12:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				long val_12;
-				val_12 = (source.ReadInt64());
-				(instance.vb) = val_12;
+				instance.vb = source.ReadInt64();
 				continue;
 			case 13:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				string str_3;
-				str_3 = (source.ReadString());
-				if(str_3==null) {} else
+				string iapGGPackage;
+				iapGGPackage = (source.ReadString());
+				if(iapGGPackage==null) {} else
 					{
-					(instance.iapGGPackage) = str_3;
+					(instance.iapGGPackage) = iapGGPackage;
 					}
 
 				continue;
@@ -369,11 +305,11 @@ public sealed partial class QuareVel : TypeModel
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DiamondItem(), source);
 					}
-				string str_4;
-				str_4 = (source.ReadString());
-				if(str_4==null) {} else
+				string iapIOSPackage;
+				iapIOSPackage = (source.ReadString());
+				if(iapIOSPackage==null) {} else
 					{
-					(instance.iapIOSPackage) = str_4;
+					(instance.iapIOSPackage) = iapIOSPackage;
 					}
 
 				continue;
@@ -396,29 +332,23 @@ public sealed partial class QuareVel : TypeModel
 		{
 		// error_code is written even when 0, so this reply never goes out as an empty message.
 		if(instance.GetType()!=typeof(com.Renrino.DisconnectResponse)) ThrowUnexpectedSubtype(typeof(com.Renrino.DisconnectResponse), instance.GetType());
-		int val;
-		int tmp;
-		val = ((instance.error_code));
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		tmp = (val);
-		ProtoWriter.WriteInt32(tmp, dest);
+		ProtoWriter.WriteInt32(instance.error_code, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	private static com.Renrino.DisconnectResponse Read(com.Renrino.DisconnectResponse instance, ProtoReader source)
 		{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.DisconnectResponse(), source);
 					}
-				int val_1;
-				val_1 = (source.ReadInt32());
-				(instance.error_code) = val_1;
+				instance.error_code = source.ReadInt32();
 				continue;
 			default:
 				if(instance==null)
@@ -438,57 +368,51 @@ public sealed partial class QuareVel : TypeModel
 	private static void Write(com.Renrino.EmailIfo instance, ProtoWriter dest)
 		{
 		if(instance.GetType()!=typeof(com.Renrino.EmailIfo)) ThrowUnexpectedSubtype(typeof(com.Renrino.EmailIfo), instance.GetType());
-		int val;
-		int tmp;
-		val = ((instance.type));
 		// type is always written, while value and from are omitted only when null.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		tmp = (val);
-		ProtoWriter.WriteInt32(tmp, dest);
-		string str;
-		str = ((instance.value));
-		if(str==null) {} else
+		ProtoWriter.WriteInt32(instance.type, dest);
+		string value;
+		value = ((instance.value));
+		if(value==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(str, dest);
+			ProtoWriter.WriteString(value, dest);
 			}
 
-		string str_1;
-		str_1 = ((instance.from));
-		if(str_1==null) {} else
+		string from;
+		from = ((instance.from));
+		if(from==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(str_1, dest);
+			ProtoWriter.WriteString(from, dest);
 			}
 
 		ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	private static com.Renrino.EmailIfo Read(com.Renrino.EmailIfo instance, ProtoReader source)
 		{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.EmailIfo(), source);
 					}
-				int val_1;
-				val_1 = (source.ReadInt32());
-				(instance.type) = val_1;
+				instance.type = source.ReadInt32();
 				continue;
 			case 2:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.EmailIfo(), source);
 					}
-				string str;
-				str = (source.ReadString());
-				if(str==null) {} else
+				string value;
+				value = (source.ReadString());
+				if(value==null) {} else
 					{
-					(instance.value) = str;
+					(instance.value) = value;
 					}
 
 				continue;
@@ -497,11 +421,11 @@ public sealed partial class QuareVel : TypeModel
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.EmailIfo(), source);
 					}
-				string str_1;
-				str_1 = (source.ReadString());
-				if(str_1==null) {} else
+				string from;
+				from = (source.ReadString());
+				if(from==null) {} else
 					{
-					(instance.from) = str_1;
+					(instance.from) = from;
 					}
 
 				continue;
@@ -523,20 +447,18 @@ public sealed partial class QuareVel : TypeModel
 	private static void Write(com.Renrino.ExchangeHistory instance, ProtoWriter dest)
 		{
 		if(instance.GetType()!=typeof(com.Renrino.ExchangeHistory)) ThrowUnexpectedSubtype(typeof(com.Renrino.ExchangeHistory), instance.GetType());
-		List<com.Renrino.ExchangeHistoryItem> list;
-		list = ((instance.listItem));
-		if(list==null) {} else
+		List<com.Renrino.ExchangeHistoryItem> listItem;
+		listItem = ((instance.listItem));
+		if(listItem==null) {} else
 			{
-			List<com.Renrino.ExchangeHistoryItem> listValue;
-			listValue = (list);
-			foreach (com.Renrino.ExchangeHistoryItem loopValue in listValue)
+			foreach (com.Renrino.ExchangeHistoryItem item in listItem)
 				{
 				// Same layout as the config list in DailyReward: one header and one
 				// length-prefixed body per history item.
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken token;
-				token = ProtoWriter.StartSubItem(loopValue, dest);
-				Write(loopValue, dest);
+				token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -545,37 +467,35 @@ public sealed partial class QuareVel : TypeModel
 		}
 	private static com.Renrino.ExchangeHistory Read(com.Renrino.ExchangeHistory instance, ProtoReader source)
 		{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeHistory(), source);
 					}
-				List<com.Renrino.ExchangeHistoryItem> val_2;
+				List<com.Renrino.ExchangeHistoryItem> listItem;
 				// When listItem is already set, the decoded items are appended to it.
-				val_2 = (instance.listItem);
-				if(val_2==null)
+				listItem = (instance.listItem);
+				if(listItem==null)
 					{
-					val_2=new List<com.Renrino.ExchangeHistoryItem>();
+					listItem=new List<com.Renrino.ExchangeHistoryItem>();
 					}
-				int num2_1;
-				num2_1 = (source.FieldNumber);
+				int fieldNumber;
+				fieldNumber = (source.FieldNumber);
 				do
 				{
-				List<com.Renrino.ExchangeHistoryItem> list;
-				list = (val_2);
 				SubItemToken token;
 				token = ProtoReader.StartSubItem(source);
-				com.Renrino.ExchangeHistoryItem val_4;
-				val_4 = (Read((com.Renrino.ExchangeHistoryItem)null, source));
+				com.Renrino.ExchangeHistoryItem item;
+				item = (Read((com.Renrino.ExchangeHistoryItem)null, source));
 				ProtoReader.EndSubItem(token, source);
-				list.Add(val_4);
+				listItem.Add(item);
 				}
-				while (source.TryReadFieldHeader(num2_1));
+				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			default:
 				if(instance==null)
@@ -595,57 +515,51 @@ public sealed partial class QuareVel : TypeModel
 	private static void Write(com.Renrino.ExchangeHistoryItem instance, ProtoWriter dest)
 		{
 		if(instance.GetType()!=typeof(com.Renrino.ExchangeHistoryItem)) ThrowUnexpectedSubtype(typeof(com.Renrino.ExchangeHistoryItem), instance.GetType());
-		long val;
-		long tmp;
-		val = ((instance.time));
 		// time is an int64 varint and is written even when 0.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		tmp = (val);
-		ProtoWriter.WriteInt64(tmp, dest);
-		string str;
-		str = ((instance.content));
-		if(str==null) {} else
+		ProtoWriter.WriteInt64(instance.time, dest);
+		string content;
+		content = ((instance.content));
+		if(content==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(str, dest);
+			ProtoWriter.WriteString(content, dest);
 			}
 
-		string str_1;
-		str_1 = ((instance.status));
-		if(str_1==null) {} else
+		string status;
+		status = ((instance.status));
+		if(status==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(str_1, dest);
+			ProtoWriter.WriteString(status, dest);
 			}
 
 		ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	private static com.Renrino.ExchangeHistoryItem Read(com.Renrino.ExchangeHistoryItem instance, ProtoReader source)
 		{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeHistoryItem(), source);
 					}
-				long val_1;
-				val_1 = (source.ReadInt64());
-				(instance.time) = val_1;
+				instance.time = source.ReadInt64();
 				continue;
 			case 2:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeHistoryItem(), source);
 					}
-				string str;
-				str = (source.ReadString());
-				if(str==null) {} else
+				string content;
+				content = (source.ReadString());
+				if(content==null) {} else
 					{
-					(instance.content) = str;
+					(instance.content) = content;
 					}
 
 				continue;
@@ -654,11 +568,11 @@ public sealed partial class QuareVel : TypeModel
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeHistoryItem(), source);
 					}
-				string str_1;
-				str_1 = (source.ReadString());
-				if(str_1==null) {} else
+				string status;
+				status = (source.ReadString());
+				if(status==null) {} else
 					{
-					(instance.status) = str_1;
+					(instance.status) = status;
 					}
 
 				continue;
@@ -680,94 +594,82 @@ public sealed partial class QuareVel : TypeModel
 	private static void Write(com.Renrino.ExchangeMessage instance, ProtoWriter dest)
 		{
 		if(instance.GetType()!=typeof(com.Renrino.ExchangeMessage)) ThrowUnexpectedSubtype(typeof(com.Renrino.ExchangeMessage), instance.GetType());
-		int val;
-		int tmp;
-		val = ((instance.type));
+		int type;
+		type = ((instance.type));
 		// In this type, zero values and null or empty strings are omitted. A read then leaves
 		// type, value, amount and phone at the constructor's values when the sender had 0 or "".
-		if(val==0) {} else
+		if(type==0) {} else
 			{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			tmp = (val);
-			ProtoWriter.WriteInt32(tmp, dest);
+			ProtoWriter.WriteInt32(type, dest);
 			}
 
-		long val_1;
-		long tmp_1;
-		val_1 = ((instance.value));
-		if(val_1==0) {} else
+		long value;
+		value = ((instance.value));
+		if(value==0) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			tmp_1 = (val_1);
-			ProtoWriter.WriteInt64(tmp_1, dest);
+			ProtoWriter.WriteInt64(value, dest);
 			}
 
-		int val_2;
-		int tmp_2;
-		val_2 = ((instance.amount));
-		if(val_2==0) {} else
+		int amount;
+		amount = ((instance.amount));
+		if(amount==0) {} else
 			{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			tmp_2 = (val_2);
-			ProtoWriter.WriteInt32(tmp_2, dest);
+			ProtoWriter.WriteInt32(amount, dest);
 			}
 
-		string str;
-		str = ((instance.phone));
-		if(str==null || str=="") {} else
+		string phone;
+		phone = ((instance.phone));
+		if(phone==null || phone=="") {} else
 			{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-			ProtoWriter.WriteString(str, dest);
+			ProtoWriter.WriteString(phone, dest);
 			}
 
 		ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	private static com.Renrino.ExchangeMessage Read(com.Renrino.ExchangeMessage instance, ProtoReader source)
 		{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeMessage(), source);
 					}
-				int val_4;
 				// The read side has no zero check. An explicit 0 from a peer is assigned like any
 				// other value.
-				val_4 = (source.ReadInt32());
-				(instance.type) = val_4;
+				instance.type = source.ReadInt32();
 				continue;
 			case 2:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeMessage(), source);
 					}
-				long val_5;
-				val_5 = (source.ReadInt64());
-				(instance.value) = val_5;
+				instance.value = source.ReadInt64();
 				continue;
 			case 3:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeMessage(), source);
 					}
-				int val_6;
-				val_6 = (source.ReadInt32());
-				(instance.amount) = val_6;
+				instance.amount = source.ReadInt32();
 				continue;
 			case 4:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeMessage(), source);
 					}
-				string str;
-				str = (source.ReadString());
-				if(str==null) {} else
+				string phone;
+				phone = (source.ReadString());
+				if(phone==null) {} else
 					{
-					(instance.phone) = str;
+					(instance.phone) = phone;
 					}
 
 				continue;
@@ -789,45 +691,43 @@ public sealed partial class QuareVel : TypeModel
 	private static void Write(com.Renrino.ExchangeMessageGcoin instance, ProtoWriter dest)
 		{
 		if(instance.GetType()!=typeof(com.Renrino.ExchangeMessageGcoin)) ThrowUnexpectedSubtype(typeof(com.Renrino.ExchangeMessageGcoin), instance.GetType());
-		string str;
-		str = ((instance.account));
+		string account;
+		account = ((instance.account));
 		// Same omission rule as ExchangeMessage: a null or empty account and a zero value send
 		// nothing.
-		if(str==null || str=="") {} else
+		if(account==null || account=="") {} else
 			{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(str, dest);
+			ProtoWriter.WriteString(account, dest);
 			}
 
-		long val;
-		long tmp;
-		val = ((instance.value));
-		if(val==0) {} else
+		long value;
+		value = ((instance.value));
+		if(value==0) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			tmp = (val);
-			ProtoWriter.WriteInt64(tmp, dest);
+			ProtoWriter.WriteInt64(value, dest);
 			}
 
 		ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	private static com.Renrino.ExchangeMessageGcoin Read(com.Renrino.ExchangeMessageGcoin instance, ProtoReader source)
 		{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeMessageGcoin(), source);
 					}
-				string str;
-				str = (source.ReadString());
-				if(str==null) {} else
+				string account;
+				account = (source.ReadString());
+				if(account==null) {} else
 					{
-					(instance.account) = str;
+					(instance.account) = account;
 					}
 
 				continue;
@@ -836,9 +736,7 @@ public sealed partial class QuareVel : TypeModel
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.ExchangeMessageGcoin(), source);
 					}
-				long val_3;
-				val_3 = (source.ReadInt64());
-				(instance.value) = val_3;
+				instance.value = source.ReadInt64();
 				continue;
 			default:
 				if(instance==null)
@@ -858,61 +756,43 @@ public sealed partial class QuareVel : TypeModel
 	private static void Write(com.Renrino.EXItemRatio instance, ProtoWriter dest)
 		{
 		if(instance.GetType()!=typeof(com.Renrino.EXItemRatio)) ThrowUnexpectedSubtype(typeof(com.Renrino.EXItemRatio), instance.GetType());
-		long val;
-		long tmp;
-		val = ((instance.vl));
 		// All three fields are always written, zeros included, so a decoded ratio item carries
 		// explicit values for vl, xP and bonus.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		tmp = (val);
-		ProtoWriter.WriteInt64(tmp, dest);
-		long val_1;
-		long tmp_1;
-		val_1 = ((instance.xP));
+		ProtoWriter.WriteInt64(instance.vl, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		tmp_1 = (val_1);
-		ProtoWriter.WriteInt64(tmp_1, dest);
-		int val_2;
-		int tmp_2;
-		val_2 = ((instance.bonus));
+		ProtoWriter.WriteInt64(instance.xP, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		tmp_2 = (val_2);
-		ProtoWriter.WriteInt32(tmp_2, dest);
+		ProtoWriter.WriteInt32(instance.bonus, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	private static com.Renrino.EXItemRatio Read(com.Renrino.EXItemRatio instance, ProtoReader source)
 		{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 			{
-			switch (num)
+			switch (field)
 				{
 			case 1:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.EXItemRatio(), source);
 					}
-				long val_1;
-				val_1 = (source.ReadInt64());
-				(instance.vl) = val_1;
+				instance.vl = source.ReadInt64();
 				continue;
 			case 2:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.EXItemRatio(), source);
 					}
-				long val_2;
-				val_2 = (source.ReadInt64());
-				(instance.xP) = val_2;
+				instance.xP = source.ReadInt64();
 				continue;
 			case 3:
 				if(instance==null)
 					{
 					ProtoReader.NoteObject(instance=new com.Renrino.EXItemRatio(), source);
 					}
-				int val_3;
-				val_3 = (source.ReadInt32());
-				(instance.bonus) = val_3;
+				instance.bonus = source.ReadInt32();
 				continue;
 			default:
 				if(instance==null)
