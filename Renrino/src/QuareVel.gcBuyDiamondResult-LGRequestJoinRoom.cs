@@ -9,9 +9,8 @@ public sealed partial class QuareVel : TypeModel {
 private static void Write(com.Renrino.gcBuyDiamondResult obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.gcBuyDiamondResult)) ThrowUnexpectedSubtype(typeof(com.Renrino.gcBuyDiamondResult), obj.GetType());
 // diamond is written even when it is 0, so field 1 is always present. Example: diamond 300 goes
 // out as 08 AC 02, where 0x08 is the header (1 << 3 | 0) and AC 02 is 300 as a two-byte varint.
-long objdiamond = obj.diamond;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt64(objdiamond, writer);
+	ProtoBuf.ProtoWriter.WriteInt64(obj.diamond, writer);
 long objgc = obj.gc;
 	// gc is omitted at 0. When it is absent, Read leaves gc at whatever the freshly built object
 	// holds.
@@ -26,22 +25,20 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 /// The field numbers in the cases must match those in Write. Renumbering either side makes fields
 /// land in the wrong member or fall into extension data.
 /// </summary>
-private static com.Renrino.gcBuyDiamondResult Read(com.Renrino.gcBuyDiamondResult obj, ProtoBuf.ProtoReader reader) { int num;
+private static com.Renrino.gcBuyDiamondResult Read(com.Renrino.gcBuyDiamondResult obj, ProtoBuf.ProtoReader reader) { int field;
 // ReadFieldHeader returns 0 at the end of the message, which ends the loop. If a field number
 // appears twice, the later value overwrites the earlier one.
-while((num = reader.ReadFieldHeader()) > 0) {
+while((field = reader.ReadFieldHeader()) > 0) {
 // Unknown field numbers are stored as extension data rather than dropped or rejected.
-switch(num) { default: {
+switch(field) { default: {
 	// When no object was passed in, one is created on the first field. NoteObject registers it
 	// with the reader before any member is set.
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.gcBuyDiamondResult(), reader);
 	reader.AppendExtensionData(obj); break;} case 1: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.gcBuyDiamondResult(), reader);
-long objdiamond2 = reader.ReadInt64();
-	obj.diamond = objdiamond2; break;} case 2: {
+	obj.diamond = reader.ReadInt64(); break;} case 2: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.gcBuyDiamondResult(), reader);
-long objgc2 = reader.ReadInt64();
-	obj.gc = objgc2; break;} }
+	obj.gc = reader.ReadInt64(); break;} }
 }
 // An empty message still produces a new instance, so Read never returns null.
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.gcBuyDiamondResult(), reader);
@@ -51,24 +48,20 @@ return obj; }
 /// for field 2, varint) and 0x00.
 /// </summary>
 private static void Write(com.Renrino.GMMaintancePokerTableInfo obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.GMMaintancePokerTableInfo)) ThrowUnexpectedSubtype(typeof(com.Renrino.GMMaintancePokerTableInfo), obj.GetType());
-int objtableID = obj.tableID;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt32(objtableID, writer);
-bool objisMaintance = obj.isMaintance;
+	ProtoBuf.ProtoWriter.WriteInt32(obj.tableID, writer);
 	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteBoolean(objisMaintance, writer);
+	ProtoBuf.ProtoWriter.WriteBoolean(obj.isMaintance, writer);
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
-private static com.Renrino.GMMaintancePokerTableInfo Read(com.Renrino.GMMaintancePokerTableInfo obj, ProtoBuf.ProtoReader reader) { int num;
-while((num = reader.ReadFieldHeader()) > 0) {
-switch(num) { default: {
+private static com.Renrino.GMMaintancePokerTableInfo Read(com.Renrino.GMMaintancePokerTableInfo obj, ProtoBuf.ProtoReader reader) { int field;
+while((field = reader.ReadFieldHeader()) > 0) {
+switch(field) { default: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GMMaintancePokerTableInfo(), reader);
 	reader.AppendExtensionData(obj); break;} case 1: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GMMaintancePokerTableInfo(), reader);
-int objtableID2 = reader.ReadInt32();
-	obj.tableID = objtableID2; break;} case 2: {
+	obj.tableID = reader.ReadInt32(); break;} case 2: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GMMaintancePokerTableInfo(), reader);
-bool objisMaintance2 = reader.ReadBoolean();
-	obj.isMaintance = objisMaintance2; break;} }
+	obj.isMaintance = reader.ReadBoolean(); break;} }
 }
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GMMaintancePokerTableInfo(), reader);
 return obj; }
@@ -87,9 +80,8 @@ string objuid = obj.uid;
 	ProtoBuf.ProtoWriter.WriteString(objuid, writer);
 }
 // type and fields 6 to 10 are always written, including 0 and false.
-int objtype = obj.type;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt32(objtype, writer);
+	ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
 string objname = obj.name;
 	if (objname != null) {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
@@ -100,61 +92,50 @@ string objnameDesciption = obj.nameDesciption;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 	ProtoBuf.ProtoWriter.WriteString(objnameDesciption, writer);
 }
-long objgoal = obj.goal;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt64(objgoal, writer);
-long objprogress = obj.progress;
+	ProtoBuf.ProtoWriter.WriteInt64(obj.goal, writer);
 	ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt64(objprogress, writer);
-bool objisDone = obj.isDone;
+	ProtoBuf.ProtoWriter.WriteInt64(obj.progress, writer);
 	ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteBoolean(objisDone, writer);
-bool objisRecieveReward = obj.isRecieveReward;
+	ProtoBuf.ProtoWriter.WriteBoolean(obj.isDone, writer);
 	ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteBoolean(objisRecieveReward, writer);
-long objmoneyReward = obj.moneyReward;
+	ProtoBuf.ProtoWriter.WriteBoolean(obj.isRecieveReward, writer);
 	ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt64(objmoneyReward, writer);
+	ProtoBuf.ProtoWriter.WriteInt64(obj.moneyReward, writer);
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 /// <summary>
 /// A string is assigned only when ReadString gives a non-null value. A string field that never
 /// appears leaves the member as it was constructed.
 /// </summary>
-private static com.Renrino.GrowthMissionInfo Read(com.Renrino.GrowthMissionInfo obj, ProtoBuf.ProtoReader reader) { int num;
-while((num = reader.ReadFieldHeader()) > 0) {
-switch(num) { default: {
+private static com.Renrino.GrowthMissionInfo Read(com.Renrino.GrowthMissionInfo obj, ProtoBuf.ProtoReader reader) { int field;
+while((field = reader.ReadFieldHeader()) > 0) {
+switch(field) { default: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
 	reader.AppendExtensionData(obj); break;} case 1: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-string objid2 = reader.ReadString();
-	if(objid2 != null) obj.id = objid2; break;} case 2: {
+string id = reader.ReadString();
+	if(id != null) obj.id = id; break;} case 2: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-string objuid2 = reader.ReadString();
-	if(objuid2 != null) obj.uid = objuid2; break;} case 3: {
+string uid = reader.ReadString();
+	if(uid != null) obj.uid = uid; break;} case 3: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-int objtype2 = reader.ReadInt32();
-	obj.type = objtype2; break;} case 4: {
+	obj.type = reader.ReadInt32(); break;} case 4: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-string objname2 = reader.ReadString();
-	if(objname2 != null) obj.name = objname2; break;} case 5: {
+string name = reader.ReadString();
+	if(name != null) obj.name = name; break;} case 5: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-string objnameDesciption2 = reader.ReadString();
-	if(objnameDesciption2 != null) obj.nameDesciption = objnameDesciption2; break;} case 6: {
+string nameDesciption = reader.ReadString();
+	if(nameDesciption != null) obj.nameDesciption = nameDesciption; break;} case 6: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-long objgoal2 = reader.ReadInt64();
-	obj.goal = objgoal2; break;} case 7: {
+	obj.goal = reader.ReadInt64(); break;} case 7: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-long objprogress2 = reader.ReadInt64();
-	obj.progress = objprogress2; break;} case 8: {
+	obj.progress = reader.ReadInt64(); break;} case 8: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-bool objisDone2 = reader.ReadBoolean();
-	obj.isDone = objisDone2; break;} case 9: {
+	obj.isDone = reader.ReadBoolean(); break;} case 9: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-bool objisRecieveReward2 = reader.ReadBoolean();
-	obj.isRecieveReward = objisRecieveReward2; break;} case 10: {
+	obj.isRecieveReward = reader.ReadBoolean(); break;} case 10: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
-long objmoneyReward2 = reader.ReadInt64();
-	obj.moneyReward = objmoneyReward2; break;} }
+	obj.moneyReward = reader.ReadInt64(); break;} }
 }
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GrowthMissionInfo(), reader);
 return obj; }
@@ -183,10 +164,10 @@ string objstoreSpecificId = obj.storeSpecificId;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 	ProtoBuf.ProtoWriter.WriteString(objstoreSpecificId, writer);
 };
-string objid2 = obj.id;
-	if (objid2 != null && objid2 != "") {
+string id = obj.id;
+	if (id != null && id != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objid2, writer);
+	ProtoBuf.ProtoWriter.WriteString(id, writer);
 };
 int objplatform = obj.platform;
 	if(objplatform != 0) {
@@ -194,29 +175,28 @@ int objplatform = obj.platform;
 		ProtoBuf.ProtoWriter.WriteInt32(objplatform, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
-private static com.Renrino.IAPItem Read(com.Renrino.IAPItem obj, ProtoBuf.ProtoReader reader) { int num;
-while((num = reader.ReadFieldHeader()) > 0) {
-switch(num) { default: {
+private static com.Renrino.IAPItem Read(com.Renrino.IAPItem obj, ProtoBuf.ProtoReader reader) { int field;
+while((field = reader.ReadFieldHeader()) > 0) {
+switch(field) { default: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItem(), reader);
 	reader.AppendExtensionData(obj); break;} case 1: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItem(), reader);
-string objreciept2 = reader.ReadString();
-	if(objreciept2 != null) obj.reciept = objreciept2; break;} case 2: {
+string reciept = reader.ReadString();
+	if(reciept != null) obj.reciept = reciept; break;} case 2: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItem(), reader);
-string objtransactionID2 = reader.ReadString();
-	if(objtransactionID2 != null) obj.transactionID = objtransactionID2; break;} case 3: {
+string transactionID = reader.ReadString();
+	if(transactionID != null) obj.transactionID = transactionID; break;} case 3: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItem(), reader);
-string objproductType2 = reader.ReadString();
-	if(objproductType2 != null) obj.productType = objproductType2; break;} case 4: {
+string productType = reader.ReadString();
+	if(productType != null) obj.productType = productType; break;} case 4: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItem(), reader);
-string objstoreSpecificId2 = reader.ReadString();
-	if(objstoreSpecificId2 != null) obj.storeSpecificId = objstoreSpecificId2; break;} case 5: {
+string storeSpecificId = reader.ReadString();
+	if(storeSpecificId != null) obj.storeSpecificId = storeSpecificId; break;} case 5: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItem(), reader);
-string objid3 = reader.ReadString();
-	if(objid3 != null) obj.id = objid3; break;} case 6: {
+string id = reader.ReadString();
+	if(id != null) obj.id = id; break;} case 6: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItem(), reader);
-int objplatform2 = reader.ReadInt32();
-	obj.platform = objplatform2; break;} }
+	obj.platform = reader.ReadInt32(); break;} }
 }
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItem(), reader);
 return obj; }
@@ -231,14 +211,13 @@ long objdiamond = obj.diamond;
 		ProtoBuf.ProtoWriter.WriteInt64(objdiamond, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
-private static com.Renrino.IAPItemSuccess Read(com.Renrino.IAPItemSuccess obj, ProtoBuf.ProtoReader reader) { int num;
-while((num = reader.ReadFieldHeader()) > 0) {
-switch(num) { default: {
+private static com.Renrino.IAPItemSuccess Read(com.Renrino.IAPItemSuccess obj, ProtoBuf.ProtoReader reader) { int field;
+while((field = reader.ReadFieldHeader()) > 0) {
+switch(field) { default: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItemSuccess(), reader);
 	reader.AppendExtensionData(obj); break;} case 1: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItemSuccess(), reader);
-long objdiamond2 = reader.ReadInt64();
-	obj.diamond = objdiamond2; break;} }
+	obj.diamond = reader.ReadInt64(); break;} }
 }
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.IAPItemSuccess(), reader);
 return obj; }
@@ -311,44 +290,36 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 /// Each case must read the same width the writer used. A chip written with WriteInt64 and read with
 /// ReadInt32 would fail or misread any value outside the int range.
 /// </summary>
-private static com.Renrino.LGPlayerInfo Read(com.Renrino.LGPlayerInfo obj, ProtoBuf.ProtoReader reader) { int num;
-while((num = reader.ReadFieldHeader()) > 0) {
-switch(num) { default: {
+private static com.Renrino.LGPlayerInfo Read(com.Renrino.LGPlayerInfo obj, ProtoBuf.ProtoReader reader) { int field;
+while((field = reader.ReadFieldHeader()) > 0) {
+switch(field) { default: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
 	reader.AppendExtensionData(obj); break;} case 1: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-string objplayerName2 = reader.ReadString();
-	if(objplayerName2 != null) obj.playerName = objplayerName2; break;} case 2: {
+string playerName = reader.ReadString();
+	if(playerName != null) obj.playerName = playerName; break;} case 2: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-string objnickName2 = reader.ReadString();
-	if(objnickName2 != null) obj.nickName = objnickName2; break;} case 3: {
+string nickName = reader.ReadString();
+	if(nickName != null) obj.nickName = nickName; break;} case 3: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-long objchip2 = reader.ReadInt64();
-	obj.chip = objchip2; break;} case 4: {
+	obj.chip = reader.ReadInt64(); break;} case 4: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-int objposition2 = reader.ReadInt32();
-	obj.position = objposition2; break;} case 5: {
+	obj.position = reader.ReadInt32(); break;} case 5: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-int objrole2 = reader.ReadInt32();
-	obj.role = objrole2; break;} case 6: {
+	obj.role = reader.ReadInt32(); break;} case 6: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-long objmoneyOnTable2 = reader.ReadInt64();
-	obj.moneyOnTable = objmoneyOnTable2; break;} case 7: {
+	obj.moneyOnTable = reader.ReadInt64(); break;} case 7: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-bool objinGame2 = reader.ReadBoolean();
-	obj.inGame = objinGame2; break;} case 8: {
+	obj.inGame = reader.ReadBoolean(); break;} case 8: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-int objbetType2 = reader.ReadInt32();
-	obj.betType = objbetType2; break;} case 9: {
+	obj.betType = reader.ReadInt32(); break;} case 9: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-long objchipBeforeMatch2 = reader.ReadInt64();
-	obj.chipBeforeMatch = objchipBeforeMatch2; break;} case 10: {
+	obj.chipBeforeMatch = reader.ReadInt64(); break;} case 10: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-string objavatar2 = reader.ReadString();
-	if(objavatar2 != null) obj.avatar = objavatar2; break;} case 11: {
+string avatar = reader.ReadString();
+	if(avatar != null) obj.avatar = avatar; break;} case 11: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
-long objchipBetInMatch2 = reader.ReadInt64();
-	obj.chipBetInMatch = objchipBetInMatch2; break;} }
+	obj.chipBetInMatch = reader.ReadInt64(); break;} }
 }
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGPlayerInfo(), reader);
 return obj; }
@@ -356,9 +327,8 @@ return obj; }
 /// roomId is always written, including 0. observer and autoBuyIn are written only when true.
 /// </summary>
 private static void Write(com.Renrino.LGRequestAutoTableInfo obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.LGRequestAutoTableInfo)) ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestAutoTableInfo), obj.GetType());
-int objroomId = obj.roomId;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt32(objroomId, writer);
+	ProtoBuf.ProtoWriter.WriteInt32(obj.roomId, writer);
 bool objobserver = obj.observer;
 	if(objobserver) { 
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -370,20 +340,17 @@ bool objautoBuyIn = obj.autoBuyIn;
 		ProtoBuf.ProtoWriter.WriteBoolean(objautoBuyIn, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
-private static com.Renrino.LGRequestAutoTableInfo Read(com.Renrino.LGRequestAutoTableInfo obj, ProtoBuf.ProtoReader reader) { int num;
-while((num = reader.ReadFieldHeader()) > 0) {
-switch(num) { default: {
+private static com.Renrino.LGRequestAutoTableInfo Read(com.Renrino.LGRequestAutoTableInfo obj, ProtoBuf.ProtoReader reader) { int field;
+while((field = reader.ReadFieldHeader()) > 0) {
+switch(field) { default: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGRequestAutoTableInfo(), reader);
 	reader.AppendExtensionData(obj); break;} case 1: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGRequestAutoTableInfo(), reader);
-int objroomId2 = reader.ReadInt32();
-	obj.roomId = objroomId2; break;} case 2: {
+	obj.roomId = reader.ReadInt32(); break;} case 2: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGRequestAutoTableInfo(), reader);
-bool objobserver2 = reader.ReadBoolean();
-	obj.observer = objobserver2; break;} case 3: {
+	obj.observer = reader.ReadBoolean(); break;} case 3: {
 	if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGRequestAutoTableInfo(), reader);
-bool objautoBuyIn2 = reader.ReadBoolean();
-	obj.autoBuyIn = objautoBuyIn2; break;} }
+	obj.autoBuyIn = reader.ReadBoolean(); break;} }
 }
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.LGRequestAutoTableInfo(), reader);
 return obj; }
@@ -394,9 +361,8 @@ return obj; }
 /// </summary>
 private static void Write(com.Renrino.LGRequestJoinRoom obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.LGRequestJoinRoom)) ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestJoinRoom), obj.GetType());
 // roomID is always written, so a room of 0 still arrives as an explicit field 1.
-int objroomID = obj.roomID;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt32(objroomID, writer);
+	ProtoBuf.ProtoWriter.WriteInt32(obj.roomID, writer);
 bool objisObserver = obj.isObserver;
 	if(objisObserver) { 
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
