@@ -12,16 +12,15 @@ public sealed partial class QuareVel : TypeModel {
 /// </summary>
 private static com.Renrino.LGRequestJoinRoom Read(com.Renrino.LGRequestJoinRoom instance, global::ProtoBuf.ProtoReader source)
 {
-int num;
+int field;
 // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which ends the
 // loop.
-while ((num = source.ReadFieldHeader()) > 0)
+while ((field = source.ReadFieldHeader()) > 0)
 {
-int value;
-switch (num)
+switch (field)
 {
 case 1:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinRoom obj = new global::com.Renrino.LGRequestJoinRoom();
 // NoteObject registers the new object with the reader before any field is assigned, so reference
@@ -29,39 +28,34 @@ global::com.Renrino.LGRequestJoinRoom obj = new global::com.Renrino.LGRequestJoi
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value = source.ReadInt32();
-instance.roomID = value;
+instance.roomID = source.ReadInt32();
 continue;
 case 2:
 {
-bool value2;
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinRoom obj = new global::com.Renrino.LGRequestJoinRoom();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value2 = source.ReadBoolean();
-instance.isObserver = value2;
+instance.isObserver = source.ReadBoolean();
 continue;
 }
 case 3:
 {
-bool value2;
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinRoom obj = new global::com.Renrino.LGRequestJoinRoom();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value2 = source.ReadBoolean();
-instance.isAutoBuyin = value2;
+instance.isAutoBuyin = source.ReadBoolean();
 continue;
 }
 }
 // Field numbers with no case fall through to here. The raw field is kept as extension data on the
 // instance, so AppendExtensionData can emit it again on write.
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinRoom obj = new global::com.Renrino.LGRequestJoinRoom();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -70,7 +64,7 @@ instance = obj;
 source.AppendExtensionData(instance);
 }
 // An empty stream still yields a fresh default instance, so this method never returns null.
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinRoom obj = new global::com.Renrino.LGRequestJoinRoom();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -85,36 +79,34 @@ return instance;
 private static void Write(com.Renrino.LGRequestJoinTable instance, global::ProtoBuf.ProtoWriter dest)
 {
 // Only the exact type is accepted; an instance of a subclass throws here.
-if ((object)((object)instance).GetType() != (object)typeof(com.Renrino.LGRequestJoinTable))
+if (instance.GetType() != typeof(com.Renrino.LGRequestJoinTable))
 {
-global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestJoinTable), ((object)instance).GetType());
+global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestJoinTable), instance.GetType());
 }
-int value = instance.tableId;
 // The header for field 1 with wire type Variant is the single byte (1 << 3) | 0 = 0x08.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 // Int32 goes out as a plain varint, so a negative value such as -1 is sign-extended to 10 bytes,
 // while 300 takes 2 bytes (0xAC 0x02).
-global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-bool value2 = instance.observe;
+global::ProtoBuf.ProtoWriter.WriteInt32(instance.tableId, dest);
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(value2, dest);
-long value3 = instance.buyIn;
-if (value3 != 0L)
+global::ProtoBuf.ProtoWriter.WriteBoolean(instance.observe, dest);
+long buyIn = instance.buyIn;
+if (buyIn != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value3, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(buyIn, dest);
 }
-bool value4 = instance.isAutoBuyIn;
-if (value4)
+bool isAutoBuyIn = instance.isAutoBuyIn;
+if (isAutoBuyIn)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(value4, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(isAutoBuyIn, dest);
 }
-int value5 = instance.position;
-if (value5 != 0)
+int position = instance.position;
+if (position != 0)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
+global::ProtoBuf.ProtoWriter.WriteInt32(position, dest);
 }
 // Unknown fields captured by Read are emitted after all known fields.
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -125,39 +117,34 @@ global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 /// </summary>
 private static com.Renrino.LGRequestJoinTable Read(com.Renrino.LGRequestJoinTable instance, global::ProtoBuf.ProtoReader source)
 {
-int num;
-while ((num = source.ReadFieldHeader()) > 0)
+int field;
+while ((field = source.ReadFieldHeader()) > 0)
 {
-int value;
-switch (num)
+switch (field)
 {
 case 1:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinTable obj = new global::com.Renrino.LGRequestJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value = source.ReadInt32();
-instance.tableId = value;
+instance.tableId = source.ReadInt32();
 continue;
 case 2:
 {
-bool value2;
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinTable obj = new global::com.Renrino.LGRequestJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value2 = source.ReadBoolean();
-instance.observe = value2;
+instance.observe = source.ReadBoolean();
 continue;
 }
 case 3:
 {
-long value3;
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinTable obj = new global::com.Renrino.LGRequestJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -165,35 +152,31 @@ instance = obj;
 }
 // buyIn is read as Int64 to match the writer's WriteInt64; a type change to this field has to be
 // made on both sides together.
-value3 = source.ReadInt64();
-instance.buyIn = value3;
+instance.buyIn = source.ReadInt64();
 continue;
 }
 case 4:
 {
-bool value2;
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinTable obj = new global::com.Renrino.LGRequestJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value2 = source.ReadBoolean();
-instance.isAutoBuyIn = value2;
+instance.isAutoBuyIn = source.ReadBoolean();
 continue;
 }
 case 5:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinTable obj = new global::com.Renrino.LGRequestJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value = source.ReadInt32();
-instance.position = value;
+instance.position = source.ReadInt32();
 continue;
 }
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinTable obj = new global::com.Renrino.LGRequestJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -202,7 +185,7 @@ instance = obj;
 // Unknown field numbers end up here and are kept for a later write.
 source.AppendExtensionData(instance);
 }
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestJoinTable obj = new global::com.Renrino.LGRequestJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -216,16 +199,14 @@ return instance;
 /// </summary>
 private static void Write(com.Renrino.LGRequestLeaveTable instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)((object)instance).GetType() != (object)typeof(com.Renrino.LGRequestLeaveTable))
+if (instance.GetType() != typeof(com.Renrino.LGRequestLeaveTable))
 {
-global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestLeaveTable), ((object)instance).GetType());
+global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestLeaveTable), instance.GetType());
 }
-int value = instance.tableId;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-bool value2 = instance.toObserver;
+global::ProtoBuf.ProtoWriter.WriteInt32(instance.tableId, dest);
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(value2, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(instance.toObserver, dest);
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 /// <summary>
@@ -234,13 +215,13 @@ global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 /// </summary>
 private static com.Renrino.LGRequestLeaveTable Read(com.Renrino.LGRequestLeaveTable instance, global::ProtoBuf.ProtoReader source)
 {
-int num;
-while ((num = source.ReadFieldHeader()) > 0)
+int field;
+while ((field = source.ReadFieldHeader()) > 0)
 {
-switch (num)
+switch (field)
 {
 case 1:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestLeaveTable obj = new global::com.Renrino.LGRequestLeaveTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -249,7 +230,7 @@ instance = obj;
 instance.tableId = source.ReadInt32();
 continue;
 case 2:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestLeaveTable obj = new global::com.Renrino.LGRequestLeaveTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -258,7 +239,7 @@ instance = obj;
 instance.toObserver = source.ReadBoolean();
 continue;
 }
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestLeaveTable obj = new global::com.Renrino.LGRequestLeaveTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -266,7 +247,7 @@ instance = obj;
 }
 source.AppendExtensionData(instance);
 }
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestLeaveTable obj = new global::com.Renrino.LGRequestLeaveTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -279,24 +260,23 @@ return instance;
 /// </summary>
 private static void Write(com.Renrino.LGRequestResumeGame instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)((object)instance).GetType() != (object)typeof(com.Renrino.LGRequestResumeGame))
+if (instance.GetType() != typeof(com.Renrino.LGRequestResumeGame))
 {
-global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestResumeGame), ((object)instance).GetType());
+global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestResumeGame), instance.GetType());
 }
-int value = instance.tableId;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-long value2 = instance.buyIn;
-if (value2 != 0L)
+global::ProtoBuf.ProtoWriter.WriteInt32(instance.tableId, dest);
+long buyIn = instance.buyIn;
+if (buyIn != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(buyIn, dest);
 }
-bool value3 = instance.isAutoBuyIn;
-if (value3)
+bool isAutoBuyIn = instance.isAutoBuyIn;
+if (isAutoBuyIn)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(value3, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(isAutoBuyIn, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -306,13 +286,13 @@ global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 /// </summary>
 private static com.Renrino.LGRequestResumeGame Read(com.Renrino.LGRequestResumeGame instance, global::ProtoBuf.ProtoReader source)
 {
-int num;
-while ((num = source.ReadFieldHeader()) > 0)
+int field;
+while ((field = source.ReadFieldHeader()) > 0)
 {
-switch (num)
+switch (field)
 {
 case 1:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestResumeGame obj = new global::com.Renrino.LGRequestResumeGame();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -321,7 +301,7 @@ instance = obj;
 instance.tableId = source.ReadInt32();
 continue;
 case 2:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestResumeGame obj = new global::com.Renrino.LGRequestResumeGame();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -330,7 +310,7 @@ instance = obj;
 instance.buyIn = source.ReadInt64();
 continue;
 case 3:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestResumeGame obj = new global::com.Renrino.LGRequestResumeGame();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -339,7 +319,7 @@ instance = obj;
 instance.isAutoBuyIn = source.ReadBoolean();
 continue;
 }
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestResumeGame obj = new global::com.Renrino.LGRequestResumeGame();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -347,7 +327,7 @@ instance = obj;
 }
 source.AppendExtensionData(instance);
 }
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGRequestResumeGame obj = new global::com.Renrino.LGRequestResumeGame();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -361,36 +341,35 @@ return instance;
 /// </summary>
 private static void Write(com.Renrino.LGResponseJoinTable instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)((object)instance).GetType() != (object)typeof(com.Renrino.LGResponseJoinTable))
+if (instance.GetType() != typeof(com.Renrino.LGResponseJoinTable))
 {
-global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGResponseJoinTable), ((object)instance).GetType());
+global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGResponseJoinTable), instance.GetType());
 }
-int value = instance.tableId;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-int value2 = instance.position;
-if (value2 != 0)
+global::ProtoBuf.ProtoWriter.WriteInt32(instance.tableId, dest);
+int position = instance.position;
+if (position != 0)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
+global::ProtoBuf.ProtoWriter.WriteInt32(position, dest);
 }
-long value3 = instance.chip;
-if (value3 != 0L)
+long chip = instance.chip;
+if (chip != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value3, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(chip, dest);
 }
-int value4 = instance.timeout;
-if (value4 != 0)
+int timeout = instance.timeout;
+if (timeout != 0)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
+global::ProtoBuf.ProtoWriter.WriteInt32(timeout, dest);
 }
-bool value5 = instance.playing;
-if (value5)
+bool playing = instance.playing;
+if (playing)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(value5, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(playing, dest);
 }
 // Repeated ints are written unpacked, with one header per element. For example, [2, 5] becomes
 // 0x30 0x02 0x30 0x05, where 0x30 = (6 << 3) | 0. An empty list writes nothing, exactly like a
@@ -417,12 +396,12 @@ global::ProtoBuf.ProtoWriter.WriteBytes(ownCard, dest);
 List<long> pots = instance.pots;
 if (pots != null)
 {
-using (List<long>.Enumerator enumerator2 = pots.GetEnumerator())
+using (List<long>.Enumerator enumerator = pots.GetEnumerator())
 {
-while (enumerator2.MoveNext())
+while (enumerator.MoveNext())
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(enumerator2.Current, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(enumerator.Current, dest);
 }
 }
 }
@@ -431,11 +410,11 @@ global::ProtoBuf.ProtoWriter.WriteInt64(enumerator2.Current, dest);
 List<LGPlayerInfo> players = instance.player;
 if (players != null)
 {
-using (List<LGPlayerInfo>.Enumerator enumerator3 = players.GetEnumerator())
+using (List<LGPlayerInfo>.Enumerator enumerator = players.GetEnumerator())
 {
-while (enumerator3.MoveNext())
+while (enumerator.MoveNext())
 {
-LGPlayerInfo current = enumerator3.Current;
+LGPlayerInfo current = enumerator.Current;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 QuareVel.Write(current, dest);
@@ -443,99 +422,99 @@ global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 }
 }
-long value6 = instance.ante;
-if (value6 != 0L)
+long ante = instance.ante;
+if (ante != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value6, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(ante, dest);
 }
-long value7 = instance.defaultBuyIn;
-if (value7 != 0L)
+long defaultBuyIn = instance.defaultBuyIn;
+if (defaultBuyIn != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value7, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(defaultBuyIn, dest);
 }
-long value8 = instance.minBuyIn;
-if (value8 != 0L)
+long minBuyIn = instance.minBuyIn;
+if (minBuyIn != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value8, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(minBuyIn, dest);
 }
-long value9 = instance.maxBuyIn;
-if (value9 != 0L)
+long maxBuyIn = instance.maxBuyIn;
+if (maxBuyIn != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value9, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(maxBuyIn, dest);
 }
-int value10 = instance.totalTimeOut;
-if (value10 != 0)
+int totalTimeOut = instance.totalTimeOut;
+if (totalTimeOut != 0)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value10, dest);
+global::ProtoBuf.ProtoWriter.WriteInt32(totalTimeOut, dest);
 }
-long value11 = instance.minBet;
-if (value11 != 0L)
+long minBet = instance.minBet;
+if (minBet != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value11, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(minBet, dest);
 }
-long value12 = instance.minRaise;
-if (value12 != 0L)
+long minRaise = instance.minRaise;
+if (minRaise != 0L)
 {
 // From field 16 on, the header needs two bytes, since 16 << 3 = 128 no longer fits in one varint
 // byte.
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value12, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(minRaise, dest);
 }
-long value13 = instance.maxRaise;
-if (value13 != 0L)
+long maxRaise = instance.maxRaise;
+if (maxRaise != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value13, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(maxRaise, dest);
 }
-string value14 = instance.turnUID;
+string turnUID = instance.turnUID;
 // An empty turnUID is treated like null and not sent, so the receiving side keeps whatever turnUID
 // it already had.
-if (value14 != null && !(value14 == ""))
+if (turnUID != null && !(turnUID == ""))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
-global::ProtoBuf.ProtoWriter.WriteString(value14, dest);
+global::ProtoBuf.ProtoWriter.WriteString(turnUID, dest);
 }
-bool value15 = instance.isObserver;
-if (value15)
+bool isObserver = instance.isObserver;
+if (isObserver)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(value15, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(isObserver, dest);
 }
-long value16 = instance.chipBeforeMatch;
-if (value16 != 0L)
+long chipBeforeMatch = instance.chipBeforeMatch;
+if (chipBeforeMatch != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value16, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(chipBeforeMatch, dest);
 }
-long value17 = instance.chipBetInRound;
-if (value17 != 0L)
+long chipBetInRound = instance.chipBetInRound;
+if (chipBetInRound != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value17, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(chipBetInRound, dest);
 }
-long value18 = instance.chipBetInMatch;
-if (value18 != 0L)
+long chipBetInMatch = instance.chipBetInMatch;
+if (chipBetInMatch != 0L)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt64(value18, dest);
+global::ProtoBuf.ProtoWriter.WriteInt64(chipBetInMatch, dest);
 }
-int value19 = instance.currencyType;
-if (value19 != 0)
+int currencyType = instance.currencyType;
+if (currencyType != 0)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value19, dest);
+global::ProtoBuf.ProtoWriter.WriteInt32(currencyType, dest);
 }
-int value20 = instance.tax;
-if (value20 != 0)
+int tax = instance.tax;
+if (tax != 0)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteInt32(value20, dest);
+global::ProtoBuf.ProtoWriter.WriteInt32(tax, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
@@ -545,80 +524,72 @@ global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 /// </summary>
 private static com.Renrino.LGResponseJoinTable Read(com.Renrino.LGResponseJoinTable instance, global::ProtoBuf.ProtoReader source)
 {
-int num;
-while ((num = source.ReadFieldHeader()) > 0)
+int field;
+while ((field = source.ReadFieldHeader()) > 0)
 {
-int value;
-switch (num)
+switch (field)
 {
 case 1:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value = source.ReadInt32();
-instance.tableId = value;
+instance.tableId = source.ReadInt32();
 continue;
 case 2:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value = source.ReadInt32();
-instance.position = value;
+instance.position = source.ReadInt32();
 continue;
 case 3:
 {
-long value2;
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value2 = source.ReadInt64();
-instance.chip = value2;
+instance.chip = source.ReadInt64();
 continue;
 }
 case 4:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value = source.ReadInt32();
-instance.timeout = value;
+instance.timeout = source.ReadInt32();
 continue;
 case 5:
 {
-bool value3;
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value3 = source.ReadBoolean();
-instance.playing = value3;
+instance.playing = source.ReadBoolean();
 continue;
 }
 case 6:
 {
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-List<int> value4 = instance.lockedPosition;
-if (value4 == null)
+List<int> lockedPosition = instance.lockedPosition;
+if (lockedPosition == null)
 {
-value4 = new List<int>();
+lockedPosition = new List<int>();
 }
 // Accepts both encodings of a repeated int: unpacked, with one Variant per header, or packed, with
 // wire type String and one length-prefixed block of varints. The writer above always uses
@@ -631,7 +602,7 @@ if (source.WireType != global::ProtoBuf.WireType.String)
 int tag = source.FieldNumber;
 do
 {
-value4.Add(source.ReadInt32());
+lockedPosition.Add(source.ReadInt32());
 }
 while (source.TryReadFieldHeader(tag));
 }
@@ -640,7 +611,7 @@ else
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 {
-value4.Add(source.ReadInt32());
+lockedPosition.Add(source.ReadInt32());
 }
 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 }
@@ -648,7 +619,7 @@ continue;
 }
 case 7:
 {
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -665,23 +636,23 @@ continue;
 }
 case 8:
 {
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-List<long> value5 = instance.pots;
-if (value5 == null)
+List<long> pots = instance.pots;
+if (pots == null)
 {
-value5 = new List<long>();
+pots = new List<long>();
 }
 if (source.WireType != global::ProtoBuf.WireType.String)
 {
 int tag = source.FieldNumber;
 do
 {
-value5.Add(source.ReadInt64());
+pots.Add(source.ReadInt64());
 }
 while (source.TryReadFieldHeader(tag));
 }
@@ -690,7 +661,7 @@ else
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 {
-value5.Add(source.ReadInt64());
+pots.Add(source.ReadInt64());
 }
 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 }
@@ -698,33 +669,32 @@ continue;
 }
 case 9:
 {
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-List<LGPlayerInfo> value6 = instance.player;
-if (value6 == null)
+List<LGPlayerInfo> player = instance.player;
+if (player == null)
 {
-value6 = new List<LGPlayerInfo>();
+player = new List<LGPlayerInfo>();
 }
 // Players are only ever read as separate sub-messages; no packed form applies to them.
-int tag2 = source.FieldNumber;
+int tag = source.FieldNumber;
 do
 {
-List<com.Renrino.LGPlayerInfo> list = value6;
 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 // Passing null makes every player a new object rather than reusing an existing one.
 LGPlayerInfo item = QuareVel.Read((LGPlayerInfo)null, source);
 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-list.Add(item);
+player.Add(item);
 }
-while (source.TryReadFieldHeader(tag2));
+while (source.TryReadFieldHeader(tag));
 continue;
 }
 case 10:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -733,7 +703,7 @@ instance = obj;
 instance.ante = source.ReadInt64();
 continue;
 case 11:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -742,7 +712,7 @@ instance = obj;
 instance.defaultBuyIn = source.ReadInt64();
 continue;
 case 12:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -751,7 +721,7 @@ instance = obj;
 instance.minBuyIn = source.ReadInt64();
 continue;
 case 13:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -760,17 +730,16 @@ instance = obj;
 instance.maxBuyIn = source.ReadInt64();
 continue;
 case 14:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value = source.ReadInt32();
-instance.totalTimeOut = value;
+instance.totalTimeOut = source.ReadInt32();
 continue;
 case 15:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -779,7 +748,7 @@ instance = obj;
 instance.minBet = source.ReadInt64();
 continue;
 case 16:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -788,7 +757,7 @@ instance = obj;
 instance.minRaise = source.ReadInt64();
 continue;
 case 17:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -798,7 +767,7 @@ instance.maxRaise = source.ReadInt64();
 continue;
 case 18:
 {
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -814,19 +783,17 @@ continue;
 }
 case 19:
 {
-bool value3;
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 instance = obj;
 }
-value3 = source.ReadBoolean();
-instance.isObserver = value3;
+instance.isObserver = source.ReadBoolean();
 continue;
 }
 case 20:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -835,7 +802,7 @@ instance = obj;
 instance.chipBeforeMatch = source.ReadInt64();
 continue;
 case 21:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -844,7 +811,7 @@ instance = obj;
 instance.chipBetInRound = source.ReadInt64();
 continue;
 case 22:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -853,7 +820,7 @@ instance = obj;
 instance.chipBetInMatch = source.ReadInt64();
 continue;
 case 23:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -862,7 +829,7 @@ instance = obj;
 instance.currencyType = source.ReadInt32();
 continue;
 case 24:
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -871,7 +838,7 @@ instance = obj;
 instance.tax = source.ReadInt32();
 continue;
 }
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -879,7 +846,7 @@ instance = obj;
 }
 source.AppendExtensionData(instance);
 }
-if ((object)instance == null)
+if (instance == null)
 {
 global::com.Renrino.LGResponseJoinTable obj = new global::com.Renrino.LGResponseJoinTable();
 global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -893,21 +860,21 @@ return instance;
 /// </summary>
 private static void Write(com.Renrino.LGResponseLeaveTable instance, global::ProtoBuf.ProtoWriter dest)
 {
-if ((object)((object)instance).GetType() != (object)typeof(com.Renrino.LGResponseLeaveTable))
+if (instance.GetType() != typeof(com.Renrino.LGResponseLeaveTable))
 {
-global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGResponseLeaveTable), ((object)instance).GetType());
+global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.LGResponseLeaveTable), instance.GetType());
 }
-string value = instance.uid;
-if (value != null && !(value == ""))
+string uid = instance.uid;
+if (uid != null && !(uid == ""))
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+global::ProtoBuf.ProtoWriter.WriteString(uid, dest);
 }
-bool value2 = instance.stopCountDown;
-if (value2)
+bool stopCountDown = instance.stopCountDown;
+if (stopCountDown)
 {
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-global::ProtoBuf.ProtoWriter.WriteBoolean(value2, dest);
+global::ProtoBuf.ProtoWriter.WriteBoolean(stopCountDown, dest);
 }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
