@@ -20,7 +20,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseLeaveTable instance = (com.Renrino.LGResponseLeaveTable)(new com.Renrino.LGResponseLeaveTable());
+                        com.Renrino.LGResponseLeaveTable instance = new com.Renrino.LGResponseLeaveTable();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     // The value is assigned only when non-null, so the member keeps whatever it
@@ -33,14 +33,13 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseLeaveTable instance = (com.Renrino.LGResponseLeaveTable)(new com.Renrino.LGResponseLeaveTable());
+                        com.Renrino.LGResponseLeaveTable instance = new com.Renrino.LGResponseLeaveTable();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     // When field 2 appears more than once, each read overwrites the last, so the
                     // final occurrence wins. The same holds for every scalar field in these
                     // readers.
-                    bool stopCountDown = reader.ReadBoolean();
-                    obj.stopCountDown = stopCountDown;
+                    obj.stopCountDown = reader.ReadBoolean();
                     break;
                 // Field numbers with no case are kept as extension data instead of being dropped.
                 // Write appends them again at the end, so a round trip keeps fields this class has
@@ -48,7 +47,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseLeaveTable instance = (com.Renrino.LGResponseLeaveTable)(new com.Renrino.LGResponseLeaveTable());
+                        com.Renrino.LGResponseLeaveTable instance = new com.Renrino.LGResponseLeaveTable();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -60,7 +59,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
         // yields a new, registered instance, never null.
         if (obj == null)
         {
-            com.Renrino.LGResponseLeaveTable instance = (com.Renrino.LGResponseLeaveTable)(new com.Renrino.LGResponseLeaveTable());
+            com.Renrino.LGResponseLeaveTable instance = new com.Renrino.LGResponseLeaveTable();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
@@ -74,9 +73,8 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(com.Renrino.LGResponseNewPlayerJoin), obj.GetType());
         // tableId, money and position are written even when zero. For example, tableId 300 encodes
         // as header 0x08 then the varint AC 02, three bytes in total.
-        int tableId = obj.tableId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(tableId, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.tableId, writer);
         string playerUid = obj.playerUID;
         // An empty playerUID is still written as a header plus a zero length. nickName and avatar
         // below skip empty strings as well.
@@ -93,16 +91,14 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(nickName, writer);
         }
-        long money = obj.money;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         // A negative int64 varint always takes ten bytes, so a negative money costs eleven bytes
         // with its header.
-        ProtoBuf.ProtoWriter.WriteInt64(money, writer);
-        int position = obj.position;
+        ProtoBuf.ProtoWriter.WriteInt64(obj.money, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         // A negative int32 is sign-extended as a 64-bit varint, so position -1 is written as ten
         // value bytes, not five.
-        ProtoBuf.ProtoWriter.WriteInt32(position, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.position, writer);
         string avatar = obj.avatar;
         if (avatar != null && avatar != "")
         {
@@ -128,17 +124,16 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseNewPlayerJoin instance = (com.Renrino.LGResponseNewPlayerJoin)(new com.Renrino.LGResponseNewPlayerJoin());
+                        com.Renrino.LGResponseNewPlayerJoin instance = new com.Renrino.LGResponseNewPlayerJoin();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int tableId = reader.ReadInt32();
-                    obj.tableId = tableId;
+                    obj.tableId = reader.ReadInt32();
                     break;
 
                 case 2:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseNewPlayerJoin instance = (com.Renrino.LGResponseNewPlayerJoin)(new com.Renrino.LGResponseNewPlayerJoin());
+                        com.Renrino.LGResponseNewPlayerJoin instance = new com.Renrino.LGResponseNewPlayerJoin();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     string playerUid = reader.ReadString();
@@ -148,7 +143,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseNewPlayerJoin instance = (com.Renrino.LGResponseNewPlayerJoin)(new com.Renrino.LGResponseNewPlayerJoin());
+                        com.Renrino.LGResponseNewPlayerJoin instance = new com.Renrino.LGResponseNewPlayerJoin();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     string nickName = reader.ReadString();
@@ -158,27 +153,25 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 4:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseNewPlayerJoin instance = (com.Renrino.LGResponseNewPlayerJoin)(new com.Renrino.LGResponseNewPlayerJoin());
+                        com.Renrino.LGResponseNewPlayerJoin instance = new com.Renrino.LGResponseNewPlayerJoin();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    long money = reader.ReadInt64();
-                    obj.money = money;
+                    obj.money = reader.ReadInt64();
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseNewPlayerJoin instance = (com.Renrino.LGResponseNewPlayerJoin)(new com.Renrino.LGResponseNewPlayerJoin());
+                        com.Renrino.LGResponseNewPlayerJoin instance = new com.Renrino.LGResponseNewPlayerJoin();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int position = reader.ReadInt32();
-                    obj.position = position;
+                    obj.position = reader.ReadInt32();
                     break;
                 // Write uses number 7 for avatar and has no field 6. A field 6 on the wire falls
                 // to the default case and ends up in extension data.
                 case 7:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseNewPlayerJoin instance = (com.Renrino.LGResponseNewPlayerJoin)(new com.Renrino.LGResponseNewPlayerJoin());
+                        com.Renrino.LGResponseNewPlayerJoin instance = new com.Renrino.LGResponseNewPlayerJoin();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     string avatar = reader.ReadString();
@@ -188,7 +181,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseNewPlayerJoin instance = (com.Renrino.LGResponseNewPlayerJoin)(new com.Renrino.LGResponseNewPlayerJoin());
+                        com.Renrino.LGResponseNewPlayerJoin instance = new com.Renrino.LGResponseNewPlayerJoin();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -198,7 +191,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            com.Renrino.LGResponseNewPlayerJoin instance = (com.Renrino.LGResponseNewPlayerJoin)(new com.Renrino.LGResponseNewPlayerJoin());
+            com.Renrino.LGResponseNewPlayerJoin instance = new com.Renrino.LGResponseNewPlayerJoin();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
@@ -236,7 +229,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseRoomList instance = (com.Renrino.LGResponseRoomList)(new com.Renrino.LGResponseRoomList());
+                        com.Renrino.LGResponseRoomList instance = new com.Renrino.LGResponseRoomList();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     List<com.Renrino.LGRoomInfo> list = obj.roomList;
@@ -250,7 +243,6 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<com.Renrino.LGRoomInfo> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // A null target makes every entry a fresh LGRoomInfo, so items read from
                         // the stream never share an instance.
@@ -259,14 +251,14 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                         // read. Otherwise the reader stays bound to the sub-item's length and the
                         // outer fields would be misread.
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.LGResponseRoomList instance = (com.Renrino.LGResponseRoomList)(new com.Renrino.LGResponseRoomList());
+                        com.Renrino.LGResponseRoomList instance = new com.Renrino.LGResponseRoomList();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -276,7 +268,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            com.Renrino.LGResponseRoomList instance = (com.Renrino.LGResponseRoomList)(new com.Renrino.LGResponseRoomList());
+            com.Renrino.LGResponseRoomList instance = new com.Renrino.LGResponseRoomList();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
@@ -286,15 +278,12 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
     {
         if (object.ReferenceEquals(obj.GetType(), typeof(com.Renrino.LGRoomInfo)) == false)
             ThrowUnexpectedSubtype(typeof(com.Renrino.LGRoomInfo), obj.GetType());
-        int roomId = obj.roomId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(roomId, writer);
-        int roomTypeId = obj.roomTypeId;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.roomId, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(roomTypeId, writer);
-        long ante = obj.ante;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.roomTypeId, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(ante, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.ante, writer);
         // A zero expRate is omitted. Since -0f == 0f, negative zero is omitted as well.
         float expRate = obj.expRate;
         if (expRate != (float)0)
@@ -305,21 +294,16 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
         }
         // minChip, maxChip and the three counts are written even when zero. Only expRate is
         // conditional in this message.
-        long minChip = obj.minChip;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(minChip, writer);
-        long maxChip = obj.maxChip;
+        ProtoBuf.ProtoWriter.WriteInt64(obj.minChip, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(maxChip, writer);
-        int numberOfChair = obj.numberOfChair;
+        ProtoBuf.ProtoWriter.WriteInt64(obj.maxChip, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(numberOfChair, writer);
-        int totalPlayerInGame = obj.totalPlayerInGame;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.numberOfChair, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(totalPlayerInGame, writer);
-        int maxPlayerInGame = obj.maxPlayerInGame;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.totalPlayerInGame, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(maxPlayerInGame, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.maxPlayerInGame, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -336,99 +320,90 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int roomId = reader.ReadInt32();
-                    obj.roomId = roomId;
+                    obj.roomId = reader.ReadInt32();
                     break;
 
                 case 2:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int roomTypeId = reader.ReadInt32();
-                    obj.roomTypeId = roomTypeId;
+                    obj.roomTypeId = reader.ReadInt32();
                     break;
 
                 case 3:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    long ante = reader.ReadInt64();
-                    obj.ante = ante;
+                    obj.ante = reader.ReadInt64();
                     break;
 
                 case 4:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     // ReadSingle takes four little-endian bytes, matching the Fixed32 written by
                     // Write.
-                    float expRate = reader.ReadSingle();
-                    obj.expRate = expRate;
+                    obj.expRate = reader.ReadSingle();
                     break;
 
                 case 5:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    long minChip = reader.ReadInt64();
-                    obj.minChip = minChip;
+                    obj.minChip = reader.ReadInt64();
                     break;
 
                 case 6:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    long maxChip = reader.ReadInt64();
-                    obj.maxChip = maxChip;
+                    obj.maxChip = reader.ReadInt64();
                     break;
 
                 case 7:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int numberOfChair = reader.ReadInt32();
-                    obj.numberOfChair = numberOfChair;
+                    obj.numberOfChair = reader.ReadInt32();
                     break;
 
                 case 8:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int totalPlayerInGame = reader.ReadInt32();
-                    obj.totalPlayerInGame = totalPlayerInGame;
+                    obj.totalPlayerInGame = reader.ReadInt32();
                     break;
 
                 case 9:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int maxPlayerInGame = reader.ReadInt32();
-                    obj.maxPlayerInGame = maxPlayerInGame;
+                    obj.maxPlayerInGame = reader.ReadInt32();
                     break;
 
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+                        com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -438,7 +413,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            com.Renrino.LGRoomInfo instance = (com.Renrino.LGRoomInfo)(new com.Renrino.LGRoomInfo());
+            com.Renrino.LGRoomInfo instance = new com.Renrino.LGRoomInfo();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
@@ -452,17 +427,14 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
     {
         if (object.ReferenceEquals(obj.GetType(), typeof(com.Renrino.LimitationAttribute)) == false)
             ThrowUnexpectedSubtype(typeof(com.Renrino.LimitationAttribute), obj.GetType());
-        long friendMin = obj.sendXcoinFriendMin;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(friendMin, writer);
-        long friendMax = obj.sendXcoinFriendMax;
+        ProtoBuf.ProtoWriter.WriteInt64(obj.sendXcoinFriendMin, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(friendMax, writer);
-        // friendTax is written even when it is 0, unlike agentTax below. Either way it takes five
-        // bytes: header 0x1D plus four.
-        float friendTax = obj.sendXcoinFriendTax;
+        ProtoBuf.ProtoWriter.WriteInt64(obj.sendXcoinFriendMax, writer);
+        // sendXcoinFriendTax is written even when it is 0, unlike agentTax below. Either way it
+        // takes five bytes: header 0x1D plus four.
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle(friendTax, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.sendXcoinFriendTax, writer);
         long agentMin = obj.sendXcoinAgentMin;
         // A zero agentMin is omitted. Read then cannot tell a zero from an absent field.
         if (agentMin != (long)0)
@@ -530,68 +502,62 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    long friendMin = reader.ReadInt64();
-                    obj.sendXcoinFriendMin = friendMin;
+                    obj.sendXcoinFriendMin = reader.ReadInt64();
                     break;
 
                 case 2:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
 
-                    long friendMax = reader.ReadInt64();
-                    obj.sendXcoinFriendMax = friendMax;
+                    obj.sendXcoinFriendMax = reader.ReadInt64();
                     break;
 
                 case 3:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    float friendTax = reader.ReadSingle();
-                    obj.sendXcoinFriendTax = friendTax;
+                    obj.sendXcoinFriendTax = reader.ReadSingle();
                     break;
 
                 case 4:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    long agentMin = reader.ReadInt64();
-                    obj.sendXcoinAgentMin = agentMin;
+                    obj.sendXcoinAgentMin = reader.ReadInt64();
                     break;
 
                 case 5:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    long agentMax = reader.ReadInt64();
-                    obj.sendXcoinAgentMax = agentMax;
+                    obj.sendXcoinAgentMax = reader.ReadInt64();
                     break;
 
                 case 6:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    float agentTax = reader.ReadSingle();
-                    obj.sendXcoinAgentTax = agentTax;
+                    obj.sendXcoinAgentTax = reader.ReadSingle();
                     break;
 
                 case 7:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     List<int> list = obj.pt;
@@ -627,36 +593,33 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 8:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int exchangeStatus = reader.ReadInt32();
-                    obj.exchangeStatus = exchangeStatus;
+                    obj.exchangeStatus = reader.ReadInt32();
                     break;
 
                 case 9:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int profileShow = reader.ReadInt32();
-                    obj.profileShow = profileShow;
+                    obj.profileShow = reader.ReadInt32();
                     break;
                 case 10:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
-                    int hotlineShow = reader.ReadInt32();
-                    obj.hotlineShow = hotlineShow;
+                    obj.hotlineShow = reader.ReadInt32();
                     break;
 
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+                        com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -666,7 +629,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            com.Renrino.LimitationAttribute instance = (com.Renrino.LimitationAttribute)(new com.Renrino.LimitationAttribute());
+            com.Renrino.LimitationAttribute instance = new com.Renrino.LimitationAttribute();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
@@ -700,7 +663,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.ListFriendsRequest instance = (com.Renrino.ListFriendsRequest)(new com.Renrino.ListFriendsRequest());
+                        com.Renrino.ListFriendsRequest instance = new com.Renrino.ListFriendsRequest();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     List<string> list = obj.listUids;
@@ -720,7 +683,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.ListFriendsRequest instance = (com.Renrino.ListFriendsRequest)(new com.Renrino.ListFriendsRequest());
+                        com.Renrino.ListFriendsRequest instance = new com.Renrino.ListFriendsRequest();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -730,7 +693,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            com.Renrino.ListFriendsRequest instance = (com.Renrino.ListFriendsRequest)(new com.Renrino.ListFriendsRequest());
+            com.Renrino.ListFriendsRequest instance = new com.Renrino.ListFriendsRequest();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
@@ -766,7 +729,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.ListMail instance = (com.Renrino.ListMail)(new com.Renrino.ListMail());
+                        com.Renrino.ListMail instance = new com.Renrino.ListMail();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     List<com.Renrino.Mail> list = obj.listMail;
@@ -777,19 +740,18 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<com.Renrino.Mail> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // A null target makes every mail a new instance.
                         com.Renrino.Mail item = Read((com.Renrino.Mail)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.ListMail instance = (com.Renrino.ListMail)(new com.Renrino.ListMail());
+                        com.Renrino.ListMail instance = new com.Renrino.ListMail();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -799,7 +761,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            com.Renrino.ListMail instance = (com.Renrino.ListMail)(new com.Renrino.ListMail());
+            com.Renrino.ListMail instance = new com.Renrino.ListMail();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
@@ -841,7 +803,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.Login instance = (com.Renrino.Login)(new com.Renrino.Login());
+                        com.Renrino.Login instance = new com.Renrino.Login();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     // A null result leaves username unchanged.
@@ -853,7 +815,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        com.Renrino.Login instance = (com.Renrino.Login)(new com.Renrino.Login());
+                        com.Renrino.Login instance = new com.Renrino.Login();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
 
@@ -865,7 +827,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.Login instance = (com.Renrino.Login)(new com.Renrino.Login());
+                        com.Renrino.Login instance = new com.Renrino.Login();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -875,7 +837,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            com.Renrino.Login instance = (com.Renrino.Login)(new com.Renrino.Login());
+            com.Renrino.Login instance = new com.Renrino.Login();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
@@ -908,7 +870,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        com.Renrino.LoginDevice instance = (com.Renrino.LoginDevice)(new com.Renrino.LoginDevice());
+                        com.Renrino.LoginDevice instance = new com.Renrino.LoginDevice();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     // deviceid is assigned only when non-null.
@@ -920,7 +882,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        com.Renrino.LoginDevice instance = (com.Renrino.LoginDevice)(new com.Renrino.LoginDevice());
+                        com.Renrino.LoginDevice instance = new com.Renrino.LoginDevice();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader); obj = instance;
                     }
                     reader.AppendExtensionData(obj);
@@ -930,7 +892,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            com.Renrino.LoginDevice instance = (com.Renrino.LoginDevice)(new com.Renrino.LoginDevice());
+            com.Renrino.LoginDevice instance = new com.Renrino.LoginDevice();
             ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
