@@ -19,23 +19,23 @@ using com.Renrino;
             // A null string produces no field at all, while an empty string is still written, with
             // a length of zero. Read assigns only when a field arrives, so a null on the sender
             // leaves the receiver's member at its initial value.
-            string sVal = obj.deviceid;
-            if (sVal != null)
+            string deviceid = obj.deviceid;
+            if (deviceid != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(sVal, writer);
+                ProtoWriter.WriteString(deviceid, writer);
             }
-            string sVal2 = obj.facebookid;
-            if (sVal2 != null)
+            string facebookid = obj.facebookid;
+            if (facebookid != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoWriter.WriteString(sVal2, writer);
+                ProtoWriter.WriteString(facebookid, writer);
             }
-            string sVal3 = obj.facebooktoken;
-            if (sVal3 != null)
+            string facebooktoken = obj.facebooktoken;
+            if (facebooktoken != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                ProtoWriter.WriteString(sVal3, writer);
+                ProtoWriter.WriteString(facebooktoken, writer);
             }
             // Unknown fields kept from an earlier Read are appended after the known ones. A
             // message relayed through this type therefore keeps fields that this model does not
@@ -49,61 +49,61 @@ using com.Renrino;
         /// </summary>
         private static LoginFacebook Read(LoginFacebook obj, ProtoReader reader)
         {
-            int num = 0;
+            int field = 0;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         if (obj == null)
                         {
-                            var result = new LoginFacebook();
+                            var created = new LoginFacebook();
                             // The new instance is registered with the reader through NoteObject as
                             // soon as it exists, before any of its fields are assigned.
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var result2 = reader.ReadString();
+                        var deviceid = reader.ReadString();
                         // A null from ReadString leaves any existing deviceid in place.
-                        if (result2 != null)
+                        if (deviceid != null)
                         {
-                            obj.deviceid = (string)result2;
+                            obj.deviceid = deviceid;
                         }
                         continue;
                     case 2:
                         if (obj == null)
                         {
-                            var result = new LoginFacebook();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new LoginFacebook();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var result3 = reader.ReadString();
-                        if (result3 != null)
+                        var facebookid = reader.ReadString();
+                        if (facebookid != null)
                         {
-                            obj.facebookid = (string)result3;
+                            obj.facebookid = facebookid;
                         }
                         continue;
                     case 3:
                         if (obj == null)
                         {
-                            var result = new LoginFacebook();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new LoginFacebook();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var result4 = reader.ReadString();
-                        if (result4 != null)
+                        var facebooktoken = reader.ReadString();
+                        if (facebooktoken != null)
                         {
-                            obj.facebooktoken = (string)result4;
+                            obj.facebooktoken = facebooktoken;
                         }
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new LoginFacebook();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new LoginFacebook();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Any field number without a case is stored on obj as extension data,
                         // whatever its wire type, and Write emits it again.
@@ -115,9 +115,9 @@ using com.Renrino;
             // registered instance, never null.
             if (obj == null)
             {
-                var result5 = new LoginFacebook();
-                ProtoReader.NoteObject(result5, reader);
-                obj = result5;
+                var created = new LoginFacebook();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -132,26 +132,25 @@ using com.Renrino;
             // time is always written, even when zero, unlike content, which is skipped when null.
             // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 8, so a time of 0
             // costs two bytes: 8, then 0.
-            long num = obj.time;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // WriteInt64 uses a plain varint with no zigzag step, so a negative time takes ten
             // bytes.
-            ProtoWriter.WriteInt64(num, writer);
-            string sVal = obj.content;
-            if (sVal != null)
+            ProtoWriter.WriteInt64(obj.time, writer);
+            string content = obj.content;
+            if (content != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoWriter.WriteString(sVal, writer);
+                ProtoWriter.WriteString(content, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static Mail Read(Mail obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         // The checked block only wraps an identity cast from long to long, so it
@@ -161,33 +160,32 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new Mail();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new Mail();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            long result2 = reader.ReadInt64();
-                            obj.time = (long)result2;
+                            obj.time = reader.ReadInt64();
                         }
                         continue;
                     case 2:
                         if (obj == null)
                         {
-                            var result = new Mail();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new Mail();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var result3 = reader.ReadString();
-                        if (result3 != null)
+                        var content = reader.ReadString();
+                        if (content != null)
                         {
-                            obj.content = (string)result3;
+                            obj.content = content;
                         }
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new Mail();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new Mail();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -195,9 +193,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result4 = new Mail();
-                ProtoReader.NoteObject(result4, reader);
-                obj = result4;
+                var created = new Mail();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -209,55 +207,51 @@ using com.Renrino;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MaintenanceBean), type);
             }
-            int num = obj.code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // code is a plain varint, so a negative code such as -1 is sent as ten bytes rather
             // than one.
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.code, writer);
             // isMaintenace is always written, so false travels as field 2 with value 0.
             // MiniSicBoBet.increasePlayer, by contrast, is omitted when false.
-            bool flag = obj.isMaintenace;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(obj.isMaintenace, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static MaintenanceBean Read(MaintenanceBean obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         checked
                         {
                             if (obj == null)
                             {
-                                var result = new MaintenanceBean();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MaintenanceBean();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result2 = reader.ReadInt32();
-                            obj.code = (int)result2;
+                            obj.code = reader.ReadInt32();
                         }
                         continue;
                     case 2:
                         if (obj == null)
                         {
-                            var result = new MaintenanceBean();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MaintenanceBean();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        bool result3 = reader.ReadBoolean();
-                        obj.isMaintenace = result3;
+                        obj.isMaintenace = reader.ReadBoolean();
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new MaintenanceBean();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MaintenanceBean();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -265,9 +259,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result4 = new MaintenanceBean();
-                ProtoReader.NoteObject(result4, reader);
-                obj = result4;
+                var created = new MaintenanceBean();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -279,22 +273,22 @@ using com.Renrino;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MaintenanceInfo), type);
             }
-            List<MaintenanceBean> list = obj.listMaintenance;
+            List<MaintenanceBean> listMaintenance = obj.listMaintenance;
             // A null list and an empty list both write nothing, so the receiver sees the same
             // message for either.
-            if (list != null)
+            if (listMaintenance != null)
             {
-                List<MaintenanceBean>.Enumerator enumerator = list.GetEnumerator();
+                List<MaintenanceBean>.Enumerator enumerator = listMaintenance.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    MaintenanceBean current = enumerator.Current;
+                    MaintenanceBean bean = enumerator.Current;
                     // Each bean is its own length-delimited field 1 entry. StartSubItem reserves
                     // the length prefix, and EndSubItem fills it in after the nested Write has
                     // finished. The list must not hold null, because the nested Write calls
                     // GetType on each element.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-                    Write(current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(bean, writer);
+                    Write(bean, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -303,23 +297,23 @@ using com.Renrino;
 
         private static MaintenanceInfo Read(MaintenanceInfo obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
                             if (obj == null)
                             {
-                                var result = new MaintenanceInfo();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MaintenanceInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            List<MaintenanceBean> list = obj.listMaintenance;
-                            if (list == null)
+                            List<MaintenanceBean> listMaintenance = obj.listMaintenance;
+                            if (listMaintenance == null)
                             {
-                                list = new List<MaintenanceBean>();
+                                listMaintenance = new List<MaintenanceBean>();
                             }
                             // Consecutive field 1 entries are read in this inner loop. A field 1
                             // entry that turns up later, after some other field, enters case 1
@@ -327,7 +321,6 @@ using com.Renrino;
                             int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                List<MaintenanceBean> targetList = list;
                                 // StartSubItem confines the nested Read to this element's length
                                 // prefix. The nested loop therefore stops at the element boundary,
                                 // not at the end of the outer message.
@@ -336,7 +329,7 @@ using com.Renrino;
                                 // MaintenanceBean and is never merged into an existing one.
                                 MaintenanceBean item = Read((MaintenanceBean)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
-                                targetList.Add(item);
+                                listMaintenance.Add(item);
                             }
                             while (reader.TryReadFieldHeader(fieldNumber));
                             continue;
@@ -344,9 +337,9 @@ using com.Renrino;
                     default:
                         if (obj == null)
                         {
-                            var result = new MaintenanceInfo();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MaintenanceInfo();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -354,9 +347,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result2 = new MaintenanceInfo();
-                ProtoReader.NoteObject(result2, reader);
-                obj = result2;
+                var created = new MaintenanceInfo();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -371,36 +364,32 @@ using com.Renrino;
             // money, currencyType and turn are always written, including zeros and false, so every
             // MiniPokerAuto message carries all three fields. The tag for field 3 is (3 << 3) | 0
             // = 24.
-            int num = obj.money;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
-            int num2 = obj.currencyType;
+            ProtoWriter.WriteInt32(obj.money, writer);
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
-            bool flag = obj.turn;
+            ProtoWriter.WriteInt32(obj.currencyType, writer);
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(obj.turn, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static MiniPokerAuto Read(MiniPokerAuto obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         checked
                         {
                             if (obj == null)
                             {
-                                var result = new MiniPokerAuto();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniPokerAuto();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result2 = reader.ReadInt32();
-                            obj.money = (int)result2;
+                            obj.money = reader.ReadInt32();
                         }
                         continue;
                     case 2:
@@ -408,30 +397,28 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniPokerAuto();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniPokerAuto();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result3 = reader.ReadInt32();
-                            obj.currencyType = (int)result3;
+                            obj.currencyType = reader.ReadInt32();
                         }
                         continue;
                     case 3:
                         if (obj == null)
                         {
-                            var result = new MiniPokerAuto();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniPokerAuto();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        bool result4 = reader.ReadBoolean();
-                        obj.turn = result4;
+                        obj.turn = reader.ReadBoolean();
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new MiniPokerAuto();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniPokerAuto();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -439,9 +426,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result5 = new MiniPokerAuto();
-                ProtoReader.NoteObject(result5, reader);
-                obj = result5;
+                var created = new MiniPokerAuto();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -454,20 +441,19 @@ using com.Renrino;
                 TypeModel.ThrowUnexpectedSubtype(typeof(MiniPokerResult), type);
             }
             // cardType is always written, even when zero.
-            int num = obj.cardType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.cardType, writer);
             // Each card is written unpacked, with one field 2 header per element. Three cards make
             // three header and value pairs, and a null or empty list writes nothing.
-            List<int> list = obj.cards;
-            if (list != null)
+            List<int> cards = obj.cards;
+            if (cards != null)
             {
-                List<int>.Enumerator enumerator = list.GetEnumerator();
+                List<int>.Enumerator enumerator = cards.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    int current = enumerator.Current;
+                    int card = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(current, writer);
+                    ProtoWriter.WriteInt32(card, writer);
                 }
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -475,36 +461,35 @@ using com.Renrino;
 
         private static MiniPokerResult Read(MiniPokerResult obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         checked
                         {
                             if (obj == null)
                             {
-                                var result = new MiniPokerResult();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniPokerResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result2 = reader.ReadInt32();
-                            obj.cardType = (int)result2;
+                            obj.cardType = reader.ReadInt32();
                         }
                         continue;
                     case 2:
                         {
                             if (obj == null)
                             {
-                                var result = new MiniPokerResult();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniPokerResult();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            List<int> list = obj.cards;
-                            if (list == null)
+                            List<int> cards = obj.cards;
+                            if (cards == null)
                             {
-                                list = new List<int>();
+                                cards = new List<int>();
                             }
                             // The cards field is accepted in both encodings. A length-delimited
                             // header means the packed form: one length prefix followed by bare
@@ -521,7 +506,7 @@ using com.Renrino;
                                 int fieldNumber = reader.FieldNumber;
                                 do
                                 {
-                                    list.Add(reader.ReadInt32());
+                                    cards.Add(reader.ReadInt32());
                                 }
                                 while (reader.TryReadFieldHeader(fieldNumber));
                             }
@@ -533,7 +518,7 @@ using com.Renrino;
                                 // before the outer loop resumes.
                                 while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
-                                    list.Add(reader.ReadInt32());
+                                    cards.Add(reader.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(token, reader);
                             }
@@ -542,9 +527,9 @@ using com.Renrino;
                     default:
                         if (obj == null)
                         {
-                            var result = new MiniPokerResult();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniPokerResult();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -552,9 +537,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result3 = new MiniPokerResult();
-                ProtoReader.NoteObject(result3, reader);
-                obj = result3;
+                var created = new MiniPokerResult();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -568,33 +553,30 @@ using com.Renrino;
             }
             // This uses the same field numbers as MiniPokerAuto but has no field 3. An incoming
             // turn value lands here as extension data and is written back unchanged.
-            int num = obj.money;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
-            int num2 = obj.currencyType;
+            ProtoWriter.WriteInt32(obj.money, writer);
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
+            ProtoWriter.WriteInt32(obj.currencyType, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static MiniPokerStart Read(MiniPokerStart obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         checked
                         {
                             if (obj == null)
                             {
-                                var result = new MiniPokerStart();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniPokerStart();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result2 = reader.ReadInt32();
-                            obj.money = (int)result2;
+                            obj.money = reader.ReadInt32();
                         }
                         continue;
                     case 2:
@@ -602,20 +584,19 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniPokerStart();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniPokerStart();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result3 = reader.ReadInt32();
-                            obj.currencyType = (int)result3;
+                            obj.currencyType = reader.ReadInt32();
                         }
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new MiniPokerStart();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniPokerStart();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -623,9 +604,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result4 = new MiniPokerStart();
-                ProtoReader.NoteObject(result4, reader);
-                obj = result4;
+                var created = new MiniPokerStart();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -637,59 +618,56 @@ using com.Renrino;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MiniSicBoBet), type);
             }
-            string sVal = obj.uid;
-            if (sVal != null)
+            string uid = obj.uid;
+            if (uid != null)
             {
                 // An empty uid is skipped as well as a null one. A receiver therefore cannot tell
                 // null, empty and absent apart, and its uid keeps whatever value a new instance
                 // starts with.
-                if (sVal != "")
+                if (uid != "")
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    ProtoWriter.WriteString(sVal, writer);
+                    ProtoWriter.WriteString(uid, writer);
                 }
             }
             // type, money and currencyType are always written, after the optional uid and in field
             // order 2, 3, 4. money is a long here, while MiniPokerStart.money is an int.
-            int num = obj.type;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
-            long num2 = obj.money;
+            ProtoWriter.WriteInt32(obj.type, writer);
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
-            int num3 = obj.currencyType;
+            ProtoWriter.WriteInt64(obj.money, writer);
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num3, writer);
-            bool flag = obj.increasePlayer;
+            ProtoWriter.WriteInt32(obj.currencyType, writer);
+            bool increasePlayer = obj.increasePlayer;
             // increasePlayer goes on the wire only when true. A false value and a missing field
             // read back the same way, because Read assigns this member only when field 5 is
             // present.
-            if (flag)
+            if (increasePlayer)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(flag, writer);
+                ProtoWriter.WriteBoolean(increasePlayer, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static MiniSicBoBet Read(MiniSicBoBet obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         if (obj == null)
                         {
-                            var result = new MiniSicBoBet();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniSicBoBet();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var result2 = reader.ReadString();
-                        if (result2 != null)
+                        var uid = reader.ReadString();
+                        if (uid != null)
                         {
-                            obj.uid = (string)result2;
+                            obj.uid = uid;
                         }
                         continue;
                     case 2:
@@ -697,12 +675,11 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBet();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBet();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result3 = reader.ReadInt32();
-                            obj.type = (int)result3;
+                            obj.type = reader.ReadInt32();
                         }
                         continue;
                     case 3:
@@ -710,12 +687,11 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBet();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBet();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            long result4 = reader.ReadInt64();
-                            obj.money = (long)result4;
+                            obj.money = reader.ReadInt64();
                         }
                         continue;
                     case 4:
@@ -723,32 +699,30 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBet();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBet();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result5 = reader.ReadInt32();
-                            obj.currencyType = (int)result5;
+                            obj.currencyType = reader.ReadInt32();
                         }
                         continue;
                     case 5:
                         if (obj == null)
                         {
-                            var result = new MiniSicBoBet();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniSicBoBet();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Only field 5 sets increasePlayer, so a message without it leaves the
                         // member at its initial value.
-                        bool result6 = reader.ReadBoolean();
-                        obj.increasePlayer = result6;
+                        obj.increasePlayer = reader.ReadBoolean();
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new MiniSicBoBet();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniSicBoBet();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -756,9 +730,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result7 = new MiniSicBoBet();
-                ProtoReader.NoteObject(result7, reader);
-                obj = result7;
+                var created = new MiniSicBoBet();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -773,38 +747,34 @@ using com.Renrino;
             // All three fields are always written. For example, money of 1000 is larger than 127,
             // so it needs two varint bytes: the low seven bits with the continuation bit set give
             // 0xE8, then 0x07.
-            long num = obj.money;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num, writer);
+            ProtoWriter.WriteInt64(obj.money, writer);
             // playerCount is an int while the amounts beside it are longs, so each must be read
             // with the matching width on the other side.
-            int num2 = obj.playerCount;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
-            long num3 = obj.userBet;
+            ProtoWriter.WriteInt32(obj.playerCount, writer);
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num3, writer);
+            ProtoWriter.WriteInt64(obj.userBet, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static MiniSicBoBetInfo Read(MiniSicBoBetInfo obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         checked
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBetInfo();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBetInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            long result2 = reader.ReadInt64();
-                            obj.money = (long)result2;
+                            obj.money = reader.ReadInt64();
                         }
                         continue;
                     case 2:
@@ -812,12 +782,11 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBetInfo();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBetInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result3 = reader.ReadInt32();
-                            obj.playerCount = (int)result3;
+                            obj.playerCount = reader.ReadInt32();
                         }
                         continue;
                     case 3:
@@ -825,20 +794,19 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBetInfo();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBetInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            long result4 = reader.ReadInt64();
-                            obj.userBet = (long)result4;
+                            obj.userBet = reader.ReadInt64();
                         }
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new MiniSicBoBetInfo();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniSicBoBetInfo();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -846,9 +814,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result5 = new MiniSicBoBetInfo();
-                ProtoReader.NoteObject(result5, reader);
-                obj = result5;
+                var created = new MiniSicBoBetInfo();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -861,41 +829,36 @@ using com.Renrino;
                 TypeModel.ThrowUnexpectedSubtype(typeof(MiniSicBoBetResponse), type);
             }
             // error is always written, so an error of 0 is sent explicitly as field 1.
-            int num = obj.error;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
-            int num2 = obj.type;
+            ProtoWriter.WriteInt32(obj.error, writer);
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
-            long num3 = obj.money;
+            ProtoWriter.WriteInt32(obj.type, writer);
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num3, writer);
+            ProtoWriter.WriteInt64(obj.money, writer);
             // Only the field number 4 goes on the wire, not the member name currency. It pairs
             // with field 4 in the peer's schema, whatever that field is called.
-            int num4 = obj.currency;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num4, writer);
+            ProtoWriter.WriteInt32(obj.currency, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static MiniSicBoBetResponse Read(MiniSicBoBetResponse obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         checked
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBetResponse();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBetResponse();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result2 = reader.ReadInt32();
-                            obj.error = (int)result2;
+                            obj.error = reader.ReadInt32();
                         }
                         continue;
                     case 2:
@@ -903,12 +866,11 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBetResponse();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBetResponse();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result3 = reader.ReadInt32();
-                            obj.type = (int)result3;
+                            obj.type = reader.ReadInt32();
                         }
                         continue;
                     case 3:
@@ -916,12 +878,11 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBetResponse();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBetResponse();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            long result4 = reader.ReadInt64();
-                            obj.money = (long)result4;
+                            obj.money = reader.ReadInt64();
                         }
                         continue;
                     case 4:
@@ -929,20 +890,19 @@ using com.Renrino;
                         {
                             if (obj == null)
                             {
-                                var result = new MiniSicBoBetResponse();
-                                ProtoReader.NoteObject(result, reader);
-                                obj = result;
+                                var created = new MiniSicBoBetResponse();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            int result5 = reader.ReadInt32();
-                            obj.currency = (int)result5;
+                            obj.currency = reader.ReadInt32();
                         }
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new MiniSicBoBetResponse();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniSicBoBetResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -950,9 +910,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result6 = new MiniSicBoBetResponse();
-                ProtoReader.NoteObject(result6, reader);
-                obj = result6;
+                var created = new MiniSicBoBetResponse();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -964,15 +924,15 @@ using com.Renrino;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MiniSicBoCancelBet), type);
             }
-            string sVal = obj.uid;
-            if (sVal != null)
+            string uid = obj.uid;
+            if (uid != null)
             {
                 // As in MiniSicBoBet, an empty uid is omitted. A cancel with a null or empty uid
                 // is then an empty message, apart from any extension data.
-                if (sVal != "")
+                if (uid != "")
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    ProtoWriter.WriteString(sVal, writer);
+                    ProtoWriter.WriteString(uid, writer);
                 }
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -984,30 +944,30 @@ using com.Renrino;
         /// </summary>
         private static MiniSicBoCancelBet Read(MiniSicBoCancelBet obj, ProtoReader reader)
         {
-            int num = 0;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field = 0;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         if (obj == null)
                         {
-                            var result = new MiniSicBoCancelBet();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniSicBoCancelBet();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var result2 = reader.ReadString();
-                        if (result2 != null)
+                        var uid = reader.ReadString();
+                        if (uid != null)
                         {
-                            obj.uid = (string)result2;
+                            obj.uid = uid;
                         }
                         continue;
                     default:
                         if (obj == null)
                         {
-                            var result = new MiniSicBoCancelBet();
-                            ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            var created = new MiniSicBoCancelBet();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -1015,9 +975,9 @@ using com.Renrino;
             }
             if (obj == null)
             {
-                var result3 = new MiniSicBoCancelBet();
-                ProtoReader.NoteObject(result3, reader);
-                obj = result3;
+                var created = new MiniSicBoCancelBet();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
