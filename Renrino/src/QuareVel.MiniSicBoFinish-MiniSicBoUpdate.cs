@@ -7,38 +7,38 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.Renrino.MiniSicBoFinish obj, global::ProtoBuf.ProtoWriter ctx) {
         // Only the exact type is accepted. A derived instance throws instead of being written with
         // this layout, since its extra members have no field numbers here.
-        if (((object)obj).GetType() != typeof(global::com.Renrino.MiniSicBoFinish)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoFinish), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.Renrino.MiniSicBoFinish)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoFinish), obj.GetType());
         }
         if ((obj.sicbos != null)) {
-            global::System.Collections.Generic.List<int> dtRpt = obj.sicbos;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<int> sicbos = obj.sicbos;
+            for (global::System.Int32 i = 0; (i < sicbos.Count); i = (i + 1)) {
                 // Field 1 with varint wire type gives header byte (1 << 3) | 0 = 0x08. The value
                 // 300 then takes two bytes (0xAC 0x02). A negative int32 is sign-extended and
                 // always takes ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt32(dtRpt[i1], ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sicbos[i], ctx);
             }
         }
         if ((obj.chipBets != null)) {
-            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRpt = obj.chipBets;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> chipBets = obj.chipBets;
+            for (global::System.Int32 i = 0; (i < chipBets.Count); i = (i + 1)) {
                 // Field 2 with length-delimited wire type gives header byte (2 << 3) | 2 = 0x12.
                 // Each bet is a nested message, and its length prefix is settled when EndSubItem
                 // is given the same token.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dtRpt[i1], ctx);
-                Write(dtRpt[i1], ctx);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chipBets[i], ctx);
+                Write(chipBets[i], ctx);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
         // xChipBets uses field 3 with the same nested layout as chipBets in field 2.
         if ((obj.xChipBets != null)) {
-            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRpt = obj.xChipBets;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> xChipBets = obj.xChipBets;
+            for (global::System.Int32 i = 0; (i < xChipBets.Count); i = (i + 1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dtRpt[i1], ctx);
-                Write(dtRpt[i1], ctx);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(xChipBets[i], ctx);
+                Write(xChipBets[i], ctx);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
@@ -85,31 +85,31 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         // before any of its fields are read.
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<int> dtRepRead = obj.sicbos;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> sicbos = obj.sicbos;
+                    if ((sicbos == null)) {
+                        sicbos = new global::System.Collections.Generic.List<int>();
                     }
                     // A length-delimited (String) wire type here means the integers arrived packed
                     // in one block. Any other wire type means one header per value. Both forms are
                     // accepted, although the Write methods in this class only ever emit the
                     // one-header-per-value form.
                     if ((ctx.WireType != global::ProtoBuf.WireType.String)) {
-                        int dtRepReadfieldNumber = ctx.FieldNumber;
+                        int sicbosFieldNumber = ctx.FieldNumber;
                         // The do-while consumes the value whose header was just read. It then
                         // keeps going only while the next header carries the same field number. A
                         // different field stops the loop, and its header is left for the outer
                         // ReadFieldHeader to pick up.
                         do {
-                            dtRepRead.Add(ctx.ReadInt32());
+                            sicbos.Add(ctx.ReadInt32());
                         }
-                        while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                        while (ctx.TryReadFieldHeader(sicbosFieldNumber));
                     }
                     else {
                         global::ProtoBuf.SubItemToken limitToken = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                         // Reads varints until the packed block's length limit is reached. A
                         // zero-length block adds nothing.
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, ctx)) {
-                            dtRepRead.Add(ctx.ReadInt32());
+                            sicbos.Add(ctx.ReadInt32());
                         }
                         // Must run even when the block was empty, so the reader's position and
                         // limit return to the enclosing message.
@@ -122,20 +122,20 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         obj = new global::com.Renrino.MiniSicBoFinish();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRepRead = obj.chipBets;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo>();
+                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> chipBets = obj.chipBets;
+                    if ((chipBets == null)) {
+                        chipBets = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo>();
                     }
-                    int dtRepReadfieldNumber = ctx.FieldNumber;
+                    int chipBetsFieldNumber = ctx.FieldNumber;
                     do {
                         // Reads the element's length prefix and limits reading to it. EndSubItem
                         // then checks that the limit was reached exactly.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                         // Null is passed so that every bet element becomes a fresh instance.
-                        dtRepRead.Add(Read((global::com.Renrino.MiniSicBoBetInfo)null, ctx));
+                        chipBets.Add(Read((global::com.Renrino.MiniSicBoBetInfo)null, ctx));
                         global::ProtoBuf.ProtoReader.EndSubItem(token, ctx);
                     }
-                    while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                    while (ctx.TryReadFieldHeader(chipBetsFieldNumber));
                     continue;
                 }
                 case 3: {
@@ -143,19 +143,19 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         obj = new global::com.Renrino.MiniSicBoFinish();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRepRead = obj.xChipBets;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo>();
+                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> xChipBets = obj.xChipBets;
+                    if ((xChipBets == null)) {
+                        xChipBets = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo>();
                     }
-                    int dtRepReadfieldNumber = ctx.FieldNumber;
+                    int xChipBetsFieldNumber = ctx.FieldNumber;
                     do {
                         // Each element read under field 3 is a separate nested bet with its own
                         // length limit.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        dtRepRead.Add(Read((global::com.Renrino.MiniSicBoBetInfo)null, ctx));
+                        xChipBets.Add(Read((global::com.Renrino.MiniSicBoBetInfo)null, ctx));
                         global::ProtoBuf.ProtoReader.EndSubItem(token, ctx);
                     }
-                    while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                    while (ctx.TryReadFieldHeader(xChipBetsFieldNumber));
                     continue;
                 }
                 case 4:
@@ -213,36 +213,30 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
     /// values take field 7.
     /// </summary>
     private static void Write(global::com.Renrino.MiniSicBoHistory obj, global::ProtoBuf.ProtoWriter ctx) {
-        if (((object)obj).GetType() != typeof(global::com.Renrino.MiniSicBoHistory)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoHistory), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.Renrino.MiniSicBoHistory)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoHistory), obj.GetType());
         }
         // Every scalar of a history entry is written even when it is zero. A zero costs two bytes:
         // the header plus a single 0x00.
-        int val = obj.matchID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, ctx);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.matchID, ctx);
         // The history time is a 64-bit varint, while MiniSicBoJoin carries its time as 32-bit. The
         // two are separate fields and are not interchangeable.
-        long val1 = obj.time;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val1, ctx);
-        int val2 = obj.betType;
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.time, ctx);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, ctx);
-        long val3 = obj.betMoney;
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.betType, ctx);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val3, ctx);
-        long val4 = obj.returnMoney;
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.betMoney, ctx);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val4, ctx);
-        long val5 = obj.receiveMoney;
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.returnMoney, ctx);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val5, ctx);
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.receiveMoney, ctx);
         if ((obj.sicbos != null)) {
-            global::System.Collections.Generic.List<int> dtRpt = obj.sicbos;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<int> sicbos = obj.sicbos;
+            for (global::System.Int32 i = 0; (i < sicbos.Count); i = (i + 1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt32(dtRpt[i1], ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sicbos[i], ctx);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
@@ -302,23 +296,23 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         obj = new global::com.Renrino.MiniSicBoHistory();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<int> dtRepRead = obj.sicbos;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> sicbos = obj.sicbos;
+                    if ((sicbos == null)) {
+                        sicbos = new global::System.Collections.Generic.List<int>();
                     }
                     // Accepts both packed and one-header-per-value encodings of the integer list,
                     // for the same reason as the reader of MiniSicBoFinish.
                     if ((ctx.WireType != global::ProtoBuf.WireType.String)) {
-                        int dtRepReadfieldNumber = ctx.FieldNumber;
+                        int sicbosFieldNumber = ctx.FieldNumber;
                         do {
-                            dtRepRead.Add(ctx.ReadInt32());
+                            sicbos.Add(ctx.ReadInt32());
                         }
-                        while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                        while (ctx.TryReadFieldHeader(sicbosFieldNumber));
                     }
                     else {
                         global::ProtoBuf.SubItemToken limitToken = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, ctx)) {
-                            dtRepRead.Add(ctx.ReadInt32());
+                            sicbos.Add(ctx.ReadInt32());
                         }
                         global::ProtoBuf.ProtoReader.EndSubItem(limitToken, ctx);
                     }
@@ -345,19 +339,16 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
     /// written.
     /// </summary>
     private static void Write(global::com.Renrino.MiniSicBoHistoryRequest obj, global::ProtoBuf.ProtoWriter ctx) {
-        if (((object)obj).GetType() != typeof(global::com.Renrino.MiniSicBoHistoryRequest)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoHistoryRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.Renrino.MiniSicBoHistoryRequest)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoHistoryRequest), obj.GetType());
         }
         // A from of 0 is still written, costing the two bytes 0x08 0x00.
-        int val = obj.from;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, ctx);
-        int val1 = obj.to;
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.from, ctx);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, ctx);
-        int val2 = obj.currencyType;
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.to, ctx);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, ctx);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.currencyType, ctx);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
     }
 
@@ -410,17 +401,17 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
     /// entry.
     /// </summary>
     private static void Write(global::com.Renrino.MiniSicBoHistoryResponse obj, global::ProtoBuf.ProtoWriter ctx) {
-        if (((object)obj).GetType() != typeof(global::com.Renrino.MiniSicBoHistoryResponse)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoHistoryResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.Renrino.MiniSicBoHistoryResponse)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoHistoryResponse), obj.GetType());
         }
         // A null list and an empty list give the same bytes, because neither writes anything for
         // field 1.
         if ((obj.histories != null)) {
-            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoHistory> dtRpt = obj.histories;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoHistory> histories = obj.histories;
+            for (global::System.Int32 i = 0; (i < histories.Count); i = (i + 1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dtRpt[i1], ctx);
-                Write(dtRpt[i1], ctx);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(histories[i], ctx);
+                Write(histories[i], ctx);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
@@ -440,19 +431,19 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         obj = new global::com.Renrino.MiniSicBoHistoryResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoHistory> dtRepRead = obj.histories;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoHistory>();
+                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoHistory> histories = obj.histories;
+                    if ((histories == null)) {
+                        histories = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoHistory>();
                     }
-                    int dtRepReadfieldNumber = ctx.FieldNumber;
+                    int historiesFieldNumber = ctx.FieldNumber;
                     do {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                         // Each history entry is read inside its own length limit, so its field
                         // numbers do not collide with the response's own.
-                        dtRepRead.Add(Read((global::com.Renrino.MiniSicBoHistory)null, ctx));
+                        histories.Add(Read((global::com.Renrino.MiniSicBoHistory)null, ctx));
                         global::ProtoBuf.ProtoReader.EndSubItem(token, ctx);
                     }
-                    while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                    while (ctx.TryReadFieldHeader(historiesFieldNumber));
                     continue;
                 }
                 default:
@@ -476,25 +467,25 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
     /// integers, the three timing values, the dice values and tax.
     /// </summary>
     private static void Write(global::com.Renrino.MiniSicBoJoin obj, global::ProtoBuf.ProtoWriter ctx) {
-        if (((object)obj).GetType() != typeof(global::com.Renrino.MiniSicBoJoin)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoJoin), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.Renrino.MiniSicBoJoin)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoJoin), obj.GetType());
         }
         // A null list writes nothing, so the receiver cannot tell it apart from an empty list.
         if ((obj.chipBets != null)) {
-            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRpt = obj.chipBets;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> chipBets = obj.chipBets;
+            for (global::System.Int32 i = 0; (i < chipBets.Count); i = (i + 1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dtRpt[i1], ctx);
-                Write(dtRpt[i1], ctx);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chipBets[i], ctx);
+                Write(chipBets[i], ctx);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
         if ((obj.xChipBets != null)) {
-            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRpt = obj.xChipBets;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> xChipBets = obj.xChipBets;
+            for (global::System.Int32 i = 0; (i < xChipBets.Count); i = (i + 1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dtRpt[i1], ctx);
-                Write(dtRpt[i1], ctx);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(xChipBets[i], ctx);
+                Write(xChipBets[i], ctx);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
@@ -502,33 +493,29 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
         // numbers tell them apart, so swapping the numbers would swap their contents at the
         // receiver.
         if ((obj.history != null)) {
-            global::System.Collections.Generic.List<int> dtRpt = obj.history;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<int> history = obj.history;
+            for (global::System.Int32 i = 0; (i < history.Count); i = (i + 1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt32(dtRpt[i1], ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt32(history[i], ctx);
             }
         }
         // Timing values and tax are written even when zero, unlike the scalars of MiniSicBoFinish.
-        int val = obj.time;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, ctx);
-        int val1 = obj.waitingTime;
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.time, ctx);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, ctx);
-        int val2 = obj.bettingTime;
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.waitingTime, ctx);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, ctx);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.bettingTime, ctx);
         if ((obj.sicbos != null)) {
-            global::System.Collections.Generic.List<int> dtRpt = obj.sicbos;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<int> sicbos = obj.sicbos;
+            for (global::System.Int32 i = 0; (i < sicbos.Count); i = (i + 1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt32(dtRpt[i1], ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sicbos[i], ctx);
             }
         }
         // tax is a 32-bit varint written last among the known fields, before any extension data.
-        int val3 = obj.tax;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, ctx);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, ctx);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.tax, ctx);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
     }
 
@@ -545,19 +532,19 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         obj = new global::com.Renrino.MiniSicBoJoin();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRepRead = obj.chipBets;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo>();
+                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> chipBets = obj.chipBets;
+                    if ((chipBets == null)) {
+                        chipBets = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo>();
                     }
                     // Bets repeated under field 1 are read one nested message at a time until a
                     // different field number appears.
-                    int dtRepReadfieldNumber = ctx.FieldNumber;
+                    int chipBetsFieldNumber = ctx.FieldNumber;
                     do {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        dtRepRead.Add(Read((global::com.Renrino.MiniSicBoBetInfo)null, ctx));
+                        chipBets.Add(Read((global::com.Renrino.MiniSicBoBetInfo)null, ctx));
                         global::ProtoBuf.ProtoReader.EndSubItem(token, ctx);
                     }
-                    while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                    while (ctx.TryReadFieldHeader(chipBetsFieldNumber));
                     continue;
                 }
                 case 2: {
@@ -565,17 +552,17 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         obj = new global::com.Renrino.MiniSicBoJoin();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRepRead = obj.xChipBets;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo>();
+                    global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> xChipBets = obj.xChipBets;
+                    if ((xChipBets == null)) {
+                        xChipBets = new global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo>();
                     }
-                    int dtRepReadfieldNumber = ctx.FieldNumber;
+                    int xChipBetsFieldNumber = ctx.FieldNumber;
                     do {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
-                        dtRepRead.Add(Read((global::com.Renrino.MiniSicBoBetInfo)null, ctx));
+                        xChipBets.Add(Read((global::com.Renrino.MiniSicBoBetInfo)null, ctx));
                         global::ProtoBuf.ProtoReader.EndSubItem(token, ctx);
                     }
-                    while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                    while (ctx.TryReadFieldHeader(xChipBetsFieldNumber));
                     continue;
                 }
                 case 3: {
@@ -583,23 +570,23 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         obj = new global::com.Renrino.MiniSicBoJoin();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<int> dtRepRead = obj.history;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> history = obj.history;
+                    if ((history == null)) {
+                        history = new global::System.Collections.Generic.List<int>();
                     }
                     // The history integers may arrive packed (String wire type) or with one header
                     // per value, and both forms are read.
                     if ((ctx.WireType != global::ProtoBuf.WireType.String)) {
-                        int dtRepReadfieldNumber = ctx.FieldNumber;
+                        int historyFieldNumber = ctx.FieldNumber;
                         do {
-                            dtRepRead.Add(ctx.ReadInt32());
+                            history.Add(ctx.ReadInt32());
                         }
-                        while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                        while (ctx.TryReadFieldHeader(historyFieldNumber));
                     }
                     else {
                         global::ProtoBuf.SubItemToken limitToken = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, ctx)) {
-                            dtRepRead.Add(ctx.ReadInt32());
+                            history.Add(ctx.ReadInt32());
                         }
                         global::ProtoBuf.ProtoReader.EndSubItem(limitToken, ctx);
                     }
@@ -631,23 +618,23 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
                         obj = new global::com.Renrino.MiniSicBoJoin();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, ctx);
                     }
-                    global::System.Collections.Generic.List<int> dtRepRead = obj.sicbos;
-                    if ((dtRepRead == null)) {
-                        dtRepRead = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> sicbos = obj.sicbos;
+                    if ((sicbos == null)) {
+                        sicbos = new global::System.Collections.Generic.List<int>();
                     }
                     // The sicbos integers may arrive packed or with one header per value, and both
                     // forms are read.
                     if ((ctx.WireType != global::ProtoBuf.WireType.String)) {
-                        int dtRepReadfieldNumber = ctx.FieldNumber;
+                        int sicbosFieldNumber = ctx.FieldNumber;
                         do {
-                            dtRepRead.Add(ctx.ReadInt32());
+                            sicbos.Add(ctx.ReadInt32());
                         }
-                        while (ctx.TryReadFieldHeader(dtRepReadfieldNumber));
+                        while (ctx.TryReadFieldHeader(sicbosFieldNumber));
                     }
                     else {
                         global::ProtoBuf.SubItemToken limitToken = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, ctx)) {
-                            dtRepRead.Add(ctx.ReadInt32());
+                            sicbos.Add(ctx.ReadInt32());
                         }
                         global::ProtoBuf.ProtoReader.EndSubItem(limitToken, ctx);
                     }
@@ -681,26 +668,26 @@ public sealed partial class QuareVel : global::ProtoBuf.Meta.TypeModel {
     /// null or empty encodes to no bytes apart from any extension data.
     /// </summary>
     private static void Write(global::com.Renrino.MiniSicBoUpdate obj, global::ProtoBuf.ProtoWriter ctx) {
-        if (((object)obj).GetType() != typeof(global::com.Renrino.MiniSicBoUpdate)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoUpdate), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.Renrino.MiniSicBoUpdate)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.MiniSicBoUpdate), obj.GetType());
         }
         if ((obj.chipBets != null)) {
-            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRpt = obj.chipBets;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> chipBets = obj.chipBets;
+            for (global::System.Int32 i = 0; (i < chipBets.Count); i = (i + 1)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dtRpt[i1], ctx);
-                Write(dtRpt[i1], ctx);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chipBets[i], ctx);
+                Write(chipBets[i], ctx);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
         if ((obj.xChipBets != null)) {
-            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> dtRpt = obj.xChipBets;
-            for (global::System.Int32 i1 = 0; (i1 < dtRpt.Count); i1 = (i1 + 1)) {
+            global::System.Collections.Generic.List<global::com.Renrino.MiniSicBoBetInfo> xChipBets = obj.xChipBets;
+            for (global::System.Int32 i = 0; (i < xChipBets.Count); i = (i + 1)) {
                 // Field 2 uses the same nested bet layout as field 1. Only the field number
                 // separates the two lists.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dtRpt[i1], ctx);
-                Write(dtRpt[i1], ctx);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(xChipBets[i], ctx);
+                Write(xChipBets[i], ctx);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
