@@ -44,7 +44,6 @@ public sealed partial class QuareVel : TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<MiniSicBoBetInfo> list = chipBets;
                         // Each bet entry is a length-prefixed sub-message. StartSubItem and
                         // EndSubItem must always pair up, or the reader's position drifts into the
                         // following field.
@@ -53,7 +52,7 @@ public sealed partial class QuareVel : TypeModel
                         // every entry, so entries never share an object.
                         MiniSicBoBetInfo item = Read((MiniSicBoBetInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        chipBets.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -74,11 +73,10 @@ public sealed partial class QuareVel : TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<MiniSicBoBetInfo> list = chipBets;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         MiniSicBoBetInfo item = Read((MiniSicBoBetInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        chipBets.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -140,27 +138,20 @@ public sealed partial class QuareVel : TypeModel
         // Fields 4 to 10 are written even when zero or false, so a reader always receives them.
         // For example, goal 300 goes out as header byte 0x30 followed by the varint bytes 0xAC
         // 0x02. A negative 64-bit value always takes ten varint bytes.
-        long day = instance.day;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(day, dest);
-        int missionTypeID = instance.missionTypeID;
+        ProtoWriter.WriteInt64(instance.day, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(missionTypeID, dest);
-        long goal = instance.goal;
+        ProtoWriter.WriteInt32(instance.missionTypeID, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(goal, dest);
-        long progress = instance.progress;
+        ProtoWriter.WriteInt64(instance.goal, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(progress, dest);
-        bool isDone = instance.isDone;
+        ProtoWriter.WriteInt64(instance.progress, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(isDone, dest);
-        bool isRecieveReward = instance.isRecieveReward;
+        ProtoWriter.WriteBoolean(instance.isDone, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(isRecieveReward, dest);
-        long moneyReward = instance.moneyReward;
+        ProtoWriter.WriteBoolean(instance.isRecieveReward, dest);
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(moneyReward, dest);
+        ProtoWriter.WriteInt64(instance.moneyReward, dest);
         // Skipped when null or empty, so an empty description reads back as whatever value the
         // constructor leaves in missionNameDesc.
         string missionNameDesc = instance.missionNameDesc;
@@ -194,7 +185,6 @@ public sealed partial class QuareVel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             string text;
-            long number;
             switch (field)
             {
                 case 1:
@@ -248,8 +238,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    number = source.ReadInt64();
-                    instance.day = number;
+                    instance.day = source.ReadInt64();
                     break;
 
                 case 5:
@@ -260,8 +249,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    int typeId = source.ReadInt32();
-                    instance.missionTypeID = typeId;
+                    instance.missionTypeID = source.ReadInt32();
                     break;
                 }
                 case 6:
@@ -271,8 +259,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    number = source.ReadInt64();
-                    instance.goal = number;
+                    instance.goal = source.ReadInt64();
                     break;
 
                 case 7:
@@ -282,8 +269,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    number = source.ReadInt64();
-                    instance.progress = number;
+                    instance.progress = source.ReadInt64();
                     break;
 
                 case 8:
@@ -294,8 +280,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    bool done = source.ReadBoolean();
-                    instance.isDone = done;
+                    instance.isDone = source.ReadBoolean();
                     break;
                 }
                 case 9:
@@ -306,8 +291,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    bool received = source.ReadBoolean();
-                    instance.isRecieveReward = received;
+                    instance.isRecieveReward = source.ReadBoolean();
                     break;
                 }
                 case 10:
@@ -317,8 +301,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    number = source.ReadInt64();
-                    instance.moneyReward = number;
+                    instance.moneyReward = source.ReadInt64();
                     break;
 
                 case 11:
@@ -342,8 +325,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    number = source.ReadInt64();
-                    instance.condition = number;
+                    instance.condition = source.ReadInt64();
                     break;
 
                 // Unknown fields are kept for the writer to replay.
@@ -391,9 +373,8 @@ public sealed partial class QuareVel : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(uid, dest);
         }
-        int type = instance.type;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(type, dest);
+        ProtoWriter.WriteInt32(instance.type, dest);
         string name = instance.name;
         if (name != null)
         {
@@ -406,15 +387,12 @@ public sealed partial class QuareVel : TypeModel
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             ProtoWriter.WriteString(nameDesciption, dest);
         }
-        bool isDone = instance.isDone;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(isDone, dest);
-        bool isRecieveReward = instance.isRecieveReward;
+        ProtoWriter.WriteBoolean(instance.isDone, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(isRecieveReward, dest);
-        long moneyReward = instance.moneyReward;
+        ProtoWriter.WriteBoolean(instance.isRecieveReward, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(moneyReward, dest);
+        ProtoWriter.WriteInt64(instance.moneyReward, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -428,7 +406,6 @@ public sealed partial class QuareVel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             string text;
-            int number;
             switch (field)
             {
                 case 1:
@@ -466,8 +443,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MomentMissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    number = source.ReadInt32();
-                    instance.type = number;
+                    instance.type = source.ReadInt32();
                     break;
 
                 case 4:
@@ -506,8 +482,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MomentMissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    bool done = source.ReadBoolean();
-                    instance.isDone = done;
+                    instance.isDone = source.ReadBoolean();
                     break;
                 }
                 case 7:
@@ -518,8 +493,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MomentMissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    bool received = source.ReadBoolean();
-                    instance.isRecieveReward = received;
+                    instance.isRecieveReward = source.ReadBoolean();
                     break;
                 }
                 case 8:
@@ -530,8 +504,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new MomentMissionInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    long money = source.ReadInt64();
-                    instance.moneyReward = money;
+                    instance.moneyReward = source.ReadInt64();
                     break;
                 }
                 default:
@@ -608,12 +581,10 @@ public sealed partial class QuareVel : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(playerUID, dest);
         }
-        int typeBet = instance.typeBet;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(typeBet, dest);
-        long additionalMoney = instance.additionalMoney;
+        ProtoWriter.WriteInt32(instance.typeBet, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(additionalMoney, dest);
+        ProtoWriter.WriteInt64(instance.additionalMoney, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -699,9 +670,8 @@ public sealed partial class QuareVel : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(uid, dest);
         }
-        long money = instance.money;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(money, dest);
+        ProtoWriter.WriteInt64(instance.money, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -739,8 +709,7 @@ public sealed partial class QuareVel : TypeModel
                         instance = created = new PKBuyInInfo();
                         ProtoReader.NoteObject(created, source);
                     }
-                    long money = source.ReadInt64();
-                    instance.money = money;
+                    instance.money = source.ReadInt64();
                     break;
                 }
                 default:
@@ -773,9 +742,8 @@ public sealed partial class QuareVel : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(PKFinishGamePotDetailBean), instance.GetType());
         }
-        long chip = instance.chip;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(chip, dest);
+        ProtoWriter.WriteInt64(instance.chip, dest);
         List<PKFinishPlayerBean> winPlayers = instance.winPlayers;
         if (winPlayers != null)
         {
@@ -784,13 +752,13 @@ public sealed partial class QuareVel : TypeModel
             List<PKFinishPlayerBean>.Enumerator enumerator = winPlayers.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                PKFinishPlayerBean current = enumerator.Current;
+                PKFinishPlayerBean winner = enumerator.Current;
                 // WireType.String marks a length-delimited entry. StartSubItem and EndSubItem
                 // frame the nested winner so that its length prefix matches the bytes written
                 // between them.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-                Write(current, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(winner, dest);
+                Write(winner, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -836,11 +804,10 @@ public sealed partial class QuareVel : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<PKFinishPlayerBean> list = winPlayers;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         PKFinishPlayerBean item = Read((PKFinishPlayerBean)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        winPlayers.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -875,9 +842,8 @@ public sealed partial class QuareVel : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(PKFinishGameResponseBean), instance.GetType());
         }
-        int tableId = instance.tableId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tableId, dest);
+        ProtoWriter.WriteInt32(instance.tableId, dest);
         // A null array is omitted, while an empty array is still sent as a zero-length field: 0x12
         // 0x00.
         byte[] cardsGeneral = instance.cardsGeneral;
@@ -893,10 +859,10 @@ public sealed partial class QuareVel : TypeModel
             List<PKFinishGamePotDetailBean>.Enumerator enumerator = pots.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                PKFinishGamePotDetailBean current = enumerator.Current;
+                PKFinishGamePotDetailBean pot = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-                Write(current, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(pot, dest);
+                Write(pot, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -905,25 +871,25 @@ public sealed partial class QuareVel : TypeModel
         List<string> standPlayers = instance.standPlayers;
         if (standPlayers != null)
         {
-            List<string>.Enumerator enumerator2 = standPlayers.GetEnumerator();
-            while (enumerator2.MoveNext())
+            List<string>.Enumerator enumerator = standPlayers.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                string current = enumerator2.Current;
+                string standPlayer = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                ProtoWriter.WriteString(current, dest);
+                ProtoWriter.WriteString(standPlayer, dest);
             }
         }
         // Each player becomes its own field-5 sub-message, in list order.
         List<PKLitePlayerInfoBean> playersInfo = instance.playersInfo;
         if (playersInfo != null)
         {
-            List<PKLitePlayerInfoBean>.Enumerator enumerator3 = playersInfo.GetEnumerator();
-            while (enumerator3.MoveNext())
+            List<PKLitePlayerInfoBean>.Enumerator enumerator = playersInfo.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                PKLitePlayerInfoBean current = enumerator3.Current;
+                PKLitePlayerInfoBean playerInfo = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-                Write(current, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(playerInfo, dest);
+                Write(playerInfo, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
