@@ -36,8 +36,7 @@ public sealed partial class QuareVel: TypeModel
                                 }
                                 {
                                     if(instance == null) { instance = new global::com.Renrino.PKFinishGameResponseBean(); ProtoReader.NoteObject(instance, source); }
-                                    bool value = source.ReadBoolean();
-                                    instance.normalFinish = value;
+                                    instance.normalFinish = source.ReadBoolean();
                                     continue;
                                 }
                             }
@@ -51,10 +50,9 @@ public sealed partial class QuareVel: TypeModel
                                 // The field number is remembered so the loop below keeps reading
                                 // only while the very next header repeats it. Another number ends
                                 // the run, and that header is then handled by the outer loop.
-                                int num = source.FieldNumber;
+                                int field = source.FieldNumber;
                                 do
                                 {
-                                    List<global::com.Renrino.PKLitePlayerInfoBean> local3 = list;
                                     // Each element is a length-delimited sub-message. StartSubItem
                                     // and EndSubItem must stay paired around the nested Read.
                                     // Otherwise the reader's position and limit drift and the
@@ -62,10 +60,10 @@ public sealed partial class QuareVel: TypeModel
                                     SubItemToken token = ProtoReader.StartSubItem(source);
                                     // Passing null makes the nested Read build a fresh element for
                                     // every entry, so elements are never merged into one another.
-                                    global::com.Renrino.PKLitePlayerInfoBean local2 = Read((global::com.Renrino.PKLitePlayerInfoBean)null, source);
+                                    global::com.Renrino.PKLitePlayerInfoBean player = Read((global::com.Renrino.PKLitePlayerInfoBean)null, source);
                                     ProtoReader.EndSubItem(token, source);
-                                    local3.Add(local2);
-                                } while (source.TryReadFieldHeader(num));
+                                    list.Add(player);
+                                } while (source.TryReadFieldHeader(field));
                                 continue;
                             }
                         }
@@ -73,14 +71,13 @@ public sealed partial class QuareVel: TypeModel
                             if(instance == null) { instance = new global::com.Renrino.PKFinishGameResponseBean(); ProtoReader.NoteObject(instance, source); }
                             List<string> list = instance.standPlayers;
                             if(list == null) list = new List<string>();
-                            int num = source.FieldNumber;
+                            int field = source.FieldNumber;
                             do
                             {
                                 // Each string entry is read as its own length-prefixed value. An
                                 // empty string is added as an element, not dropped.
-                                string local2 = source.ReadString();
-                                list.Add(local2);
-                            } while (source.TryReadFieldHeader(num));
+                                list.Add(source.ReadString());
+                            } while (source.TryReadFieldHeader(field));
                             continue;
                         }
                     }
@@ -88,15 +85,14 @@ public sealed partial class QuareVel: TypeModel
                         if(instance == null) { instance = new global::com.Renrino.PKFinishGameResponseBean(); ProtoReader.NoteObject(instance, source); }
                         List<global::com.Renrino.PKFinishGamePotDetailBean> list = instance.pots;
                         if(list == null) list = new List<global::com.Renrino.PKFinishGamePotDetailBean>();
-                        int num = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                         {
-                            List<global::com.Renrino.PKFinishGamePotDetailBean> local3 = list;
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            global::com.Renrino.PKFinishGamePotDetailBean local2 = Read((global::com.Renrino.PKFinishGamePotDetailBean)null, source);
+                            global::com.Renrino.PKFinishGamePotDetailBean pot = Read((global::com.Renrino.PKFinishGamePotDetailBean)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            local3.Add(local2);
-                        } while (source.TryReadFieldHeader(num));
+                            list.Add(pot);
+                        } while (source.TryReadFieldHeader(field));
                         continue;
                     }
                 }
@@ -114,8 +110,7 @@ public sealed partial class QuareVel: TypeModel
             }
             {
                 if(instance == null) { instance = new global::com.Renrino.PKFinishGameResponseBean(); ProtoReader.NoteObject(instance, source); }
-                int value = source.ReadInt32();
-                instance.tableId = value;
+                instance.tableId = source.ReadInt32();
                 continue;
             }
         }
@@ -133,8 +128,8 @@ public sealed partial class QuareVel: TypeModel
     {
         // Only the exact type is accepted. A derived instance throws instead of having its extra
         // members silently dropped from the output.
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKFinishPlayerBean)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKFinishPlayerBean), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKFinishPlayerBean)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKFinishPlayerBean), instance.GetType());
         }
 
         string playerName = instance.playerName;
@@ -153,7 +148,7 @@ public sealed partial class QuareVel: TypeModel
         }
         // Extension data goes after the known fields. The field order within a message does not
         // affect reading, because Read dispatches on field number.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -193,8 +188,8 @@ public sealed partial class QuareVel: TypeModel
     /// </summary>
     private static void Write(global::com.Renrino.PKLitePlayerInfoBean instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKLitePlayerInfoBean)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKLitePlayerInfoBean), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKLitePlayerInfoBean)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKLitePlayerInfoBean), instance.GetType());
         }
 
         string playerName = instance.playerName;
@@ -204,11 +199,10 @@ public sealed partial class QuareVel: TypeModel
         }
         // chip is always written, even when it is zero. A reader can therefore tell "zero chips"
         // apart from an older message that lacks the field.
-        long chip = instance.chip;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // A negative value is encoded as a 10-byte varint, since int64 values use two's complement
         // and not zigzag encoding.
-        ProtoWriter.WriteInt64(chip, dest);
+        ProtoWriter.WriteInt64(instance.chip, dest);
         byte[] playerCards = instance.playerCards;
         if(playerCards != null) {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
@@ -223,7 +217,7 @@ public sealed partial class QuareVel: TypeModel
             // takes 10 bytes.
             ProtoWriter.WriteInt32(cardType, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -243,8 +237,7 @@ public sealed partial class QuareVel: TypeModel
                         }
                         {
                             if(instance == null) { instance = new global::com.Renrino.PKLitePlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                            int value = source.ReadInt32();
-                            instance.cardType = value;
+                            instance.cardType = source.ReadInt32();
                             continue;
                         }
                     }
@@ -257,8 +250,7 @@ public sealed partial class QuareVel: TypeModel
                 }
                 {
                     if(instance == null) { instance = new global::com.Renrino.PKLitePlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                    long value = source.ReadInt64();
-                    instance.chip = value;
+                    instance.chip = source.ReadInt64();
                     continue;
                 }
             }
@@ -279,8 +271,8 @@ public sealed partial class QuareVel: TypeModel
     /// </summary>
     private static void Write(global::com.Renrino.PKObserverInfoBean instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKObserverInfoBean)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKObserverInfoBean), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKObserverInfoBean)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKObserverInfoBean), instance.GetType());
         }
 
         string observerName = instance.observerName;
@@ -293,7 +285,7 @@ public sealed partial class QuareVel: TypeModel
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(observerNickName, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -333,8 +325,8 @@ public sealed partial class QuareVel: TypeModel
     /// </summary>
     private static void Write(global::com.Renrino.PKPlayerInfoBean instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKPlayerInfoBean)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKPlayerInfoBean), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKPlayerInfoBean)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKPlayerInfoBean), instance.GetType());
         }
 
         string playerName = instance.playerName;
@@ -398,7 +390,7 @@ public sealed partial class QuareVel: TypeModel
             ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(chipBetInMatch, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -425,8 +417,7 @@ public sealed partial class QuareVel: TypeModel
                                                     }
                                                     {
                                                         if(instance == null) { instance = new global::com.Renrino.PKPlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                                                        long value = source.ReadInt64();
-                                                        instance.chipBetInMatch = value;
+                                                        instance.chipBetInMatch = source.ReadInt64();
                                                         continue;
                                                     }
                                                 }
@@ -439,50 +430,43 @@ public sealed partial class QuareVel: TypeModel
                                             }
                                             {
                                                 if(instance == null) { instance = new global::com.Renrino.PKPlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                                                long value = source.ReadInt64();
-                                                instance.chipBeforeMatch = value;
+                                                instance.chipBeforeMatch = source.ReadInt64();
                                                 continue;
                                             }
                                         }
                                         {
                                             if(instance == null) { instance = new global::com.Renrino.PKPlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                                            int value = source.ReadInt32();
-                                            instance.betType = value;
+                                            instance.betType = source.ReadInt32();
                                             continue;
                                         }
                                     }
                                     {
                                         if(instance == null) { instance = new global::com.Renrino.PKPlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                                        bool value = source.ReadBoolean();
-                                        instance.inGame = value;
+                                        instance.inGame = source.ReadBoolean();
                                         continue;
                                     }
                                 }
                                 {
                                     if(instance == null) { instance = new global::com.Renrino.PKPlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                                    long value = source.ReadInt64();
-                                    instance.moneyOnTable = value;
+                                    instance.moneyOnTable = source.ReadInt64();
                                     continue;
                                 }
                             }
                             {
                                 if(instance == null) { instance = new global::com.Renrino.PKPlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                                int value = source.ReadInt32();
-                                instance.role = value;
+                                instance.role = source.ReadInt32();
                                 continue;
                             }
                         }
                         {
                             if(instance == null) { instance = new global::com.Renrino.PKPlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                            int value = source.ReadInt32();
-                            instance.position = value;
+                            instance.position = source.ReadInt32();
                             continue;
                         }
                     }
                     {
                         if(instance == null) { instance = new global::com.Renrino.PKPlayerInfoBean(); ProtoReader.NoteObject(instance, source); }
-                        long value = source.ReadInt64();
-                        instance.chip = value;
+                        instance.chip = source.ReadInt64();
                         continue;
                     }
                 }
@@ -510,14 +494,13 @@ public sealed partial class QuareVel: TypeModel
     /// </summary>
     private static void Write(global::com.Renrino.PKPotBean instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKPotBean)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKPotBean), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKPotBean)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKPotBean), instance.GetType());
         }
 
-        long money = instance.money;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        ProtoWriter.WriteInt64(money, dest);
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.WriteInt64(instance.money, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -533,8 +516,7 @@ public sealed partial class QuareVel: TypeModel
             }
             {
                 if(instance == null) { instance = new global::com.Renrino.PKPotBean(); ProtoReader.NoteObject(instance, source); }
-                long value = source.ReadInt64();
-                instance.money = value;
+                instance.money = source.ReadInt64();
                 continue;
             }
         }
@@ -548,13 +530,12 @@ public sealed partial class QuareVel: TypeModel
     /// </summary>
     private static void Write(global::com.Renrino.PKRequestAutoTableInfoBean instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKRequestAutoTableInfoBean)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRequestAutoTableInfoBean), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKRequestAutoTableInfoBean)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRequestAutoTableInfoBean), instance.GetType());
         }
 
-        int roomId = instance.roomId;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        ProtoWriter.WriteInt32(roomId, dest);
+        ProtoWriter.WriteInt32(instance.roomId, dest);
         bool observer = instance.observer;
         if(observer) {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -565,7 +546,7 @@ public sealed partial class QuareVel: TypeModel
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(autoBuyIn, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -584,22 +565,19 @@ public sealed partial class QuareVel: TypeModel
                     }
                     {
                         if(instance == null) { instance = new global::com.Renrino.PKRequestAutoTableInfoBean(); ProtoReader.NoteObject(instance, source); }
-                        bool value = source.ReadBoolean();
-                        instance.autoBuyIn = value;
+                        instance.autoBuyIn = source.ReadBoolean();
                         continue;
                     }
                 }
                 {
                     if(instance == null) { instance = new global::com.Renrino.PKRequestAutoTableInfoBean(); ProtoReader.NoteObject(instance, source); }
-                    bool value = source.ReadBoolean();
-                    instance.observer = value;
+                    instance.observer = source.ReadBoolean();
                     continue;
                 }
             }
             {
                 if(instance == null) { instance = new global::com.Renrino.PKRequestAutoTableInfoBean(); ProtoReader.NoteObject(instance, source); }
-                int value = source.ReadInt32();
-                instance.roomId = value;
+                instance.roomId = source.ReadInt32();
                 continue;
             }
         }
@@ -613,8 +591,8 @@ public sealed partial class QuareVel: TypeModel
     /// </summary>
     private static void Write(global::com.Renrino.PKRequestChangeTableInfo instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKRequestChangeTableInfo)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRequestChangeTableInfo), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKRequestChangeTableInfo)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRequestChangeTableInfo), instance.GetType());
         }
 
         bool observer = instance.observer;
@@ -627,7 +605,7 @@ public sealed partial class QuareVel: TypeModel
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(autoBuyIn, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -645,15 +623,13 @@ public sealed partial class QuareVel: TypeModel
                 }
                 {
                     if(instance == null) { instance = new global::com.Renrino.PKRequestChangeTableInfo(); ProtoReader.NoteObject(instance, source); }
-                    bool value = source.ReadBoolean();
-                    instance.autoBuyIn = value;
+                    instance.autoBuyIn = source.ReadBoolean();
                     continue;
                 }
             }
             {
                 if(instance == null) { instance = new global::com.Renrino.PKRequestChangeTableInfo(); ProtoReader.NoteObject(instance, source); }
-                bool value = source.ReadBoolean();
-                instance.observer = value;
+                instance.observer = source.ReadBoolean();
                 continue;
             }
         }
@@ -667,14 +643,13 @@ public sealed partial class QuareVel: TypeModel
     /// </summary>
     private static void Write(global::com.Renrino.PKRequestInstantStartGameBean instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKRequestInstantStartGameBean)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRequestInstantStartGameBean), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKRequestInstantStartGameBean)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRequestInstantStartGameBean), instance.GetType());
         }
 
-        int tableId = instance.tableId;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tableId, dest);
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.WriteInt32(instance.tableId, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -690,8 +665,7 @@ public sealed partial class QuareVel: TypeModel
             }
             {
                 if(instance == null) { instance = new global::com.Renrino.PKRequestInstantStartGameBean(); ProtoReader.NoteObject(instance, source); }
-                int value = source.ReadInt32();
-                instance.tableId = value;
+                instance.tableId = source.ReadInt32();
                 continue;
             }
         }
@@ -706,13 +680,12 @@ public sealed partial class QuareVel: TypeModel
     /// </summary>
     private static void Write(global::com.Renrino.PKRequestJoinRoomBean instance, ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.Renrino.PKRequestJoinRoomBean)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRequestJoinRoomBean), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.Renrino.PKRequestJoinRoomBean)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRequestJoinRoomBean), instance.GetType());
         }
 
-        int roomId = instance.roomId;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        ProtoWriter.WriteInt32(roomId, dest);
+        ProtoWriter.WriteInt32(instance.roomId, dest);
         long buyIn = instance.buyIn;
         if(buyIn != default(long)) {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -728,6 +701,6 @@ public sealed partial class QuareVel: TypeModel
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(observer, dest);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
