@@ -64,12 +64,10 @@ private static void Write(com.Renrino.PKRequestJoinTableBean request, ProtoWrite
     if (request.GetType() != typeof(com.Renrino.PKRequestJoinTableBean)) {
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestJoinTableBean), request.GetType());
     }
-    int tableId = request.tableId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(tableId, writer);
-    bool observe = request.observe;
+    ProtoWriter.WriteInt32(request.tableId, writer);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-    ProtoWriter.WriteBoolean(observe, writer);
+    ProtoWriter.WriteBoolean(request.observe, writer);
     string password = request.password;
     // A null password is left out, but an empty string is still written as field 3 with length
     // zero, so the reader gets "" back rather than null.
@@ -175,12 +173,10 @@ private static void Write(com.Renrino.PKRequestLeaveTableBean request, ProtoWrit
     if (request.GetType() != typeof(com.Renrino.PKRequestLeaveTableBean)) {
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestLeaveTableBean), request.GetType());
     }
-    int tableId = request.tableId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(tableId, writer);
-    bool toObserver = request.toObserver;
+    ProtoWriter.WriteInt32(request.tableId, writer);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-    ProtoWriter.WriteBoolean(toObserver, writer);
+    ProtoWriter.WriteBoolean(request.toObserver, writer);
     ProtoWriter.AppendExtensionData(request, writer);
 }
     private static com.Renrino.PKRequestLeaveTableBean Read(com.Renrino.PKRequestLeaveTableBean instance, ProtoReader reader) {
@@ -220,9 +216,8 @@ private static void Write(com.Renrino.PKRequestNotificationBean request, ProtoWr
     if (request.GetType() != typeof(com.Renrino.PKRequestNotificationBean)) {
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestNotificationBean), request.GetType());
     }
-    int code = request.code;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(code, writer);
+    ProtoWriter.WriteInt32(request.code, writer);
     long value = request.value;
     if (value != 0L) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -283,18 +278,14 @@ private static void Write(com.Renrino.PKRequestObserverToPlayerBean request, Pro
     if (request.GetType() != typeof(com.Renrino.PKRequestObserverToPlayerBean)) {
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestObserverToPlayerBean), request.GetType());
     }
-    int tableId = request.tableId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(tableId, writer);
-    int position = request.position;
+    ProtoWriter.WriteInt32(request.tableId, writer);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(position, writer);
-    long buyIn = request.buyIn;
+    ProtoWriter.WriteInt32(request.position, writer);
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-    ProtoWriter.WriteInt64(buyIn, writer);
-    bool isAutoBuyIn = request.isAutoBuyIn;
+    ProtoWriter.WriteInt64(request.buyIn, writer);
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-    ProtoWriter.WriteBoolean(isAutoBuyIn, writer);
+    ProtoWriter.WriteBoolean(request.isAutoBuyIn, writer);
     ProtoWriter.AppendExtensionData(request, writer);
 }
     private static com.Renrino.PKRequestObserverToPlayerBean Read(com.Renrino.PKRequestObserverToPlayerBean instance, ProtoReader reader) {
@@ -345,9 +336,8 @@ private static void Write(com.Renrino.PKRequestPlayerToObserverBean request, Pro
     if (request.GetType() != typeof(com.Renrino.PKRequestPlayerToObserverBean)) {
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestPlayerToObserverBean), request.GetType());
     }
-    int tableId = request.tableId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(tableId, writer);
+    ProtoWriter.WriteInt32(request.tableId, writer);
     ProtoWriter.AppendExtensionData(request, writer);
 }
     private static com.Renrino.PKRequestPlayerToObserverBean Read(com.Renrino.PKRequestPlayerToObserverBean instance, ProtoReader reader) {
@@ -381,9 +371,8 @@ private static void Write(com.Renrino.PKRequestResumeGame request, ProtoWriter w
     if (request.GetType() != typeof(com.Renrino.PKRequestResumeGame)) {
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestResumeGame), request.GetType());
     }
-    int tableId = request.tableId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(tableId, writer);
+    ProtoWriter.WriteInt32(request.tableId, writer);
     bool isInvited = request.isInvited;
     if (isInvited) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -452,14 +441,12 @@ private static void Write(com.Renrino.PKRequestSetBetMoneyBean request, ProtoWri
     if (request.GetType() != typeof(com.Renrino.PKRequestSetBetMoneyBean)) {
         TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.PKRequestSetBetMoneyBean), request.GetType());
     }
-    int tableId = request.tableId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(tableId, writer);
+    ProtoWriter.WriteInt32(request.tableId, writer);
     // newBetMoney is a long on the wire (Int64 varint); a value such as 5000 takes 2 bytes after
     // the header.
-    long newBetMoney = request.newBetMoney;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-    ProtoWriter.WriteInt64(newBetMoney, writer);
+    ProtoWriter.WriteInt64(request.newBetMoney, writer);
     ProtoWriter.AppendExtensionData(request, writer);
 }
     /// <summary>
