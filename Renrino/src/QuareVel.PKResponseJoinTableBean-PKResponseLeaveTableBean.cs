@@ -12,17 +12,15 @@ public sealed partial class QuareVel : TypeModel
 	 /// </summary>
 	 private static void Write(PKResponseJoinTableBean obj, ProtoWriter writer)
 	{
-		object obj2 = obj;
 		// Exact type match only, because this writer emits only this class's fields; a subtype
 		// would lose its extra members, so it is rejected before any bytes are written.
-		if (obj2.GetType() != typeof(PKResponseJoinTableBean))
+		if (obj.GetType() != typeof(PKResponseJoinTableBean))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PKResponseJoinTableBean), obj2.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PKResponseJoinTableBean), obj.GetType());
 		}
 		// errorCode is written even when zero, so the field is always present on the wire.
-		int errorCode = obj.errorCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(errorCode, writer);
+		ProtoWriter.WriteInt32(obj.errorCode, writer);
 		string description = obj.description;
 		// An empty description is still written as a zero-length string; only null is skipped,
 		// unlike hostUID and turnUID.
@@ -32,9 +30,8 @@ public sealed partial class QuareVel : TypeModel
 			ProtoWriter.WriteString(description, writer);
 		}
 		// tableId is always written, even when zero, like errorCode.
-		int tableId = obj.tableId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(tableId, writer);
+		ProtoWriter.WriteInt32(obj.tableId, writer);
 		int position = obj.position;
 		if (position != 0)
 		{
@@ -76,9 +73,8 @@ public sealed partial class QuareVel : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					int current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-					ProtoWriter.WriteInt32(current, writer);
+					ProtoWriter.WriteInt32(enumerator.Current, writer);
 				}
 			}
 		}
@@ -104,37 +100,37 @@ public sealed partial class QuareVel : TypeModel
 		List<PKPotBean> pot = obj.pot;
 		if (pot != null)
 		{
-			using (List<PKPotBean>.Enumerator enumerator2 = pot.GetEnumerator())
+			using (List<PKPotBean>.Enumerator enumerator = pot.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					PKPotBean current2 = enumerator2.Current;
+					PKPotBean potItem = enumerator.Current;
 					// Each pot is a length-prefixed sub-message under field 14. StartSubItem and
 					// EndSubItem must stay paired around the nested write, or the length prefix
 					// will not match the bytes.
 					ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(current2, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(potItem, writer);
                     // Overload resolution picks the PKPotBean writer, which is declared elsewhere
                     // in this partial class.
-                    Write(current2, writer);
+                    Write(potItem, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		List<PKPlayerInfoBean> list = obj.player;
-		if (list != null)
+		List<PKPlayerInfoBean> player = obj.player;
+		if (player != null)
 		{
-			using (List<PKPlayerInfoBean>.Enumerator enumerator3 = list.GetEnumerator())
+			using (List<PKPlayerInfoBean>.Enumerator enumerator = player.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					PKPlayerInfoBean current3 = enumerator3.Current;
+					PKPlayerInfoBean playerItem = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-					SubItemToken token2 = ProtoWriter.StartSubItem(current3, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(playerItem, writer);
 					// Resolves to the PKPlayerInfoBean writer; each player becomes one field-15
 					// sub-message.
-					Write(current3, writer);
-					ProtoWriter.EndSubItem(token2, writer);
+					Write(playerItem, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
@@ -195,17 +191,17 @@ public sealed partial class QuareVel : TypeModel
 		List<PKObserverInfoBean> observer = obj.observer;
 		if (observer != null)
 		{
-			using (List<PKObserverInfoBean>.Enumerator enumerator4 = observer.GetEnumerator())
+			using (List<PKObserverInfoBean>.Enumerator enumerator = observer.GetEnumerator())
 			{
-				while (enumerator4.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					PKObserverInfoBean current4 = enumerator4.Current;
+					PKObserverInfoBean observerItem = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(28, WireType.String, writer);
-					SubItemToken token3 = ProtoWriter.StartSubItem(current4, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(observerItem, writer);
                     // Resolves to the PKObserverInfoBean writer; each observer becomes one
                     // field-28 sub-message.
-                    Write(current4, writer);
-					ProtoWriter.EndSubItem(token3, writer);
+                    Write(observerItem, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
@@ -233,11 +229,10 @@ public sealed partial class QuareVel : TypeModel
 			ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(chipBetInRound, writer);
 		}
-		long maximunTipMoney = obj.maximunTipMoney;
 		// maximunTipMoney is written unconditionally, so a zero still costs a header and a
 		// one-byte varint.
 		ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(maximunTipMoney, writer);
+		ProtoWriter.WriteInt64(obj.maximunTipMoney, writer);
 		int tax = obj.tax;
 		if (tax != 0)
 		{
@@ -276,98 +271,98 @@ public sealed partial class QuareVel : TypeModel
 	{
 		for (;;)
 		{
-			int num = reader.ReadFieldHeader();
+			int field = reader.ReadFieldHeader();
 			// A header of zero or less means the end of this message or sub-item.
-			if (num <= 0)
+			if (field <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean = new PKResponseJoinTableBean();
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
 					// NoteObject registers the new instance with the reader before any field is
 					// assigned to it.
-					ProtoReader.NoteObject(pkresponseJoinTableBean, reader);
-					obj = pkresponseJoinTableBean;
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.errorCode = reader.ReadInt32();
 				break;
 			case 2:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean2 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean2, reader);
-					obj = pkresponseJoinTableBean2;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				{
-					string @string = reader.ReadString();
+					string description = reader.ReadString();
 					// A null read leaves the existing description in place.
-					if (@string != null)
+					if (description != null)
 					{
-						obj.description = @string;
+						obj.description = description;
 					}
 					break;
 				}
 			case 3:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean3 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean3, reader);
-					obj = pkresponseJoinTableBean3;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.tableId = reader.ReadInt32();
 				break;
 			case 4:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean4 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean4, reader);
-					obj = pkresponseJoinTableBean4;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.position = reader.ReadInt32();
 				break;
 			case 5:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean5 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean5, reader);
-					obj = pkresponseJoinTableBean5;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.chip = reader.ReadInt64();
 				break;
 			case 6:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean6 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean6, reader);
-					obj = pkresponseJoinTableBean6;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.timeout = reader.ReadInt32();
 				break;
 			case 7:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean7 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean7, reader);
-					obj = pkresponseJoinTableBean7;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				{
-					string string2 = reader.ReadString();
-					if (string2 != null)
+					string hostUID = reader.ReadString();
+					if (hostUID != null)
 					{
-						obj.hostUID = string2;
+						obj.hostUID = hostUID;
 					}
 					break;
 				}
 			case 8:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean8 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean8, reader);
-					obj = pkresponseJoinTableBean8;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.playing = reader.ReadBoolean();
 				break;
@@ -375,37 +370,37 @@ public sealed partial class QuareVel : TypeModel
 			{
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean9 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean9, reader);
-					obj = pkresponseJoinTableBean9;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// A list created here is never stored back to obj.lockedPosition, so reads only
 				// reach the object when it already holds a list.
-				List<int> list = obj.lockedPosition;
-				if (list == null)
+				List<int> lockedPosition = obj.lockedPosition;
+				if (lockedPosition == null)
 				{
-					list = new List<int>();
+					lockedPosition = new List<int>();
 				}
 				// Both encodings are accepted: unpacked, with one varint per header, and packed,
 				// with one length-delimited block of varints. The writer only produces the
 				// unpacked form.
 				if (reader.WireType != WireType.String)
 				{
-					int field = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					// TryReadFieldHeader consumes the next header only when it is the same field
 					// number, so consecutive entries are read in one pass.
 					do
 					{
-						list.Add(reader.ReadInt32());
+						lockedPosition.Add(reader.ReadInt32());
 					}
-					while (reader.TryReadFieldHeader(field));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						list.Add(reader.ReadInt32());
+						lockedPosition.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, reader);
 				}
@@ -414,41 +409,41 @@ public sealed partial class QuareVel : TypeModel
 			case 10:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean10 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean10, reader);
-					obj = pkresponseJoinTableBean10;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				{
 					// AppendBytes joins the new bytes onto any existing array, so split or
 					// repeated field-10 chunks concatenate instead of replacing each other.
-					byte[] array = ProtoReader.AppendBytes(obj.communityCards, reader);
-					if (array != null)
+					byte[] communityCards = ProtoReader.AppendBytes(obj.communityCards, reader);
+					if (communityCards != null)
 					{
-						obj.communityCards = array;
+						obj.communityCards = communityCards;
 					}
 					break;
 				}
 			case 11:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean11 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean11, reader);
-					obj = pkresponseJoinTableBean11;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.dealerIndex = reader.ReadInt32();
 				break;
 			case 13:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean12 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean12, reader);
-					obj = pkresponseJoinTableBean12;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				{
-					byte[] array2 = ProtoReader.AppendBytes(obj.ownCard, reader);
-					if (array2 != null)
+					byte[] ownCard = ProtoReader.AppendBytes(obj.ownCard, reader);
+					if (ownCard != null)
 					{
-						obj.ownCard = array2;
+						obj.ownCard = ownCard;
 					}
 					break;
 				}
@@ -456,136 +451,134 @@ public sealed partial class QuareVel : TypeModel
 			{
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean13 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean13, reader);
-					obj = pkresponseJoinTableBean13;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Like lockedPosition, a new list is not assigned back to obj.pot, so its items
 				// reach the object only when obj.pot is already non-null.
-				List<PKPotBean> list2 = obj.pot;
-				if (list2 == null)
+				List<PKPotBean> pot = obj.pot;
+				if (pot == null)
 				{
-					list2 = new List<PKPotBean>();
+					pot = new List<PKPotBean>();
 				}
-				int field2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<PKPotBean> list3 = list2;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes the nested reader build a fresh PKPotBean for each
 					// sub-message.
 					PKPotBean potItem = Read((PKPotBean)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
-					list3.Add(potItem);
+					ProtoReader.EndSubItem(token, reader);
+					pot.Add(potItem);
 				}
-				while (reader.TryReadFieldHeader(field2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 15:
 			{
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean14 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean14, reader);
-					obj = pkresponseJoinTableBean14;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// A fresh list is not stored back to obj.player; the same holds for observer at
 				// field 28.
-				List<PKPlayerInfoBean> list4 = obj.player;
-				if (list4 == null)
+				List<PKPlayerInfoBean> player = obj.player;
+				if (player == null)
 				{
-					list4 = new List<PKPlayerInfoBean>();
+					player = new List<PKPlayerInfoBean>();
 				}
-				int field3 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<PKPlayerInfoBean> list5 = list4;
-					SubItemToken token3 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					PKPlayerInfoBean playerItem = Read((PKPlayerInfoBean)null, reader);
-					ProtoReader.EndSubItem(token3, reader);
-					list5.Add(playerItem);
+					ProtoReader.EndSubItem(token, reader);
+					player.Add(playerItem);
 				}
-				while (reader.TryReadFieldHeader(field3));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 19:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean15 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean15, reader);
-					obj = pkresponseJoinTableBean15;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.smallBlind = reader.ReadInt64();
 				break;
 			case 20:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean16 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean16, reader);
-					obj = pkresponseJoinTableBean16;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.bigBlind = reader.ReadInt64();
 				break;
 			case 21:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean17 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean17, reader);
-					obj = pkresponseJoinTableBean17;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.minBuyIn = reader.ReadInt64();
 				break;
 			case 22:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean18 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean18, reader);
-					obj = pkresponseJoinTableBean18;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.maxBuyIn = reader.ReadInt64();
 				break;
 			case 23:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean19 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean19, reader);
-					obj = pkresponseJoinTableBean19;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.defaultBuyIn = reader.ReadInt64();
 				break;
 			case 24:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean20 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean20, reader);
-					obj = pkresponseJoinTableBean20;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.totalTimeOut = reader.ReadInt32();
 				break;
 			case 25:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean21 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean21, reader);
-					obj = pkresponseJoinTableBean21;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.minBet = reader.ReadInt64();
 				break;
 			case 26:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean22 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean22, reader);
-					obj = pkresponseJoinTableBean22;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.minRaise = reader.ReadInt64();
 				break;
 			case 27:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean23 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean23, reader);
-					obj = pkresponseJoinTableBean23;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.maxRaise = reader.ReadInt64();
 				break;
@@ -593,111 +586,110 @@ public sealed partial class QuareVel : TypeModel
 			{
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean24 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean24, reader);
-					obj = pkresponseJoinTableBean24;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				List<PKObserverInfoBean> list6 = obj.observer;
-				if (list6 == null)
+				List<PKObserverInfoBean> observer = obj.observer;
+				if (observer == null)
 				{
-					list6 = new List<PKObserverInfoBean>();
+					observer = new List<PKObserverInfoBean>();
 				}
-				int field4 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<PKObserverInfoBean> list7 = list6;
-					SubItemToken token4 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					PKObserverInfoBean observerItem = Read((PKObserverInfoBean)null, reader);
-					ProtoReader.EndSubItem(token4, reader);
-					list7.Add(observerItem);
+					ProtoReader.EndSubItem(token, reader);
+					observer.Add(observerItem);
 				}
-				while (reader.TryReadFieldHeader(field4));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 29:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean25 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean25, reader);
-					obj = pkresponseJoinTableBean25;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				{
-					string string3 = reader.ReadString();
-					if (string3 != null)
+					string turnUID = reader.ReadString();
+					if (turnUID != null)
 					{
-						obj.turnUID = string3;
+						obj.turnUID = turnUID;
 					}
 					break;
 				}
 			case 30:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean26 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean26, reader);
-					obj = pkresponseJoinTableBean26;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.isObserver = reader.ReadBoolean();
 				break;
 			case 31:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean27 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean27, reader);
-					obj = pkresponseJoinTableBean27;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.chipBeforeMatch = reader.ReadInt64();
 				break;
 			case 32:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean28 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean28, reader);
-					obj = pkresponseJoinTableBean28;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.chipBetInRound = reader.ReadInt64();
 				break;
 			case 33:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean29 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean29, reader);
-					obj = pkresponseJoinTableBean29;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.maximunTipMoney = reader.ReadInt64();
 				break;
 			case 34:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean30 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean30, reader);
-					obj = pkresponseJoinTableBean30;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.tax = reader.ReadInt32();
 				break;
 			case 35:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean31 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean31, reader);
-					obj = pkresponseJoinTableBean31;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.currencyType = reader.ReadInt32();
 				break;
 			case 36:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean32 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean32, reader);
-					obj = pkresponseJoinTableBean32;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.observerToPlayer = reader.ReadBoolean();
 				break;
 			case 37:
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean33 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean33, reader);
-					obj = pkresponseJoinTableBean33;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.chipBetInMatch = reader.ReadInt64();
 				break;
@@ -705,9 +697,9 @@ public sealed partial class QuareVel : TypeModel
 			{
 				if (obj == null)
 				{
-					PKResponseJoinTableBean pkresponseJoinTableBean34 = new PKResponseJoinTableBean();
-					ProtoReader.NoteObject(pkresponseJoinTableBean34, reader);
-					obj = pkresponseJoinTableBean34;
+					PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Unknown field numbers, including 12 and 16-18, are kept as extension data
 				// instead of being dropped, so Write can reproduce them.
@@ -720,9 +712,9 @@ public sealed partial class QuareVel : TypeModel
 		// instance.
 		if (obj == null)
 		{
-			PKResponseJoinTableBean pkresponseJoinTableBean35 = new PKResponseJoinTableBean();
-			ProtoReader.NoteObject(pkresponseJoinTableBean35, reader);
-			obj = pkresponseJoinTableBean35;
+			PKResponseJoinTableBean created = new PKResponseJoinTableBean();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -733,24 +725,21 @@ public sealed partial class QuareVel : TypeModel
     /// </summary>
     private static void Write(PKResponseLeaveTableBean obj, ProtoWriter writer)
     {
-        object obj2 = obj;
         // Same exact-type rule as the join writer: subclasses are rejected.
-        if (obj2.GetType() != typeof(PKResponseLeaveTableBean))
+        if (obj.GetType() != typeof(PKResponseLeaveTableBean))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PKResponseLeaveTableBean), obj2.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(PKResponseLeaveTableBean), obj.GetType());
         }
-        int errorCode = obj.errorCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(errorCode, writer);
+        ProtoWriter.WriteInt32(obj.errorCode, writer);
         string description = obj.description;
         if (description != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(description, writer);
         }
-        int tableId = obj.tableId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tableId, writer);
+        ProtoWriter.WriteInt32(obj.tableId, writer);
         string uid = obj.uid;
         // Null and empty uid both produce no field 4 and read back the same.
         if (uid != null && uid != "")
@@ -788,86 +777,86 @@ public sealed partial class QuareVel : TypeModel
     {
         for (;;)
         {
-            int num = reader.ReadFieldHeader();
-            if (num <= 0)
+            int field = reader.ReadFieldHeader();
+            if (field <= 0)
             {
                 break;
             }
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {   
-                        PKResponseLeaveTableBean pkresponseleaveTableBean = new PKResponseLeaveTableBean();
-                        ProtoReader.NoteObject(pkresponseleaveTableBean, reader);
-                        obj = pkresponseleaveTableBean;
+                        PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     obj.errorCode = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                     {
-                        PKResponseLeaveTableBean pkresponseleaveTableBean2 = new PKResponseLeaveTableBean();
-                        ProtoReader.NoteObject(pkresponseleaveTableBean2, reader);
-                        obj = pkresponseleaveTableBean2;
+                        PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        string @string = reader.ReadString();
+                        string description = reader.ReadString();
                         // A null string read leaves the previous description unchanged.
-                        if (@string != null)
+                        if (description != null)
                         {
-                            obj.description = @string;
+                            obj.description = description;
                         }
                         continue;
                     }
                 case 3:
                     if (obj == null)
                     {
-                        PKResponseLeaveTableBean pkresponseleaveTableBean3 = new PKResponseLeaveTableBean();
-                        ProtoReader.NoteObject(pkresponseleaveTableBean3, reader);
-                        obj = pkresponseleaveTableBean3;
+                        PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     obj.tableId = reader.ReadInt32();
                     continue;
                 case 4:
                     if (obj == null)
                     {
-                        PKResponseLeaveTableBean pkresponseleaveTableBean4 = new PKResponseLeaveTableBean();
-                        ProtoReader.NoteObject(pkresponseleaveTableBean4, reader);
-                        obj = pkresponseleaveTableBean4;
+                        PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        string string2 = reader.ReadString();
-                        if (string2 != null)
+                        string uid = reader.ReadString();
+                        if (uid != null)
                         {
-                            obj.uid = string2;
+                            obj.uid = uid;
                         }
                         continue;
                     }
                 case 5:
                     if (obj == null)
                     {
-                        PKResponseLeaveTableBean pkresponseleaveTableBean5 = new PKResponseLeaveTableBean();
-                        ProtoReader.NoteObject(pkresponseleaveTableBean5, reader);
-                        obj = pkresponseleaveTableBean5;
+                        PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     obj.isObserver = reader.ReadBoolean();
                     continue;
                 case 6:
                     if (obj == null)
                     {
-                        PKResponseLeaveTableBean pkresponseleaveTableBean6 = new PKResponseLeaveTableBean();
-                        ProtoReader.NoteObject(pkresponseleaveTableBean6, reader);
-                        obj = pkresponseleaveTableBean6;
+                        PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     obj.playerToObserver = reader.ReadBoolean();
                     continue;
                 case 7:
                     if (obj == null)
                     {
-                        PKResponseLeaveTableBean pkresponseleaveTableBean7 = new PKResponseLeaveTableBean();
-                        ProtoReader.NoteObject(pkresponseleaveTableBean7, reader);
-                        obj = pkresponseleaveTableBean7;
+                        PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     obj.stopCountDown = reader.ReadBoolean();
                     continue;
@@ -875,9 +864,9 @@ public sealed partial class QuareVel : TypeModel
                 {
                     if (obj == null)
                     {
-                        PKResponseLeaveTableBean pkresponseleaveTableBean8 = new PKResponseLeaveTableBean();
-                        ProtoReader.NoteObject(pkresponseleaveTableBean8, reader);
-                        obj = pkresponseleaveTableBean8;
+                        PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Unrecognized fields are stored as extension data, so a newer sender's fields
                     // survive a round trip.
@@ -889,9 +878,9 @@ public sealed partial class QuareVel : TypeModel
         // Empty input still returns a new, registered instance, never null.
         if (obj == null)
         {
-            PKResponseLeaveTableBean pkresponseleaveTableBean9 = new PKResponseLeaveTableBean();
-            ProtoReader.NoteObject(pkresponseleaveTableBean9, reader);
-            obj = pkresponseleaveTableBean9;
+            PKResponseLeaveTableBean created = new PKResponseLeaveTableBean();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
