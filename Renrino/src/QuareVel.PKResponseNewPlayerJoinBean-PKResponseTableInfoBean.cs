@@ -17,9 +17,8 @@ public sealed partial class QuareVel : TypeModel
             ThrowUnexpectedSubtype(typeof(com.Renrino.PKResponseNewPlayerJoinBean), obj.GetType());
         // tableId, money, position and observerToPlayer are always written, even when zero or
         // false, so the receiver sees them explicitly.
-        int tableId=obj.tableId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tableId, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.tableId, writer);
         string playerUID=obj.playerUID;
         // Only null is skipped for the UID, so an empty string still goes out as a zero-length
         // field. nickName and avatar below also skip empty strings, and the receiver then keeps
@@ -35,18 +34,15 @@ public sealed partial class QuareVel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(nickName, writer);
         }
-        long money=obj.money;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         // Varint encoding keeps small positive amounts short, but a negative value always costs 10
         // bytes. The same holds for a negative int32 such as position, which is sign-extended to
         // 64 bits.
-        global::ProtoBuf.ProtoWriter.WriteInt64(money, writer);
-        int position=obj.position;
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.money, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(position, writer);
-        bool observerToPlayer=obj.observerToPlayer;
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.position, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(observerToPlayer, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(obj.observerToPlayer, writer);
         string avatar=obj.avatar;
         if (avatar!=null && avatar!="")
         {
@@ -56,7 +52,7 @@ public sealed partial class QuareVel : TypeModel
         // Unknown fields captured while reading are written back here, after every known field.
         // They survive a round trip, but their position relative to known fields can change. The
         // cast throws if the type does not implement IExtensible.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a player-join message into obj, or into a new instance when obj is null, until the end
@@ -73,16 +69,15 @@ public sealed partial class QuareVel : TypeModel
             if (field==1)
             {
                 if (obj==null)
-                    {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                int tableId=reader.ReadInt32();
-                obj.tableId=tableId;
+                    {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                obj.tableId=reader.ReadInt32();
             }
             else
             {
                 if (field==2)
                 {
                     if (obj==null)
-                        {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                        {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                     string playerUID=reader.ReadString();
                     // The assignment runs only for a non-null result, so a null leaves the member
                     // as it was.
@@ -94,7 +89,7 @@ public sealed partial class QuareVel : TypeModel
                     if (field==3)
                     {
                         if (obj==null)
-                            {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                            {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                         string nickName=reader.ReadString();
                         if (nickName!=null)
                             obj.nickName=nickName;
@@ -104,34 +99,31 @@ public sealed partial class QuareVel : TypeModel
                         if (field==4)
                         {
                             if (obj==null)
-                                {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                            long money=reader.ReadInt64();
-                            obj.money=money;
+                                {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                            obj.money=reader.ReadInt64();
                         }
                         else
                         {
                             if (field==5)
                             {
                                 if (obj==null)
-                                    {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                int position=reader.ReadInt32();
-                                obj.position=position;
+                                    {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                obj.position=reader.ReadInt32();
                             }
                             else
                             {
                                 if (field==6)
                                 {
                                     if (obj==null)
-                                        {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                    bool observerToPlayer=reader.ReadBoolean();
-                                    obj.observerToPlayer=observerToPlayer;
+                                        {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                    obj.observerToPlayer=reader.ReadBoolean();
                                 }
                                 else
                                 {
                                     if (field==7)
                                     {
                                         if (obj==null)
-                                            {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                                            {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                                         string avatar=reader.ReadString();
                                         if (avatar!=null)
                                             obj.avatar=avatar;
@@ -141,8 +133,8 @@ public sealed partial class QuareVel : TypeModel
                                         // A field with no known number is stored on the object
                                         // rather than discarded, so Write can emit it again.
                                         if (obj==null)
-                                            {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                                            {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                        reader.AppendExtensionData(obj);
                                     }
                                 }
                             }
@@ -154,7 +146,7 @@ public sealed partial class QuareVel : TypeModel
         // An empty message still yields a new instance, never null, with every member left as the
         // constructor set it.
         if (obj==null)
-            {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+            {com.Renrino.PKResponseNewPlayerJoinBean created=new com.Renrino.PKResponseNewPlayerJoinBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
         return obj;
     }
     /// <summary>
@@ -175,12 +167,12 @@ public sealed partial class QuareVel : TypeModel
                 // The token from StartSubItem must reach the matching EndSubItem so the length
                 // prefix is settled for this room before the next one starts. A null entry is not
                 // skipped.
-                global::ProtoBuf.SubItemToken token=global::ProtoBuf.ProtoWriter.StartSubItem((object)room, writer);
+                global::ProtoBuf.SubItemToken token=global::ProtoBuf.ProtoWriter.StartSubItem(room, writer);
                 Write(room, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a room list. Each field 1 entry is decoded as its own sub-message, and any other field
@@ -194,7 +186,7 @@ public sealed partial class QuareVel : TypeModel
             if (field==1)
             {
                 if (obj==null)
-                    {com.Renrino.PKResponseRoomListBean created=new com.Renrino.PKResponseRoomListBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                    {com.Renrino.PKResponseRoomListBean created=new com.Renrino.PKResponseRoomListBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                 List<com.Renrino.PKRoomInfoBean> list=obj.roomList;
                 if (list==null)
                     list=new List<com.Renrino.PKRoomInfoBean>();
@@ -217,12 +209,12 @@ public sealed partial class QuareVel : TypeModel
             else
             {
                 if (obj==null)
-                    {com.Renrino.PKResponseRoomListBean created=new com.Renrino.PKResponseRoomListBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    {com.Renrino.PKResponseRoomListBean created=new com.Renrino.PKResponseRoomListBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj==null)
-            {com.Renrino.PKResponseRoomListBean created=new com.Renrino.PKResponseRoomListBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+            {com.Renrino.PKResponseRoomListBean created=new com.Renrino.PKResponseRoomListBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
         return obj;
     }
     /// <summary>
@@ -233,23 +225,18 @@ public sealed partial class QuareVel : TypeModel
     {
         if (obj.GetType()!=typeof(com.Renrino.PKResponseStartCountingBean))
             ThrowUnexpectedSubtype(typeof(com.Renrino.PKResponseStartCountingBean), obj.GetType());
-        int tableId=obj.tableId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tableId, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.tableId, writer);
         // Booleans go out as varint 0 or 1, so false is sent explicitly rather than omitted.
-        bool reset=obj.reset;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(reset, writer);
-        int reason=obj.reason;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(obj.reset, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(reason, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.reason, writer);
         // countDownRemain is written even when 0.
-        long countDownRemain=obj.countDownRemain;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(countDownRemain, writer);
-        bool ableToStart=obj.ableToStart;
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.countDownRemain, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(ableToStart, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(obj.ableToStart, writer);
         List<com.Renrino.PKResponseStartPlayerBean> players=obj.players;
         if (players!=null)
         {
@@ -260,12 +247,12 @@ public sealed partial class QuareVel : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must pair up around each player so the length prefix
                 // matches the bytes written.
-                global::ProtoBuf.SubItemToken token=global::ProtoBuf.ProtoWriter.StartSubItem((object)player, writer);
+                global::ProtoBuf.SubItemToken token=global::ProtoBuf.ProtoWriter.StartSubItem(player, writer);
                 Write(player, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a countdown message. Players arrive as field 6 sub-messages, each decoded into a fresh
@@ -279,52 +266,47 @@ public sealed partial class QuareVel : TypeModel
             if (field==1)
             {
                 if (obj==null)
-                    {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                int tableId=reader.ReadInt32();
-                obj.tableId=tableId;
+                    {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                obj.tableId=reader.ReadInt32();
             }
             else
             {
                 if (field==2)
                 {
                     if (obj==null)
-                        {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                    bool reset=reader.ReadBoolean();
-                    obj.reset=reset;
+                        {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                    obj.reset=reader.ReadBoolean();
                 }
                 else
                 {
                     if (field==3)
                     {
                         if (obj==null)
-                            {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                        int reason=reader.ReadInt32();
-                        obj.reason=reason;
+                            {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                        obj.reason=reader.ReadInt32();
                     }
                     else
                     {
                         if (field==4)
                         {
                             if (obj==null)
-                                {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                            long countDownRemain=reader.ReadInt64();
-                            obj.countDownRemain=countDownRemain;
+                                {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                            obj.countDownRemain=reader.ReadInt64();
                         }
                         else
                         {
                             if (field==5)
                             {
                                 if (obj==null)
-                                    {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                bool ableToStart=reader.ReadBoolean();
-                                obj.ableToStart=ableToStart;
+                                    {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                obj.ableToStart=reader.ReadBoolean();
                             }
                             else
                             {
                                 if (field==6)
                                 {
                                     if (obj==null)
-                                        {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                                        {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                                     List<com.Renrino.PKResponseStartPlayerBean> list=obj.players;
                                     if (list==null)
                                         list=new List<com.Renrino.PKResponseStartPlayerBean>();
@@ -344,8 +326,8 @@ public sealed partial class QuareVel : TypeModel
                                 else
                                 {
                                     if (obj==null)
-                                        {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                                        {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                    reader.AppendExtensionData(obj);
                                 }
                             }
                         }
@@ -354,7 +336,7 @@ public sealed partial class QuareVel : TypeModel
             }
         }
         if (obj==null)
-            {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+            {com.Renrino.PKResponseStartCountingBean created=new com.Renrino.PKResponseStartCountingBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
         return obj;
     }
     /// <summary>
@@ -365,9 +347,8 @@ public sealed partial class QuareVel : TypeModel
     {
         if (obj.GetType()!=typeof(com.Renrino.PKResponseStartGameBean))
             ThrowUnexpectedSubtype(typeof(com.Renrino.PKResponseStartGameBean), obj.GetType());
-        int errorCode=obj.errorCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
         string description=obj.description;
         // description is skipped only when null. An empty string is still written, unlike
         // firstTurnUID below.
@@ -376,9 +357,8 @@ public sealed partial class QuareVel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(description, writer);
         }
-        int tableId=obj.tableId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tableId, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.tableId, writer);
         byte[] cards=obj.cards;
         // A null array writes nothing, while an empty array goes out as a zero-length field 4.
         if (cards!=null)
@@ -451,7 +431,7 @@ public sealed partial class QuareVel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(maxStake, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a hand-start message. Every member except cards is overwritten by the last occurrence
@@ -465,16 +445,15 @@ public sealed partial class QuareVel : TypeModel
             if (field==1)
             {
                 if (obj==null)
-                    {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                int errorCode=reader.ReadInt32();
-                obj.errorCode=errorCode;
+                    {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                obj.errorCode=reader.ReadInt32();
             }
             else
             {
                 if (field==2)
                 {
                     if (obj==null)
-                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                     string description=reader.ReadString();
                     if (description!=null)
                         obj.description=description;
@@ -484,16 +463,15 @@ public sealed partial class QuareVel : TypeModel
                     if (field==3)
                     {
                         if (obj==null)
-                            {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                        int tableId=reader.ReadInt32();
-                        obj.tableId=tableId;
+                            {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                        obj.tableId=reader.ReadInt32();
                     }
                     else
                     {
                         if (field==4)
                         {
                             if (obj==null)
-                                {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                                {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                             // AppendBytes joins the bytes read onto whatever obj.cards already
                             // holds, so a repeated field 4 concatenates rather than replaces. For
                             // example, 3 bytes already present plus a 2-byte field gives a 5-byte
@@ -507,7 +485,7 @@ public sealed partial class QuareVel : TypeModel
                             if (field==5)
                             {
                                 if (obj==null)
-                                    {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                                    {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                                 string firstTurnUID=reader.ReadString();
                                 if (firstTurnUID!=null)
                                     obj.firstTurnUID=firstTurnUID;
@@ -517,87 +495,78 @@ public sealed partial class QuareVel : TypeModel
                                 if (field==6)
                                 {
                                     if (obj==null)
-                                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                    int firstTurnTimeOut=reader.ReadInt32();
-                                    obj.firstTurnTimeOut=firstTurnTimeOut;
+                                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                    obj.firstTurnTimeOut=reader.ReadInt32();
                                 }
                                 else
                                 {
                                     if (field==7)
                                     {
                                         if (obj==null)
-                                            {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                        int dealerPosition=reader.ReadInt32();
-                                        obj.dealerPosition=dealerPosition;
+                                            {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                        obj.dealerPosition=reader.ReadInt32();
                                     }
                                     else
                                     {
                                         if (field==8)
                                         {
                                             if (obj==null)
-                                                {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                            int sbPosition=reader.ReadInt32();
-                                            obj.sbPosition=sbPosition;
+                                                {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                            obj.sbPosition=reader.ReadInt32();
                                         }
                                         else
                                         {
                                             if (field==9)
                                             {
                                                 if (obj==null)
-                                                    {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                                int bbPosition=reader.ReadInt32();
-                                                obj.bbPosition=bbPosition;
+                                                    {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                                obj.bbPosition=reader.ReadInt32();
                                             }
                                             else
                                             {
                                                 if (field==10)
                                                 {
                                                     if (obj==null)
-                                                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                                    long minBet=reader.ReadInt64();
-                                                    obj.minBet=minBet;
+                                                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                                    obj.minBet=reader.ReadInt64();
                                                 }
                                                 else
                                                 {
                                                     if (field==11)
                                                     {
                                                         if (obj==null)
-                                                            {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                                        long minRaise=reader.ReadInt64();
-                                                        obj.minRaise=minRaise;
+                                                            {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                                        obj.minRaise=reader.ReadInt64();
                                                     }
                                                     else
                                                     {
                                                         if (field==12)
                                                         {
                                                             if (obj==null)
-                                                                {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                                            long maxRaise=reader.ReadInt64();
-                                                            obj.maxRaise=maxRaise;
+                                                                {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                                            obj.maxRaise=reader.ReadInt64();
                                                         }
                                                         else
                                                         {
                                                             if (field==13)
                                                             {
                                                                 if (obj==null)
-                                                                    {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                                                long minStake=reader.ReadInt64();
-                                                                obj.minStake=minStake;
+                                                                    {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                                                obj.minStake=reader.ReadInt64();
                                                             }
                                                             else
                                                             {
                                                                 if (field==14)
                                                                 {
                                                                     if (obj==null)
-                                                                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                                                    long maxStake=reader.ReadInt64();
-                                                                    obj.maxStake=maxStake;
+                                                                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                                                    obj.maxStake=reader.ReadInt64();
                                                                 }
                                                                 else
                                                                 {
                                                                     if (obj==null)
-                                                                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                                                                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                                                                        {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                                                                    reader.AppendExtensionData(obj);
                                                                 }
                                                             }
                                                         }
@@ -614,7 +583,7 @@ public sealed partial class QuareVel : TypeModel
             }
         }
         if (obj==null)
-            {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+            {com.Renrino.PKResponseStartGameBean created=new com.Renrino.PKResponseStartGameBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
         return obj;
     }
     /// <summary>
@@ -639,10 +608,9 @@ public sealed partial class QuareVel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(nickName, writer);
         }
         // chip is always written, even when 0.
-        long chip=obj.chip;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(chip, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.chip, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads one seated player. When called for a list entry, the enclosing sub-item bounds where
@@ -656,7 +624,7 @@ public sealed partial class QuareVel : TypeModel
             if (field==1)
             {
                 if (obj==null)
-                    {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                    {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                 string uid=reader.ReadString();
                 if (uid!=null)
                     obj.uid=uid;
@@ -666,7 +634,7 @@ public sealed partial class QuareVel : TypeModel
                 if (field==2)
                 {
                     if (obj==null)
-                        {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+                        {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
                     string nickName=reader.ReadString();
                     if (nickName!=null)
                         obj.nickName=nickName;
@@ -676,21 +644,20 @@ public sealed partial class QuareVel : TypeModel
                     if (field==3)
                     {
                         if (obj==null)
-                            {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                        long chip=reader.ReadInt64();
-                        obj.chip=chip;
+                            {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                        obj.chip=reader.ReadInt64();
                     }
                     else
                     {
                         if (obj==null)
-                            {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                            {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
+                        reader.AppendExtensionData(obj);
                     }
                 }
             }
         }
         if (obj==null)
-            {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);obj=created;}
+            {com.Renrino.PKResponseStartPlayerBean created=new com.Renrino.PKResponseStartPlayerBean();global::ProtoBuf.ProtoReader.NoteObject(created, reader);obj=created;}
         return obj;
     }
     /// <summary>
@@ -701,12 +668,10 @@ public sealed partial class QuareVel : TypeModel
     {
         if (obj.GetType()!=typeof(com.Renrino.PKResponseTableInfoBean))
             ThrowUnexpectedSubtype(typeof(com.Renrino.PKResponseTableInfoBean), obj.GetType());
-        int tableId=obj.tableId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tableId, writer);
-        int errorCode=obj.errorCode;
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.tableId, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(errorCode, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
         string description=obj.description;
         if (description!=null)
         {
@@ -747,6 +712,6 @@ public sealed partial class QuareVel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(numberOfChair, writer);
         }
         // Unknown fields kept from an earlier read are replayed after the known ones.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
