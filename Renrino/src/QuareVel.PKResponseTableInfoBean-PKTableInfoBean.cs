@@ -20,7 +20,6 @@ public sealed partial class QuareVel : TypeModel {
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop.
         while((field = source.ReadFieldHeader()) > 0) {
-            int intValue;
             switch(field) {
             case 1:
                 if(instance == null) {
@@ -28,8 +27,7 @@ public sealed partial class QuareVel : TypeModel {
                     ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                intValue = source.ReadInt32();
-                instance.tableId = intValue;
+                instance.tableId = source.ReadInt32();
                 break;
             case 2:
                 if(instance == null) {
@@ -37,8 +35,7 @@ public sealed partial class QuareVel : TypeModel {
                     ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                intValue = source.ReadInt32();
-                instance.errorCode = intValue;
+                instance.errorCode = source.ReadInt32();
                 break;
             case 3:
                 if(instance == null) {
@@ -61,8 +58,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long longValue = source.ReadInt64();
-                    instance.minBuyIn = longValue;
+                    instance.minBuyIn = source.ReadInt64();
                     break;
                 }
             case 5:
@@ -72,8 +68,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long longValue = source.ReadInt64();
-                    instance.maxBuyIn = longValue;
+                    instance.maxBuyIn = source.ReadInt64();
                     break;
                 }
             case 6:
@@ -83,8 +78,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long longValue = source.ReadInt64();
-                    instance.defaultBuyIn = longValue;
+                    instance.defaultBuyIn = source.ReadInt64();
                     break;
                 }
             case 7:
@@ -93,8 +87,7 @@ public sealed partial class QuareVel : TypeModel {
                     ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                intValue = source.ReadInt32();
-                instance.numberOfPlayer = intValue;
+                instance.numberOfPlayer = source.ReadInt32();
                 break;
             case 8:
                 if(instance == null) {
@@ -102,8 +95,7 @@ public sealed partial class QuareVel : TypeModel {
                     ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                intValue = source.ReadInt32();
-                instance.numberOfChair = intValue;
+                instance.numberOfChair = source.ReadInt32();
                 break;
             // Unknown field numbers are kept as extension data rather than dropped. Write can then
             // emit them again, so fields from a newer sender survive a round trip through this
@@ -180,12 +172,11 @@ public sealed partial class QuareVel : TypeModel {
                 // consumes the next header only when its number matches. Otherwise it leaves the
                 // header for the outer loop.
                 do {
-                    List<global::com.Renrino.PKTableInfoBean> target = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each element is read starting from null, so it becomes a new object.
                     global::com.Renrino.PKTableInfoBean item = QuareVel.Read((global::com.Renrino.PKTableInfoBean)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    target.Add(item);
+                    list.Add(item);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
             }
@@ -201,35 +192,26 @@ public sealed partial class QuareVel : TypeModel {
         if(instance.GetType() != typeof(global::com.Renrino.PKRoomInfoBean)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKRoomInfoBean), instance.GetType());
         }
-        int roomId = instance.roomId;
         // Fields 1 to 9 are written unconditionally, so zero values still cost a header byte and
         // one value byte each.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(roomId, dest);
-        int roomTypeId = instance.roomTypeId;
+        ProtoWriter.WriteInt32(instance.roomId, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(roomTypeId, dest);
-        long smallBlind = instance.smallBlind;
+        ProtoWriter.WriteInt32(instance.roomTypeId, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(smallBlind, dest);
-        long bigBlind = instance.bigBlind;
+        ProtoWriter.WriteInt64(instance.smallBlind, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(bigBlind, dest);
-        long minChip = instance.minChip;
+        ProtoWriter.WriteInt64(instance.bigBlind, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(minChip, dest);
-        long maxChip = instance.maxChip;
+        ProtoWriter.WriteInt64(instance.minChip, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(maxChip, dest);
-        int numberOfChair = instance.numberOfChair;
+        ProtoWriter.WriteInt64(instance.maxChip, dest);
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(numberOfChair, dest);
-        int totalPlayerInGame = instance.totalPlayerInGame;
+        ProtoWriter.WriteInt32(instance.numberOfChair, dest);
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(totalPlayerInGame, dest);
-        int maxPlayerInGame = instance.maxPlayerInGame;
+        ProtoWriter.WriteInt32(instance.totalPlayerInGame, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(maxPlayerInGame, dest);
+        ProtoWriter.WriteInt32(instance.maxPlayerInGame, dest);
         float expRate = instance.expRate;
         // Zero is skipped, so a zero rate and an absent field read back the same way. -0f compares
         // equal to 0f and is skipped too. When written, the rate always takes one header byte plus
@@ -252,8 +234,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    int value = source.ReadInt32();
-                    instance.roomId = value;
+                    instance.roomId = source.ReadInt32();
                     break;
                 }
             case 2:
@@ -263,8 +244,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    int value = source.ReadInt32();
-                    instance.roomTypeId = value;
+                    instance.roomTypeId = source.ReadInt32();
                     break;
                 }
             case 3:
@@ -274,8 +254,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.smallBlind = value;
+                    instance.smallBlind = source.ReadInt64();
                     break;
                 }
             case 4:
@@ -285,8 +264,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.bigBlind = value;
+                    instance.bigBlind = source.ReadInt64();
                     break;
                 }
             case 5:
@@ -296,8 +274,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.minChip = value;
+                    instance.minChip = source.ReadInt64();
                     break;
                 }
             case 6:
@@ -307,8 +284,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.maxChip = value;
+                    instance.maxChip = source.ReadInt64();
                     break;
                 }
             case 7:
@@ -318,8 +294,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    int value = source.ReadInt32();
-                    instance.numberOfChair = value;
+                    instance.numberOfChair = source.ReadInt32();
                     break;
                 }
             case 8:
@@ -329,8 +304,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    int value = source.ReadInt32();
-                    instance.totalPlayerInGame = value;
+                    instance.totalPlayerInGame = source.ReadInt32();
                     break;
                 }
             case 9:
@@ -340,8 +314,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    int value = source.ReadInt32();
-                    instance.maxPlayerInGame = value;
+                    instance.maxPlayerInGame = source.ReadInt32();
                     break;
                 }
             case 10:
@@ -351,8 +324,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    float value = source.ReadSingle();
-                    instance.expRate = value;
+                    instance.expRate = source.ReadSingle();
                     break;
                 }
             default:
@@ -376,12 +348,11 @@ public sealed partial class QuareVel : TypeModel {
         if(instance.GetType() != typeof(global::com.Renrino.PKSetBetMoneyResponseBean)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKSetBetMoneyResponseBean), instance.GetType());
         }
-        int errorCode = instance.errorCode;
         // errorCode and tableId are written even when zero, unlike the optional fields that
         // follow. A negative value takes 10 varint bytes, because an int32 is sign-extended to 64
         // bits before encoding.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(errorCode, dest);
+        ProtoWriter.WriteInt32(instance.errorCode, dest);
         string description = instance.description;
         // Description is written whenever it is non-null, including the empty string. An empty
         // string goes out as the header plus a zero length byte, so it reads back as empty rather
@@ -390,9 +361,8 @@ public sealed partial class QuareVel : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(description, dest);
         }
-        int tableId = instance.tableId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tableId, dest);
+        ProtoWriter.WriteInt32(instance.tableId, dest);
         // Each bet entry becomes a separate length-delimited field 4. A null or empty list writes
         // nothing.
         List<global::com.Renrino.PKBetInfoBean> betInfos = instance.betInfos;
@@ -419,9 +389,8 @@ public sealed partial class QuareVel : TypeModel {
         if(newPots != null) {
             List<long>.Enumerator potEnumerator = newPots.GetEnumerator();
             while(potEnumerator.MoveNext()) {
-                long pot = potEnumerator.Current;
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(pot, dest);
+                ProtoWriter.WriteInt64(potEnumerator.Current, dest);
             }
         }
         bool isFinish = instance.isFinish;
@@ -495,8 +464,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    int value = source.ReadInt32();
-                    instance.errorCode = value;
+                    instance.errorCode = source.ReadInt32();
                     break;
                 }
             case 2:
@@ -519,8 +487,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    int value = source.ReadInt32();
-                    instance.tableId = value;
+                    instance.tableId = source.ReadInt32();
                     break;
                 }
             case 4:
@@ -537,13 +504,12 @@ public sealed partial class QuareVel : TypeModel {
                     // The captured number keeps the loop below on field 4 only.
                     int fieldNumber = source.FieldNumber;
                     do {
-                        List<global::com.Renrino.PKBetInfoBean> target = list;
                         // Each bet entry is read inside its own length-delimited sub-item, and the
                         // token must be closed before the next header is read.
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::com.Renrino.PKBetInfoBean item = QuareVel.Read((global::com.Renrino.PKBetInfoBean)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while(source.TryReadFieldHeader(fieldNumber));
                     break;
@@ -555,8 +521,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.potAdditionalMoney = value;
+                    instance.potAdditionalMoney = source.ReadInt64();
                     break;
                 }
             case 6:
@@ -600,8 +565,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    bool boolValue = source.ReadBoolean();
-                    instance.isFinish = boolValue;
+                    instance.isFinish = source.ReadBoolean();
                     break;
                 }
             case 8:
@@ -611,8 +575,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    bool boolValue = source.ReadBoolean();
-                    instance.newCircle = boolValue;
+                    instance.newCircle = source.ReadBoolean();
                     break;
                 }
             case 9:
@@ -635,8 +598,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.minBet = value;
+                    instance.minBet = source.ReadInt64();
                     break;
                 }
             case 11:
@@ -646,8 +608,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.minRaise = value;
+                    instance.minRaise = source.ReadInt64();
                     break;
                 }
             case 12:
@@ -657,8 +618,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.maxRaise = value;
+                    instance.maxRaise = source.ReadInt64();
                     break;
                 }
             case 13:
@@ -684,8 +644,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    int value = source.ReadInt32();
-                    instance.timeOut = value;
+                    instance.timeOut = source.ReadInt32();
                     break;
                 }
             case 15:
@@ -710,8 +669,7 @@ public sealed partial class QuareVel : TypeModel {
                     instance = created;
                 }
                 {
-                    long value = source.ReadInt64();
-                    instance.putBackPlayerChip = value;
+                    instance.putBackPlayerChip = source.ReadInt64();
                     break;
                 }
             default:
@@ -735,40 +693,31 @@ public sealed partial class QuareVel : TypeModel {
         if(instance.GetType() != typeof(global::com.Renrino.PKTableInfoBean)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PKTableInfoBean), instance.GetType());
         }
-        int tableId = instance.tableId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(tableId, dest);
-        long smallBlind = instance.smallBlind;
+        ProtoWriter.WriteInt32(instance.tableId, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(smallBlind, dest);
-        long bigBlind = instance.bigBlind;
+        ProtoWriter.WriteInt64(instance.smallBlind, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(bigBlind, dest);
-        long defaultChip = instance.defaultChip;
+        ProtoWriter.WriteInt64(instance.bigBlind, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(defaultChip, dest);
-        long minChip = instance.minChip;
+        ProtoWriter.WriteInt64(instance.defaultChip, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(minChip, dest);
-        long maxChip = instance.maxChip;
+        ProtoWriter.WriteInt64(instance.minChip, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(maxChip, dest);
+        ProtoWriter.WriteInt64(instance.maxChip, dest);
         string title = instance.title;
         // A null title is left off, while an empty one is written as a zero-length field.
         if(title != null) {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
             ProtoWriter.WriteString(title, dest);
         }
-        bool havePass = instance.havePass;
         // havePass is written even when false, unlike the flags in the bet response.
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(havePass, dest);
-        int numberOfChair = instance.numberOfChair;
+        ProtoWriter.WriteBoolean(instance.havePass, dest);
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(numberOfChair, dest);
-        int numberOfPlayer = instance.numberOfPlayer;
+        ProtoWriter.WriteInt32(instance.numberOfChair, dest);
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(numberOfPlayer, dest);
+        ProtoWriter.WriteInt32(instance.numberOfPlayer, dest);
         string roomId = instance.roomId;
         // Here roomId is a string, unlike the int roomId of the room bean, so the two share a name
         // but not a wire type.
