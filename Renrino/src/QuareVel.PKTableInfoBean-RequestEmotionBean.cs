@@ -4,15 +4,15 @@ using System;
 using System.Collections.Generic;
 using com.Renrino;
     public sealed partial class QuareVel : TypeModel {
-        private static com.Renrino.PKTableInfoBean Read(com.Renrino.PKTableInfoBean @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.PKTableInfoBean Read(com.Renrino.PKTableInfoBean instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int field;
             // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
             // loop. Fields may arrive in any order and may repeat. For a repeated scalar field,
             // the last value read wins.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                 }
                 else
@@ -20,197 +20,188 @@ using com.Renrino;
                     // Creation waits until a field is actually seen, so that a caller-supplied
                     // instance is used instead of a new one. NoteObject registers the new instance
                     // with the reader before any field is assigned to it.
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // tableId is a varint int32. A negative value occupies 10 bytes on the wire,
                     // because int32 is sign-extended to 64 bits before encoding.
-                    int intValue = source.ReadInt32();
-                    @object.tableId = intValue;
+                    instance.tableId = source.ReadInt32();
                     continue;
                 }
-                if (num != 2)
+                if (field != 2)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The blinds and chip limits are int64 varints. Example: 5000 encodes as the
                     // two bytes 0x88 0x27.
-                    long longValue = source.ReadInt64();
-                    @object.smallBlind = longValue;
+                    instance.smallBlind = source.ReadInt64();
                     continue;
                 }
-                if (num != 3)
+                if (field != 3)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.bigBlind = longValue;
+                    instance.bigBlind = source.ReadInt64();
                     continue;
                 }
-                if (num != 4)
+                if (field != 4)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.defaultChip = longValue;
+                    instance.defaultChip = source.ReadInt64();
                     continue;
                 }
-                if (num != 5)
+                if (field != 5)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.minChip = longValue;
+                    instance.minChip = source.ReadInt64();
                     continue;
                 }
-                if (num != 6)
+                if (field != 6)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.maxChip = longValue;
+                    instance.maxChip = source.ReadInt64();
                     continue;
                 }
-                if (num != 7)
+                if (field != 7)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     // A null string result leaves any earlier title in place instead of clearing
                     // it.
                     if (text != null)
                     {
-                        @object.title = text;
+                        instance.title = text;
                     }
                     continue;
                 }
-                if (num != 8)
+                if (field != 8)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    bool flag = source.ReadBoolean();
-                    @object.havePass = flag;
+                    instance.havePass = source.ReadBoolean();
                     continue;
                 }
-                if (num != 9)
+                if (field != 9)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    int intValue = source.ReadInt32();
-                    @object.numberOfChair = intValue;
+                    instance.numberOfChair = source.ReadInt32();
                     continue;
                 }
-                if (num != 10)
+                if (field != 10)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    int intValue = source.ReadInt32();
-                    @object.numberOfPlayer = intValue;
+                    instance.numberOfPlayer = source.ReadInt32();
                     continue;
                 }
-                if (num != 11)
+                if (field != 11)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.roomId = text;
+                        instance.roomId = text;
                     }
                     continue;
                 }
                 // Any field number other than 1 to 11 reaches this point.
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 // The raw bytes of an unrecognized field are stored on the object so the matching
                 // Write can emit them again.
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
             // An input with no fields at all still yields a fresh instance, never null.
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.PKTableInfoBean instance = new global::com.Renrino.PKTableInfoBean();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.PKTableInfoBean created = new global::com.Renrino.PKTableInfoBean();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -234,11 +225,10 @@ using com.Renrino;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(uid, dest);
             }
-            long num = value.money;
             // money is written even when zero, so field 2 is always on the wire. Example: money 0
             // costs two bytes, header 0x10 then value 0x00.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(value.money, dest);
             string other = value.other;
             if (other != null && other != "")
             {
@@ -252,77 +242,76 @@ using com.Renrino;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
-        private static com.Renrino.PKTipInfo Read(com.Renrino.PKTipInfo @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.PKTipInfo Read(com.Renrino.PKTipInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTipInfo instance = new global::com.Renrino.PKTipInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTipInfo created = new global::com.Renrino.PKTipInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.uid = text;
+                        instance.uid = text;
                     }
                     continue;
                 }
-                if (num != 2)
+                if (field != 2)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTipInfo instance = new global::com.Renrino.PKTipInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTipInfo created = new global::com.Renrino.PKTipInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.money = longValue;
+                    instance.money = source.ReadInt64();
                     continue;
                 }
-                if (num != 3)
+                if (field != 3)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PKTipInfo instance = new global::com.Renrino.PKTipInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PKTipInfo created = new global::com.Renrino.PKTipInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.other = text;
+                        instance.other = text;
                     }
                     continue;
                 }
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.PKTipInfo instance = new global::com.Renrino.PKTipInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.PKTipInfo created = new global::com.Renrino.PKTipInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.PKTipInfo instance = new global::com.Renrino.PKTipInfo();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.PKTipInfo created = new global::com.Renrino.PKTipInfo();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -342,9 +331,8 @@ using com.Renrino;
                 // Example: keys [1, 300] produce 0x08 0x01 0x08 0xAC 0x02, five bytes in all.
                 for (int i = 0; i < items.Count; i++)
                 {
-                    int num = items[i];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(items[i], dest);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -354,23 +342,23 @@ using com.Renrino;
         /// Field 1 may arrive packed or unpacked. Several runs of either form can appear in one
         /// message, and their values are collected in arrival order.
         /// </summary>
-        private static com.Renrino.PMSwitch Read(com.Renrino.PMSwitch @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.PMSwitch Read(com.Renrino.PMSwitch instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PMSwitch instance = new global::com.Renrino.PMSwitch();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PMSwitch created = new global::com.Renrino.PMSwitch();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    List<int> list = @object.keys;
+                    List<int> list = instance.keys;
                     if (list == null)
                     {
                         list = new List<int>();
@@ -389,8 +377,7 @@ using com.Renrino;
                         // loop.
                         do
                         {
-                            int item = source.ReadInt32();
-                            list.Add(item);
+                            list.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -403,28 +390,27 @@ using com.Renrino;
                         global::ProtoBuf.SubItemToken start = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
-                            int item = source.ReadInt32();
-                            list.Add(item);
+                            list.Add(source.ReadInt32());
                         }
                         global::ProtoBuf.ProtoReader.EndSubItem(start, source);
                     }
                     continue;
                 }
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.PMSwitch instance = new global::com.Renrino.PMSwitch();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.PMSwitch created = new global::com.Renrino.PMSwitch();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.PMSwitch instance = new global::com.Renrino.PMSwitch();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.PMSwitch created = new global::com.Renrino.PMSwitch();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -437,20 +423,16 @@ using com.Renrino;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.PokerStatistics), value.GetType());
             }
-            float winningRate = value.winningRate;
             // winningRate uses fixed 32-bit encoding: header 0x0D plus four bytes for any value.
             // Example: 0.5f is sent as 0x00 0x00 0x00 0x3F, little-endian.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
-            global::ProtoBuf.ProtoWriter.WriteSingle(winningRate, dest);
-            long highestChipWin = value.highestChipWin;
+            global::ProtoBuf.ProtoWriter.WriteSingle(value.winningRate, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(highestChipWin, dest);
-            long totalGameWin = value.totalGameWin;
+            global::ProtoBuf.ProtoWriter.WriteInt64(value.highestChipWin, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(totalGameWin, dest);
-            long totalWinChip = value.totalWinChip;
+            global::ProtoBuf.ProtoWriter.WriteInt64(value.totalGameWin, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(totalWinChip, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(value.totalWinChip, dest);
             string listCard = value.listCard;
             // An empty listCard is treated like null and is not sent. A reader therefore cannot
             // tell an empty value from an absent one.
@@ -462,106 +444,102 @@ using com.Renrino;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
-        private static com.Renrino.PokerStatistics Read(com.Renrino.PokerStatistics @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.PokerStatistics Read(com.Renrino.PokerStatistics instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PokerStatistics instance = new global::com.Renrino.PokerStatistics();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PokerStatistics created = new global::com.Renrino.PokerStatistics();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Field 1 is written as Fixed32. The encoding on the write side and here must
                     // stay in step.
-                    float floatValue = source.ReadSingle();
-                    @object.winningRate = floatValue;
+                    instance.winningRate = source.ReadSingle();
                     continue;
                 }
-                if (num != 2)
+                if (field != 2)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PokerStatistics instance = new global::com.Renrino.PokerStatistics();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PokerStatistics created = new global::com.Renrino.PokerStatistics();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.highestChipWin = longValue;
+                    instance.highestChipWin = source.ReadInt64();
                     continue;
                 }
-                if (num != 3)
+                if (field != 3)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PokerStatistics instance = new global::com.Renrino.PokerStatistics();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PokerStatistics created = new global::com.Renrino.PokerStatistics();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.totalGameWin = longValue;
+                    instance.totalGameWin = source.ReadInt64();
                     continue;
                 }
-                if (num != 4)
+                if (field != 4)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PokerStatistics instance = new global::com.Renrino.PokerStatistics();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PokerStatistics created = new global::com.Renrino.PokerStatistics();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.totalWinChip = longValue;
+                    instance.totalWinChip = source.ReadInt64();
                     continue;
                 }
-                if (num != 5)
+                if (field != 5)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.PokerStatistics instance = new global::com.Renrino.PokerStatistics();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.PokerStatistics created = new global::com.Renrino.PokerStatistics();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.listCard = text;
+                        instance.listCard = text;
                     }
                     continue;
                 }
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.PokerStatistics instance = new global::com.Renrino.PokerStatistics();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.PokerStatistics created = new global::com.Renrino.PokerStatistics();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.PokerStatistics instance = new global::com.Renrino.PokerStatistics();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.PokerStatistics created = new global::com.Renrino.PokerStatistics();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -596,23 +574,23 @@ using com.Renrino;
         /// Consecutive field 1 entries are gathered in one inner loop. Any other field number goes
         /// to extension data.
         /// </summary>
-        private static com.Renrino.RankRequest Read(com.Renrino.RankRequest @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.RankRequest Read(com.Renrino.RankRequest instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RankRequest instance = new global::com.Renrino.RankRequest();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RankRequest created = new global::com.Renrino.RankRequest();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    List<global::com.Renrino.RankUserInfo> list = @object.listUser;
+                    List<global::com.Renrino.RankUserInfo> list = instance.listUser;
                     if (list == null)
                     {
                         list = new List<global::com.Renrino.RankUserInfo>();
@@ -623,7 +601,6 @@ using com.Renrino;
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<global::com.Renrino.RankUserInfo> items = list;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes each element a fresh RankUserInfo, so entries never
                         // merge into one another.
@@ -631,26 +608,26 @@ using com.Renrino;
                         // EndSubItem must follow the nested Read so that the outer reader
                         // continues right after this element.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        items.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.RankRequest instance = new global::com.Renrino.RankRequest();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.RankRequest created = new global::com.Renrino.RankRequest();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.RankRequest instance = new global::com.Renrino.RankRequest();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.RankRequest created = new global::com.Renrino.RankRequest();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -717,140 +694,136 @@ using com.Renrino;
         /// Fields 1 to 7 map one-to-one onto the Write above. Any other number is kept as extension
         /// data.
         /// </summary>
-        private static com.Renrino.RankUserInfo Read(com.Renrino.RankUserInfo @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.RankUserInfo Read(com.Renrino.RankUserInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.uid = text;
+                        instance.uid = text;
                     }
                     continue;
                 }
-                if (num != 2)
+                if (field != 2)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.nickname = text;
+                        instance.nickname = text;
                     }
                     continue;
                 }
-                if (num != 3)
+                if (field != 3)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.chip = longValue;
+                    instance.chip = source.ReadInt64();
                     continue;
                 }
-                if (num != 4)
+                if (field != 4)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    int intValue = source.ReadInt32();
-                    @object.gender = intValue;
+                    instance.gender = source.ReadInt32();
                     continue;
                 }
-                if (num != 5)
+                if (field != 5)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.totalWinChip = longValue;
+                    instance.totalWinChip = source.ReadInt64();
                     continue;
                 }
-                if (num != 6)
+                if (field != 6)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.avatar = text;
+                        instance.avatar = text;
                     }
                     continue;
                 }
-                if (num != 7)
+                if (field != 7)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    long longValue = source.ReadInt64();
-                    @object.diamond = longValue;
+                    instance.diamond = source.ReadInt64();
                     continue;
                 }
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.RankUserInfo instance = new global::com.Renrino.RankUserInfo();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.RankUserInfo created = new global::com.Renrino.RankUserInfo();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -865,9 +838,8 @@ using com.Renrino;
             }
             // action is always written, even when 0, so the peer always receives an explicit
             // action value.
-            int action = value.action;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(action, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value.action, dest);
             string other = value.other;
             // other is sent whenever it is non-null, including the empty string.
             if (other != null)
@@ -878,59 +850,58 @@ using com.Renrino;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
-        private static com.Renrino.RequestActionBean Read(com.Renrino.RequestActionBean @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.RequestActionBean Read(com.Renrino.RequestActionBean instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 3)
+                if (field != 3)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestActionBean instance = new global::com.Renrino.RequestActionBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestActionBean created = new global::com.Renrino.RequestActionBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    int intValue = source.ReadInt32();
-                    @object.action = intValue;
+                    instance.action = source.ReadInt32();
                     continue;
                 }
-                if (num != 4)
+                if (field != 4)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestActionBean instance = new global::com.Renrino.RequestActionBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestActionBean created = new global::com.Renrino.RequestActionBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.other = text;
+                        instance.other = text;
                     }
                     continue;
                 }
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.RequestActionBean instance = new global::com.Renrino.RequestActionBean();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.RequestActionBean created = new global::com.Renrino.RequestActionBean();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.RequestActionBean instance = new global::com.Renrino.RequestActionBean();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.RequestActionBean created = new global::com.Renrino.RequestActionBean();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -987,131 +958,130 @@ using com.Renrino;
         /// Field numbers 1 to 6 must match the Write above. A string field that repeats keeps its
         /// last non-null value.
         /// </summary>
-        private static com.Renrino.RequestChangeProfile Read(com.Renrino.RequestChangeProfile @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.RequestChangeProfile Read(com.Renrino.RequestChangeProfile instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (field != 1)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestChangeProfile instance = new global::com.Renrino.RequestChangeProfile();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestChangeProfile created = new global::com.Renrino.RequestChangeProfile();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.name = text;
+                        instance.name = text;
                     }
                     continue;
                 }
-                if (num != 2)
+                if (field != 2)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestChangeProfile instance = new global::com.Renrino.RequestChangeProfile();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestChangeProfile created = new global::com.Renrino.RequestChangeProfile();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    int intValue = source.ReadInt32();
-                    @object.gender = intValue;
+                    instance.gender = source.ReadInt32();
                     continue;
                 }
-                if (num != 3)
+                if (field != 3)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestChangeProfile instance = new global::com.Renrino.RequestChangeProfile();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestChangeProfile created = new global::com.Renrino.RequestChangeProfile();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.phone = text;
+                        instance.phone = text;
                     }
                     continue;
                 }
-                if (num != 4)
+                if (field != 4)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestChangeProfile instance = new global::com.Renrino.RequestChangeProfile();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestChangeProfile created = new global::com.Renrino.RequestChangeProfile();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.status = text;
+                        instance.status = text;
                     }
                     continue;
                 }
-                if (num != 5)
+                if (field != 5)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestChangeProfile instance = new global::com.Renrino.RequestChangeProfile();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestChangeProfile created = new global::com.Renrino.RequestChangeProfile();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.linkProfile = text;
+                        instance.linkProfile = text;
                     }
                     continue;
                 }
-                if (num != 6)
+                if (field != 6)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestChangeProfile instance = new global::com.Renrino.RequestChangeProfile();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestChangeProfile created = new global::com.Renrino.RequestChangeProfile();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.avatar = text;
+                        instance.avatar = text;
                     }
                     continue;
                 }
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.RequestChangeProfile instance = new global::com.Renrino.RequestChangeProfile();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.RequestChangeProfile created = new global::com.Renrino.RequestChangeProfile();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.RequestChangeProfile instance = new global::com.Renrino.RequestChangeProfile();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.RequestChangeProfile created = new global::com.Renrino.RequestChangeProfile();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -1133,44 +1103,44 @@ using com.Renrino;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
-        private static com.Renrino.RequestChatBean Read(com.Renrino.RequestChatBean @object, global::ProtoBuf.ProtoReader source)
+        private static com.Renrino.RequestChatBean Read(com.Renrino.RequestChatBean instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (num != 3)
+                if (field != 3)
                 {
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        global::com.Renrino.RequestChatBean instance = new global::com.Renrino.RequestChatBean();
-                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                        @object = instance;
+                        global::com.Renrino.RequestChatBean created = new global::com.Renrino.RequestChatBean();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     string text = source.ReadString();
                     if (text != null)
                     {
-                        @object.message = text;
+                        instance.message = text;
                     }
                     continue;
                 }
-                if (@object == null)
+                if (instance == null)
                 {
-                    global::com.Renrino.RequestChatBean instance = new global::com.Renrino.RequestChatBean();
-                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                    @object = instance;
+                    global::com.Renrino.RequestChatBean created = new global::com.Renrino.RequestChatBean();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
-            if (@object == null)
+            if (instance == null)
             {
-                global::com.Renrino.RequestChatBean instance = new global::com.Renrino.RequestChatBean();
-                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-                @object = instance;
+                global::com.Renrino.RequestChatBean created = new global::com.Renrino.RequestChatBean();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
-            return @object;
+            return instance;
         }
 
         /// <summary>
@@ -1183,9 +1153,8 @@ using com.Renrino;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.RequestEmotionBean), value.GetType());
             }
-            int emotion = value.emotion;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(emotion, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(value.emotion, dest);
             // Extension data goes last, after the only known field.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
