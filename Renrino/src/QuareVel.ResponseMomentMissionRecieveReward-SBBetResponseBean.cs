@@ -16,16 +16,14 @@ public sealed partial class QuareVel : TypeModel
 		// The check is exact, not assignable-from, so a subclass instance is rejected here instead
 		// of being written as the base type.
 		if (type != typeof(com.Renrino.ResponseMomentMissionRecieveReward)) TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.ResponseMomentMissionRecieveReward), type);
-		int typeMission = value.typeMission;
 		// The header is (field << 3) | wire type, so field 1 as Variant goes out as the single
 		// byte 0x08.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// A negative int32 is sign-extended to 64 bits as a varint, so -1 takes 10 bytes on the
 		// wire.
-		ProtoWriter.WriteInt32(typeMission, dest);
-		long moneyReward = value.moneyReward;
+		ProtoWriter.WriteInt32(value.typeMission, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(moneyReward, dest);
+		ProtoWriter.WriteInt64(value.moneyReward, dest);
 		// Unknown fields kept from an earlier read are written back after the known ones, so they
 		// pass through unchanged.
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -37,14 +35,14 @@ public sealed partial class QuareVel : TypeModel
 	/// </summary>
 	static ResponseMomentMissionRecieveReward Read(ResponseMomentMissionRecieveReward value, ProtoReader source)
 	{
-		int i;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends the
 		// loop.
-		while ((i = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
-				if (i != 2)
+				if (field != 2)
 				{
 					// Unrecognised field numbers are stored on the object and not dropped, so
 					// newer peers can add fields.
@@ -53,14 +51,12 @@ public sealed partial class QuareVel : TypeModel
 					continue;
 				}
 				if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ResponseMomentMissionRecieveReward(), source);
-				long moneyReward = source.ReadInt64();
-				value.moneyReward = moneyReward;
+				value.moneyReward = source.ReadInt64();
 			}
 			else
 			{
 				if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ResponseMomentMissionRecieveReward(), source);
-				int typeMission = source.ReadInt32();
-				value.typeMission = typeMission;
+				value.typeMission = source.ReadInt32();
 			}
 		}
 		// An empty message still yields a new instance, never null.
@@ -76,9 +72,8 @@ public sealed partial class QuareVel : TypeModel
 	{
 		Type type = value.GetType();
 		if (type != typeof(com.Renrino.ResponseNotificationBean)) TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.ResponseNotificationBean), type);
-		int code = value.code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(code, dest);
+		ProtoWriter.WriteInt32(value.code, dest);
 		long amount = value.value;
 		// Zero is left out, so a zero amount and a missing amount read back the same.
 		if (amount != 0L)
@@ -109,24 +104,23 @@ public sealed partial class QuareVel : TypeModel
 
 	static ResponseNotificationBean Read(ResponseNotificationBean value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
-				if (i != 2)
+				if (field != 2)
 				{
-					if (i != 3)
+					if (field != 3)
 					{
-						if (i != 4)
+						if (field != 4)
 						{
 							if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ResponseNotificationBean(), source);
 							source.AppendExtensionData(value);
 							continue;
 						}
 						if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ResponseNotificationBean(), source);
-						bool isXcoin = source.ReadBoolean();
-						value.isXcoin = isXcoin;
+						value.isXcoin = source.ReadBoolean();
 					}
 					else
 					{
@@ -142,15 +136,13 @@ public sealed partial class QuareVel : TypeModel
 				else
 				{
 					if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ResponseNotificationBean(), source);
-					long amount = source.ReadInt64();
-					value.value = amount;
+					value.value = source.ReadInt64();
 				}
 			}
 			else
 			{
 				if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ResponseNotificationBean(), source);
-				int code = source.ReadInt32();
-				value.code = code;
+				value.code = source.ReadInt32();
 			}
 		}
 		if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ResponseNotificationBean(), source);
@@ -183,10 +175,10 @@ public sealed partial class QuareVel : TypeModel
 
 	static ResponseUserInfos Read(ResponseUserInfos value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
 				if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ResponseUserInfos(), source);
 				source.AppendExtensionData(value);
@@ -203,13 +195,12 @@ public sealed partial class QuareVel : TypeModel
 			int fieldNumber = source.FieldNumber;
 			do
 			{
-				List<UserInfo> list2 = list;
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				// default(UserInfo) is null, so the nested Read builds a fresh element for each
 				// record.
 				UserInfo item = Read(default(UserInfo), source);
 				ProtoReader.EndSubItem(token, source);
-				list2.Add(item);
+				list.Add(item);
 			}
 			while (source.TryReadFieldHeader(fieldNumber));
 			continue;
@@ -245,12 +236,12 @@ public sealed partial class QuareVel : TypeModel
 
 	static ReturnXcoin Read(ReturnXcoin value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
-				if (i != 2)
+				if (field != 2)
 				{
 					if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ReturnXcoin(), source);
 					source.AppendExtensionData(value);
@@ -266,8 +257,7 @@ public sealed partial class QuareVel : TypeModel
 			else
 			{
 				if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ReturnXcoin(), source);
-				long returnXcoin = source.ReadInt64();
-				value.returnXcoin = returnXcoin;
+				value.returnXcoin = source.ReadInt64();
 			}
 		}
 		if (value == null) ProtoReader.NoteObject(value = new com.Renrino.ReturnXcoin(), source);
@@ -280,9 +270,8 @@ public sealed partial class QuareVel : TypeModel
 		if (type != typeof(com.Renrino.SBBet)) TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.SBBet), type);
 		// The bet type is always written, even when zero. The money entries follow as field 2
 		// records.
-		int betType = value.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(betType, dest);
+		ProtoWriter.WriteInt32(value.type, dest);
 		List<SBBetMoney> list = value.money;
 		if (list != null)
 		{
@@ -301,12 +290,12 @@ public sealed partial class QuareVel : TypeModel
 
 	static SBBet Read(SBBet value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
-				if (i != 2)
+				if (field != 2)
 				{
 					if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBet(), source);
 					source.AppendExtensionData(value);
@@ -321,18 +310,16 @@ public sealed partial class QuareVel : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<SBBetMoney> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					SBBetMoney item = Read(default(SBBetMoney), source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBet(), source);
-			int betType = source.ReadInt32();
-			value.type = betType;
+			value.type = source.ReadInt32();
 		}
 		if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBet(), source);
 		return value;
@@ -362,16 +349,15 @@ public sealed partial class QuareVel : TypeModel
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		int betType = value.type;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(betType, dest);
-		List<SBBetMoney> list2 = value.sbMoney;
-		if (list2 != null)
+		ProtoWriter.WriteInt32(value.type, dest);
+		List<SBBetMoney> sbMoney = value.sbMoney;
+		if (sbMoney != null)
 		{
-			List<SBBetMoney>.Enumerator enumerator2 = list2.GetEnumerator();
-			while (enumerator2.MoveNext())
+			List<SBBetMoney>.Enumerator betMoneyEnumerator = sbMoney.GetEnumerator();
+			while (betMoneyEnumerator.MoveNext())
 			{
-				SBBetMoney sBBetMoney = enumerator2.Current;
+				SBBetMoney sBBetMoney = betMoneyEnumerator.Current;
 				// Field 3 with wire type String gives header byte (3 << 3) | 2 = 0x1A.
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 				token = ProtoWriter.StartSubItem(sBBetMoney, dest);
@@ -381,9 +367,8 @@ public sealed partial class QuareVel : TypeModel
 		}
 		// The total is always written, even when zero, unlike the optional amounts in the
 		// notification and refund messages.
-		long money = value.money;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(money, dest);
+		ProtoWriter.WriteInt64(value.money, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
@@ -393,52 +378,49 @@ public sealed partial class QuareVel : TypeModel
 	/// </summary>
 	static SBBetInfo Read(SBBetInfo value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
-				if (i != 2)
+				if (field != 2)
 				{
-					if (i != 3)
+					if (field != 3)
 					{
-						if (i != 4)
+						if (field != 4)
 						{
 							if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetInfo(), source);
 							source.AppendExtensionData(value);
 							continue;
 						}
 						if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetInfo(), source);
-						long money = source.ReadInt64();
-						value.money = money;
+						value.money = source.ReadInt64();
 					}
 					else
 					{
 						if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetInfo(), source);
-						List<SBBetMoney> list2 = value.sbMoney;
-						if (list2 == null)
+						List<SBBetMoney> sbMoney = value.sbMoney;
+						if (sbMoney == null)
 						{
-							list2 = new List<SBBetMoney>();
+							sbMoney = new List<SBBetMoney>();
 						}
 						// This uses its own field number variable because the players branch below
 						// keeps a separate one.
-						int fieldNumber2 = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<SBBetMoney> list3 = list2;
-							SubItemToken token2 = ProtoReader.StartSubItem(source);
-							SBBetMoney item2 = Read(default(SBBetMoney), source);
-							ProtoReader.EndSubItem(token2, source);
-							list3.Add(item2);
+							SubItemToken token = ProtoReader.StartSubItem(source);
+							SBBetMoney item = Read(default(SBBetMoney), source);
+							ProtoReader.EndSubItem(token, source);
+							sbMoney.Add(item);
 						}
-						while (source.TryReadFieldHeader(fieldNumber2));
+						while (source.TryReadFieldHeader(fieldNumber));
 					}
 				}
 				else
 				{
 					if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetInfo(), source);
-					int betType = source.ReadInt32();
-					value.type = betType;
+					value.type = source.ReadInt32();
 				}
 			}
 			else
@@ -452,11 +434,10 @@ public sealed partial class QuareVel : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<SBPlayerBetInfo> list4 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					SBPlayerBetInfo item = Read(default(SBPlayerBetInfo), source);
 					ProtoReader.EndSubItem(token, source);
-					list4.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}
@@ -473,49 +454,43 @@ public sealed partial class QuareVel : TypeModel
 	{
 		Type type = value.GetType();
 		if (type != typeof(com.Renrino.SBBetMoney)) TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.SBBetMoney), type);
-		int price = value.price;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(price, dest);
-		int stock = value.stock;
+		ProtoWriter.WriteInt32(value.price, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(stock, dest);
-		int room = value.room;
+		ProtoWriter.WriteInt32(value.stock, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(room, dest);
+		ProtoWriter.WriteInt32(value.room, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 
 	static SBBetMoney Read(SBBetMoney value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
-				if (i != 2)
+				if (field != 2)
 				{
-					if (i != 3)
+					if (field != 3)
 					{
 						if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetMoney(), source);
 						source.AppendExtensionData(value);
 						continue;
 					}
 					if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetMoney(), source);
-					int room = source.ReadInt32();
-					value.room = room;
+					value.room = source.ReadInt32();
 				}
 				else
 				{
 					if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetMoney(), source);
-					int stock = source.ReadInt32();
-					value.stock = stock;
+					value.stock = source.ReadInt32();
 				}
 			}
 			else
 			{
 				if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetMoney(), source);
-				int price = source.ReadInt32();
-				value.price = price;
+				value.price = source.ReadInt32();
 			}
 		}
 		if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetMoney(), source);
@@ -548,10 +523,10 @@ public sealed partial class QuareVel : TypeModel
 
 	static SBBetRequest Read(SBBetRequest value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
 				if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetRequest(), source);
 				source.AppendExtensionData(value);
@@ -566,11 +541,10 @@ public sealed partial class QuareVel : TypeModel
 			int fieldNumber = source.FieldNumber;
 			do
 			{
-				List<SBBet> list2 = list;
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				SBBet item = Read(default(SBBet), source);
 				ProtoReader.EndSubItem(token, source);
-				list2.Add(item);
+				list.Add(item);
 			}
 			while (source.TryReadFieldHeader(fieldNumber));
 			continue;
@@ -584,9 +558,8 @@ public sealed partial class QuareVel : TypeModel
 		Type type = value.GetType();
 		if (type != typeof(com.Renrino.SBBetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.SBBetResponse), type);
 		// The current time is always written as field 1, even when zero.
-		int currentTime = value.currentTime;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(currentTime, dest);
+		ProtoWriter.WriteInt32(value.currentTime, dest);
 		List<SBBetResponseBean> list = value.success;
 		if (list != null)
 		{
@@ -605,12 +578,12 @@ public sealed partial class QuareVel : TypeModel
 
 	static SBBetResponse Read(SBBetResponse value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
-				if (i != 2)
+				if (field != 2)
 				{
 					if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetResponse(), source);
 					source.AppendExtensionData(value);
@@ -625,18 +598,16 @@ public sealed partial class QuareVel : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<SBBetResponseBean> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					SBBetResponseBean item = Read(default(SBBetResponseBean), source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetResponse(), source);
-			int currentTime = source.ReadInt32();
-			value.currentTime = currentTime;
+			value.currentTime = source.ReadInt32();
 		}
 		if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetResponse(), source);
 		return value;
@@ -672,12 +643,12 @@ public sealed partial class QuareVel : TypeModel
 
 	static SBBetResponseBean Read(SBBetResponseBean value, ProtoReader source)
 	{
-		int i;
-		while ((i = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			if (i != 1)
+			if (field != 1)
 			{
-				if (i != 2)
+				if (field != 2)
 				{
 					if (value == null) ProtoReader.NoteObject(value = new com.Renrino.SBBetResponseBean(), source);
 					source.AppendExtensionData(value);
@@ -692,11 +663,10 @@ public sealed partial class QuareVel : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<SBBetResponseInfo> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					SBBetResponseInfo item = Read(default(SBBetResponseInfo), source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}
