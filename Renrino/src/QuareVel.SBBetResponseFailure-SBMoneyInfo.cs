@@ -40,9 +40,8 @@ public sealed partial class QuareVel : TypeModel
         }
 
         // Fields this model did not recognise on read are written back here, after the known ones,
-        // so they survive a read-write round trip. The cast requires the type to implement
-        // IExtensible; otherwise it throws InvalidCastException.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        // so they survive a read-write round trip.
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -79,13 +78,12 @@ public sealed partial class QuareVel : TypeModel
                 // otherwise it is left for the outer loop.
                 do
                 {
-                    List<SBBetResponseInfo> target = failure;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Null is passed so each element is a fresh instance, not merged into a
                     // previous one.
                     SBBetResponseInfo item = Read((SBBetResponseInfo)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    failure.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -100,7 +98,7 @@ public sealed partial class QuareVel : TypeModel
                 value = created;
             }
 
-            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
 
         // An empty message still yields an instance, so Read never returns null.
@@ -121,16 +119,14 @@ public sealed partial class QuareVel : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SBBetResponseInfo), value.GetType());
         }
 
-        int type = value.type;
         // type and money are written even when zero, so fields 1 and 2 are always present. Field 1
         // as Variant has the one-byte header (1 << 3) | 0 = 8.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(type, writer);
-        long money = value.money;
+        ProtoBuf.ProtoWriter.WriteInt32(value.type, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // A negative long is varint-encoded as its 64-bit two's complement and takes ten bytes, so
         // a money of -1 costs eleven bytes with its header.
-        ProtoBuf.ProtoWriter.WriteInt64(money, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(value.money, writer);
         List<SBBetMoney> sbMoney = value.sbMoney;
         if (sbMoney != null)
         {
@@ -146,10 +142,9 @@ public sealed partial class QuareVel : TypeModel
 
         }
 
-        bool success = value.success;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         // A false success is still written: header (4 << 3) | 0 = 32 followed by a 0 byte.
-        ProtoBuf.ProtoWriter.WriteBoolean(success, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(value.success, writer);
         int error = value.error;
         // error is omitted when 0. A reader that finds no field 5 leaves error as the new instance
         // initialised it.
@@ -159,7 +154,7 @@ public sealed partial class QuareVel : TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(error, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static SBBetResponseInfo Read(SBBetResponseInfo value, ProtoBuf.ProtoReader reader)
@@ -177,10 +172,9 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
                 // Scalar fields are overwritten each time they appear, so the last occurrence in
                 // the stream wins.
-                value.type = number;
+                value.type = reader.ReadInt32();
                 continue;
             }
 
@@ -193,8 +187,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                long money = reader.ReadInt64();
-                value.money = money;
+                value.money = reader.ReadInt64();
                 continue;
             }
 
@@ -216,11 +209,10 @@ public sealed partial class QuareVel : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    List<SBBetMoney> target = sbMoney;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SBBetMoney item = Read((SBBetMoney)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    sbMoney.Add(item);
                 }
                 while (reader.TryReadFieldHeader(number));
                 continue;
@@ -235,8 +227,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                bool success = reader.ReadBoolean();
-                value.success = success;
+                value.success = reader.ReadBoolean();
                 continue;
             }
 
@@ -249,8 +240,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.error = number;
+                value.error = reader.ReadInt32();
                 continue;
             }
 
@@ -261,7 +251,7 @@ public sealed partial class QuareVel : TypeModel
                 value = created;
             }
 
-            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
 
         if (value == null)
@@ -290,7 +280,7 @@ public sealed partial class QuareVel : TypeModel
             ProtoBuf.ProtoWriter.WriteString(uid, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static SBCancelResponse Read(SBCancelResponse value, ProtoBuf.ProtoReader reader)
@@ -324,7 +314,7 @@ public sealed partial class QuareVel : TypeModel
                 value = created;
             }
 
-            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
 
         if (value == null)
@@ -356,10 +346,9 @@ public sealed partial class QuareVel : TypeModel
         }
 
         // delayTime is always written, even when 0, unlike the optional fields elsewhere.
-        int delayTime = value.delayTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(delayTime, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(value.delayTime, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static SBFinishResponse Read(SBFinishResponse value, ProtoBuf.ProtoReader reader)
@@ -376,14 +365,12 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                SBResultInfo existing = value.result;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The existing result is passed in so that a repeated field 1 is merged into the
                 // object already read instead of replacing it. The nested Read never returns null,
                 // so the assignment below always happens.
-                SBResultInfo read = Read(existing, reader);
+                SBResultInfo result = Read(value.result, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                SBResultInfo result = read;
                 if (result != null)
                 {
                     value.result = result;
@@ -401,8 +388,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                int delayTime = reader.ReadInt32();
-                value.delayTime = delayTime;
+                value.delayTime = reader.ReadInt32();
                 continue;
             }
 
@@ -413,7 +399,7 @@ public sealed partial class QuareVel : TypeModel
                 value = created;
             }
 
-            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
 
         if (value == null)
@@ -441,7 +427,7 @@ public sealed partial class QuareVel : TypeModel
             ProtoBuf.ProtoWriter.WriteString(tableID, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static SBJoinRequest Read(SBJoinRequest value, ProtoBuf.ProtoReader reader)
@@ -474,7 +460,7 @@ public sealed partial class QuareVel : TypeModel
                 value = created;
             }
 
-            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
 
         if (value == null)
@@ -541,9 +527,8 @@ public sealed partial class QuareVel : TypeModel
 
         }
 
-        bool isStarted = value.isStarted;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteBoolean(isStarted, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(value.isStarted, writer);
         int timeCurrent = value.timeCurrent;
         // The time marks are written only when non-zero, so a zero mark costs no bytes. On read it
         // is then not set at all.
@@ -597,17 +582,14 @@ public sealed partial class QuareVel : TypeModel
 
         // jackPot, tax and toJP are written even when zero, unlike the time marks above, so every
         // message carries them.
-        long jackPot = value.jackPot;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(jackPot, writer);
-        int tax = value.tax;
+        ProtoBuf.ProtoWriter.WriteInt64(value.jackPot, writer);
         // A negative int32 is sign-extended to 64 bits before varint encoding, so a tax of -1
         // takes ten bytes of value on the wire.
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(tax, writer);
-        int toJP = value.toJP;
+        ProtoBuf.ProtoWriter.WriteInt32(value.tax, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(toJP, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(value.toJP, writer);
         List<SBMoneyInfo> moneys = value.moneys;
         if (moneys != null)
         {
@@ -625,13 +607,11 @@ public sealed partial class QuareVel : TypeModel
 
         // From field 16 on, the header no longer fits one byte: (16 << 3) | 0 = 128 needs a
         // two-byte varint. Field 15 as String is (15 << 3) | 2 = 122, still one byte.
-        bool isAddingMoney = value.isAddingMoney;
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteBoolean(isAddingMoney, writer);
-        long betLimit = value.betLimit;
+        ProtoBuf.ProtoWriter.WriteBoolean(value.isAddingMoney, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(betLimit, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(value.betLimit, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static SBJoinResponse Read(SBJoinResponse value, ProtoBuf.ProtoReader reader)
@@ -664,11 +644,10 @@ public sealed partial class QuareVel : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    List<SBBetInfo> target = betInfos;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SBBetInfo item = Read((SBBetInfo)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    betInfos.Add(item);
                 }
                 while (reader.TryReadFieldHeader(number));
                 continue;
@@ -693,11 +672,10 @@ public sealed partial class QuareVel : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    List<SBResultInfo> target = history;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SBResultInfo item = Read((SBResultInfo)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    history.Add(item);
                 }
                 while (reader.TryReadFieldHeader(number));
                 continue;
@@ -722,17 +700,15 @@ public sealed partial class QuareVel : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    List<SBPlayerInfo> target = players;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SBPlayerInfo item = Read((SBPlayerInfo)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    players.Add(item);
                 }
                 while (reader.TryReadFieldHeader(number));
                 continue;
             }
 
-            bool flag;
             if (field == 4)
             {
                 if (value == null)
@@ -743,8 +719,7 @@ public sealed partial class QuareVel : TypeModel
                 }
 
                 // ReadBoolean treats any non-zero varint as true.
-                flag = reader.ReadBoolean();
-                value.isStarted = flag;
+                value.isStarted = reader.ReadBoolean();
                 continue;
             }
 
@@ -757,8 +732,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.timeCurrent = number;
+                value.timeCurrent = reader.ReadInt32();
                 continue;
             }
 
@@ -771,8 +745,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.timeBettingMark = number;
+                value.timeBettingMark = reader.ReadInt32();
                 continue;
             }
 
@@ -785,8 +758,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.timeWaitingMark = number;
+                value.timeWaitingMark = reader.ReadInt32();
                 continue;
             }
 
@@ -799,8 +771,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.timeAnimationMark = number;
+                value.timeAnimationMark = reader.ReadInt32();
                 continue;
             }
 
@@ -813,8 +784,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.timeResultMark = number;
+                value.timeResultMark = reader.ReadInt32();
                 continue;
             }
 
@@ -827,8 +797,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.timeMoneyMark = number;
+                value.timeMoneyMark = reader.ReadInt32();
                 continue;
             }
 
@@ -841,12 +810,10 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.timeDelayMark = number;
+                value.timeDelayMark = reader.ReadInt32();
                 continue;
             }
 
-            long longValue;
             if (field == 12)
             {
                 if (value == null)
@@ -858,8 +825,7 @@ public sealed partial class QuareVel : TypeModel
 
                 // jackPot and betLimit are read as 64-bit values to match the WriteInt64 calls.
                 // Reading them as Int32 would fail for values beyond the int range.
-                longValue = reader.ReadInt64();
-                value.jackPot = longValue;
+                value.jackPot = reader.ReadInt64();
                 continue;
             }
 
@@ -872,8 +838,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.tax = number;
+                value.tax = reader.ReadInt32();
                 continue;
             }
 
@@ -886,8 +851,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                number = reader.ReadInt32();
-                value.toJP = number;
+                value.toJP = reader.ReadInt32();
                 continue;
             }
 
@@ -909,11 +873,10 @@ public sealed partial class QuareVel : TypeModel
                 number = reader.FieldNumber;
                 do
                 {
-                    List<SBMoneyInfo> target = moneys;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     SBMoneyInfo item = Read((SBMoneyInfo)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    moneys.Add(item);
                 }
                 while (reader.TryReadFieldHeader(number));
                 continue;
@@ -928,8 +891,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                flag = reader.ReadBoolean();
-                value.isAddingMoney = flag;
+                value.isAddingMoney = reader.ReadBoolean();
                 continue;
             }
 
@@ -942,8 +904,7 @@ public sealed partial class QuareVel : TypeModel
                     value = created;
                 }
 
-                longValue = reader.ReadInt64();
-                value.betLimit = longValue;
+                value.betLimit = reader.ReadInt64();
                 continue;
             }
 
@@ -954,7 +915,7 @@ public sealed partial class QuareVel : TypeModel
                 value = created;
             }
 
-            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
 
         if (value == null)
@@ -989,7 +950,7 @@ public sealed partial class QuareVel : TypeModel
 
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static SBMoneyInfo Read(SBMoneyInfo value, ProtoBuf.ProtoReader reader)
@@ -1054,7 +1015,7 @@ public sealed partial class QuareVel : TypeModel
                 value = created;
             }
 
-            reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+            reader.AppendExtensionData(value);
         }
 
         if (value == null)
