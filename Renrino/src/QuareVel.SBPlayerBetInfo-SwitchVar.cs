@@ -29,17 +29,16 @@ public sealed partial class QuareVel : TypeModel
                 // Each entry is a length-prefixed sub-message. The token from StartSubItem must go
                 // back to EndSubItem for the same item, or the length prefix and the nesting depth
                 // fall out of step.
-                var oldToken2 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(oldToken2, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            long money = value.money;
             // money is written even when it is zero. A zero balance still appears on the wire as a
             // header byte plus a one-byte varint.
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(money, writer);
+            ProtoWriter.WriteInt64(value.money, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known ones, so a
         // round trip does not drop fields this build cannot name.
@@ -72,22 +71,22 @@ public sealed partial class QuareVel : TypeModel
                     {
                         List<com.Renrino.SBBetMoney> sbMoney = value.sbMoney;
                         if (sbMoney == null) sbMoney = new List<com.Renrino.SBBetMoney>();
-                        int num = reader.FieldNumber;
+                        int field = reader.FieldNumber;
                         // Consecutive entries with the same field number are consumed here.
                         // TryReadFieldHeader only advances when the next header matches, so any
                         // other header is left for the outer loop. Entries split up by other
                         // fields come back into this case and are added after the earlier ones.
                         do
                         {
-                            var oldToken2 = ProtoReader.StartSubItem(reader);
+                            var token = ProtoReader.StartSubItem(reader);
                             // Passing null makes each entry a fresh instance instead of merging it
                             // into a previous one.
                             com.Renrino.SBBetMoney item = Read((com.Renrino.SBBetMoney) null, reader);
                             // Returns the reader to the enclosing message's bounds before the next
                             // header is checked.
-                            ProtoReader.EndSubItem(oldToken2, reader);
+                            ProtoReader.EndSubItem(token, reader);
                             sbMoney.Add(item);
-                        } while (reader.TryReadFieldHeader(num));
+                        } while (reader.TryReadFieldHeader(field));
                     }
                     continue;
                 case 3:
@@ -114,9 +113,8 @@ public sealed partial class QuareVel : TypeModel
             ProtoWriter.WriteString(value.tableID, writer);
         }
         {
-            int playerCount = value.playerCount;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(playerCount, writer);
+            ProtoWriter.WriteInt32(value.playerCount, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -162,9 +160,9 @@ public sealed partial class QuareVel : TypeModel
             {
                 com.Renrino.SBPlayerCount item = infos[i];
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                var oldToken2 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(oldToken2, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoWriter.AppendExtensionData(value, writer);
@@ -180,16 +178,16 @@ public sealed partial class QuareVel : TypeModel
                     {
                         List<com.Renrino.SBPlayerCount> infos = value.infos;
                         if (infos == null) infos = new List<com.Renrino.SBPlayerCount>();
-                        int num = reader.FieldNumber;
+                        int field = reader.FieldNumber;
                         do
                         {
-                            var oldToken2 = ProtoReader.StartSubItem(reader);
+                            var token = ProtoReader.StartSubItem(reader);
                             // Each count entry is read into its own new instance, as with the
                             // bet-money entries.
                             com.Renrino.SBPlayerCount item = Read((com.Renrino.SBPlayerCount) null, reader);
-                            ProtoReader.EndSubItem(oldToken2, reader);
+                            ProtoReader.EndSubItem(token, reader);
                             infos.Add(item);
-                        } while (reader.TryReadFieldHeader(num));
+                        } while (reader.TryReadFieldHeader(field));
                     }
                     continue;
                 default:
@@ -218,9 +216,8 @@ public sealed partial class QuareVel : TypeModel
             ProtoWriter.WriteString(value.nickName, writer);
         }
         {
-            long money = value.money;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(money, writer);
+            ProtoWriter.WriteInt64(value.money, writer);
         }
         if (value.avatar != null && value.avatar != "")
         {
@@ -336,16 +333,16 @@ public sealed partial class QuareVel : TypeModel
                         // five bytes: header, length 3, then three value bytes.
                         if (reader.WireType != WireType.String)
                         {
-                            int num = reader.FieldNumber;
+                            int field = reader.FieldNumber;
                             do {
                                 sicbos.Add(reader.ReadInt32());
-                            } while (reader.TryReadFieldHeader(num));
+                            } while (reader.TryReadFieldHeader(field));
                         }
                         else
                         {
-                            var oldToken2 = ProtoReader.StartSubItem(reader);
+                            var token = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader)) sicbos.Add(reader.ReadInt32());
-                            ProtoReader.EndSubItem(oldToken2, reader);
+                            ProtoReader.EndSubItem(token, reader);
                         }
                     }
                     continue;
@@ -367,11 +364,10 @@ public sealed partial class QuareVel : TypeModel
             ProtoWriter.WriteString(value.uid, writer);
         }
         {
-            int position = value.position;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // A negative position is sign-extended to 64 bits and takes ten bytes as a varint. For
             // example, -1 costs ten bytes where 1 costs one.
-            ProtoWriter.WriteInt32(position, writer);
+            ProtoWriter.WriteInt32(value.position, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -450,9 +446,8 @@ public sealed partial class QuareVel : TypeModel
             ProtoWriter.WriteString(value.nickName, writer);
         }
         {
-            long money = value.money;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(money, writer);
+            ProtoWriter.WriteInt64(value.money, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -493,9 +488,8 @@ public sealed partial class QuareVel : TypeModel
     {
         if (value.GetType() != typeof(com.Renrino.SBStartBean)) TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.SBStartBean), value.GetType());
         {
-            long money = value.money;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(money, writer);
+            ProtoWriter.WriteInt64(value.money, writer);
         }
         {
             int matchID = value.matchID;
@@ -548,9 +542,9 @@ public sealed partial class QuareVel : TypeModel
             {
                 com.Renrino.ChipItem item = listChip[i];
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                var oldToken2 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(oldToken2, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (value.listDiamond != null)
@@ -560,9 +554,9 @@ public sealed partial class QuareVel : TypeModel
             {
                 com.Renrino.DiamondItem item = listDiamond[i];
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                var oldToken2 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(oldToken2, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoWriter.AppendExtensionData(value, writer);
@@ -578,14 +572,14 @@ public sealed partial class QuareVel : TypeModel
                     {
                         List<com.Renrino.ChipItem> listChip = value.listChip;
                         if (listChip == null) listChip = new List<com.Renrino.ChipItem>();
-                        int num = reader.FieldNumber;
+                        int field = reader.FieldNumber;
                         do
                         {
-                            var oldToken2 = ProtoReader.StartSubItem(reader);
+                            var token = ProtoReader.StartSubItem(reader);
                             com.Renrino.ChipItem item = Read((com.Renrino.ChipItem) null, reader);
-                            ProtoReader.EndSubItem(oldToken2, reader);
+                            ProtoReader.EndSubItem(token, reader);
                             listChip.Add(item);
-                        } while (reader.TryReadFieldHeader(num));
+                        } while (reader.TryReadFieldHeader(field));
                     }
                     continue;
                 case 2:
@@ -595,14 +589,14 @@ public sealed partial class QuareVel : TypeModel
                         // The diamond list follows the same merge rules as the chip list: runs of
                         // field 2 are read together, and later runs are added after earlier ones.
                         if (listDiamond == null) listDiamond = new List<com.Renrino.DiamondItem>();
-                        int num = reader.FieldNumber;
+                        int field = reader.FieldNumber;
                         do
                         {
-                            var oldToken2 = ProtoReader.StartSubItem(reader);
+                            var token = ProtoReader.StartSubItem(reader);
                             com.Renrino.DiamondItem item = Read((com.Renrino.DiamondItem) null, reader);
-                            ProtoReader.EndSubItem(oldToken2, reader);
+                            ProtoReader.EndSubItem(token, reader);
                             listDiamond.Add(item);
-                        } while (reader.TryReadFieldHeader(num));
+                        } while (reader.TryReadFieldHeader(field));
                     }
                     continue;
                 default:
@@ -622,9 +616,8 @@ public sealed partial class QuareVel : TypeModel
     {
         if (value.GetType() != typeof(com.Renrino.SwitchVar)) TypeModel.ThrowUnexpectedSubtype(typeof(com.Renrino.SwitchVar), value.GetType());
         {
-            int state = value.state;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(state, writer);
+            ProtoWriter.WriteInt32(value.state, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);
     }
