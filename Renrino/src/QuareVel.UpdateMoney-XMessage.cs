@@ -34,9 +34,8 @@ public sealed partial class QuareVel : TypeModel
 			}
 		}
 		// Unknown fields kept from an earlier read are written again after the known ones, so the
-		// message survives a round trip. The cast throws if the type does not implement
-		// IExtensible.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		// message survives a round trip.
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Merges into obj when it is given, otherwise creates one. The result is never null: a message
@@ -44,23 +43,21 @@ public sealed partial class QuareVel : TypeModel
 	/// </summary>
 	private static global::com.Renrino.UpdateMoney Read(global::com.Renrino.UpdateMoney obj, ProtoReader reader)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{switch (num)
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{switch (field)
 			{
 				case 1:
 					// The object is created only when the first field arrives. It is registered
 					// with the reader through NoteObject so that reference tracking can resolve
 					// it.
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UpdateMoney(), reader);
-					long chip = reader.ReadInt64();
-					obj.chip = chip;
+					obj.chip = reader.ReadInt64();
 					break;
 				case 2:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UpdateMoney(), reader);
-					long diamond = reader.ReadInt64();
-					obj.diamond = diamond;
+					obj.diamond = reader.ReadInt64();
 					break;
 				// Unrecognised field numbers are stored on the object rather than skipped, so they
 				// can be written out again later.
@@ -98,15 +95,13 @@ public sealed partial class QuareVel : TypeModel
 			}
 		}
 		{
-			long val = obj.chip;
 			// Always written, so a reader always receives an explicit chip, zero included.
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val, writer);
+			ProtoWriter.WriteInt64(obj.chip, writer);
 		}
 		{
-			int val = obj.gender;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(obj.gender, writer);
 		}
 		{
 			string val = obj.avatar;
@@ -161,13 +156,13 @@ public sealed partial class QuareVel : TypeModel
 				ProtoWriter.WriteInt64(val, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::com.Renrino.UserInfo Read(global::com.Renrino.UserInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{switch (num)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{switch (field)
 			{
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
@@ -181,13 +176,11 @@ public sealed partial class QuareVel : TypeModel
 					break;
 				case 3:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
-					long chip = reader.ReadInt64();
-					obj.chip = chip;
+					obj.chip = reader.ReadInt64();
 					break;
 				case 4:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
-					int gender = reader.ReadInt32();
-					obj.gender = gender;
+					obj.gender = reader.ReadInt32();
 					break;
 				case 5:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
@@ -200,34 +193,28 @@ public sealed partial class QuareVel : TypeModel
 						// The existing statistics object is passed in, so the incoming fields
 						// merge into it instead of replacing it. A repeated field 6 therefore
 						// accumulates.
-						global::com.Renrino.PokerStatistics pokerStat = obj.pokerStat;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						global::com.Renrino.PokerStatistics newPokerStat = Read(pokerStat, reader);
+						global::com.Renrino.PokerStatistics pokerStat = Read(obj.pokerStat, reader);
 						ProtoReader.EndSubItem(token, reader);
-						global::com.Renrino.PokerStatistics localPokerStat = newPokerStat;		
 						// A null result leaves the current value unchanged.
-						if(localPokerStat != null) obj.pokerStat = localPokerStat;
+						if(pokerStat != null) obj.pokerStat = pokerStat;
 					}
 					break;
 				case 7:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
-					int level = reader.ReadInt32();
-					obj.level = level;
+					obj.level = reader.ReadInt32();
 					break;
 				case 8:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
-					int exp_current = reader.ReadInt32();
-					obj.exp_current = exp_current;
+					obj.exp_current = reader.ReadInt32();
 					break;
 				case 9:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
-					int exp_total = reader.ReadInt32();
-					obj.exp_total = exp_total;
+					obj.exp_total = reader.ReadInt32();
 					break;
 				case 10:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
-					long diamond = reader.ReadInt64();
-					obj.diamond = diamond;
+					obj.diamond = reader.ReadInt64();
 					break;
 				default:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserInfo(), reader);
@@ -410,7 +397,7 @@ public sealed partial class QuareVel : TypeModel
 				ProtoWriter.WriteString(val, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads field 16 (pmOn) in either the packed or the unpacked form, since both are valid
@@ -418,9 +405,9 @@ public sealed partial class QuareVel : TypeModel
 	/// </summary>
 	private static global::com.Renrino.UserProfile Read(global::com.Renrino.UserProfile obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{switch (num)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{switch (field)
 			{
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
@@ -439,18 +426,15 @@ public sealed partial class QuareVel : TypeModel
 					break;
 				case 4:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
-					int gender = reader.ReadInt32();
-					obj.gender = gender;
+					obj.gender = reader.ReadInt32();
 					break;
 				case 5:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
-					long registerDate = reader.ReadInt64();
-					obj.registerDate = registerDate;
+					obj.registerDate = reader.ReadInt64();
 					break;
 				case 6:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
-					int language = reader.ReadInt32();
-					obj.language = language;
+					obj.language = reader.ReadInt32();
 					break;
 				case 7:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
@@ -459,60 +443,49 @@ public sealed partial class QuareVel : TypeModel
 					break;
 				case 8:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
-					long chip = reader.ReadInt64();
-					obj.chip = chip;
+					obj.chip = reader.ReadInt64();
 					break;
 				case 9:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
 					{
-						global::com.Renrino.DailyReward dailyReward = obj.dailyReward;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						global::com.Renrino.DailyReward newDailyReward = Read(dailyReward, reader);
+						global::com.Renrino.DailyReward dailyReward = Read(obj.dailyReward, reader);
 						ProtoReader.EndSubItem(token, reader);
-						global::com.Renrino.DailyReward localDailyReward = newDailyReward;		
-						if(localDailyReward != null) obj.dailyReward = localDailyReward;
+						if(dailyReward != null) obj.dailyReward = dailyReward;
 					}
 					break;
 				case 10:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
-					int expCurrent = reader.ReadInt32();
-					obj.expCurrent = expCurrent;
+					obj.expCurrent = reader.ReadInt32();
 					break;
 				case 11:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
-					int level = reader.ReadInt32();
-					obj.level = level;
+					obj.level = reader.ReadInt32();
 					break;
 				case 12:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
-					int expTotal = reader.ReadInt32();
-					obj.expTotal = expTotal;
+					obj.expTotal = reader.ReadInt32();
 					break;
 				case 13:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
-					long diamond = reader.ReadInt64();
-					obj.diamond = diamond;
+					obj.diamond = reader.ReadInt64();
 					break;
 				case 14:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
 					{
-						global::com.Renrino.PokerStatistics pokerStats = obj.pokerStats;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						global::com.Renrino.PokerStatistics newPokerStats = Read(pokerStats, reader);
+						global::com.Renrino.PokerStatistics pokerStats = Read(obj.pokerStats, reader);
 						ProtoReader.EndSubItem(token, reader);
-						global::com.Renrino.PokerStatistics localPokerStats = newPokerStats;		
-						if(localPokerStats != null) obj.pokerStats = localPokerStats;
+						if(pokerStats != null) obj.pokerStats = pokerStats;
 					}
 					break;
 				case 15:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProfile(), reader);
 					{
-						global::com.Renrino.LimitationAttribute limitGame = obj.limitGame;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						global::com.Renrino.LimitationAttribute newLimitGame = Read(limitGame, reader);
+						global::com.Renrino.LimitationAttribute limitGame = Read(obj.limitGame, reader);
 						ProtoReader.EndSubItem(token, reader);
-						global::com.Renrino.LimitationAttribute localLimitGame = newLimitGame;		
-						if(localLimitGame != null) obj.limitGame = localLimitGame;
+						if(limitGame != null) obj.limitGame = limitGame;
 					}
 					break;
 				case 16:
@@ -525,11 +498,11 @@ public sealed partial class QuareVel : TypeModel
 						// Consecutive headers of the same field are consumed here. A later,
 						// non-adjacent field 16 is handled by another pass through the switch and
 						// also appended.
-						int num2 = reader.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						do
 						{
 							pmOn.Add(reader.ReadInt32());
-						} while (reader.TryReadFieldHeader(num2));
+						} while (reader.TryReadFieldHeader(fieldNumber));
 					}
 					else
 					{
@@ -582,13 +555,13 @@ public sealed partial class QuareVel : TypeModel
 				ProtoWriter.WriteString(val, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::com.Renrino.UserProperty Read(global::com.Renrino.UserProperty obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{switch (num)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{switch (field)
 			{
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.UserProperty(), reader);
@@ -621,14 +594,12 @@ public sealed partial class QuareVel : TypeModel
 		}
 		{
 			// Not skipped at zero, unlike the optional fields around it.
-			long val = obj.xcoinAmount;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val, writer);
+			ProtoWriter.WriteInt64(obj.xcoinAmount, writer);
 		}
 		{
-			long val = obj.time;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val, writer);
+			ProtoWriter.WriteInt64(obj.time, writer);
 		}
 		{
 			string val = obj.fName;
@@ -639,13 +610,13 @@ public sealed partial class QuareVel : TypeModel
 				ProtoWriter.WriteString(val, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::com.Renrino.XcoinGift Read(global::com.Renrino.XcoinGift obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{switch (num)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{switch (field)
 			{
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.XcoinGift(), reader);
@@ -654,13 +625,11 @@ public sealed partial class QuareVel : TypeModel
 					break;
 				case 2:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.XcoinGift(), reader);
-					long xcoinAmount = reader.ReadInt64();
-					obj.xcoinAmount = xcoinAmount;
+					obj.xcoinAmount = reader.ReadInt64();
 					break;
 				case 3:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.XcoinGift(), reader);
-					long time = reader.ReadInt64();
-					obj.time = time;
+					obj.time = reader.ReadInt64();
 					break;
 				case 4:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::com.Renrino.XcoinGift(), reader);
@@ -685,14 +654,12 @@ public sealed partial class QuareVel : TypeModel
 		if (obj.GetType() != typeof(global::com.Renrino.XMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.Renrino.XMessage), obj.GetType());
 		{
 			// Written even when zero, so field 1 is always on the wire.
-			int val = obj.handler;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(obj.handler, writer);
 		}
 		{
-			int val = obj.beanType;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val, writer);
+			ProtoWriter.WriteInt32(obj.beanType, writer);
 		}
 		{
 			// A non-null array is written even when empty, as a zero-length field with tag
@@ -721,6 +688,6 @@ public sealed partial class QuareVel : TypeModel
 				ProtoWriter.WriteString(val, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }
