@@ -153,19 +153,13 @@ using com.Renrino;
                 switch (field)
                 {
                     case 1:
-                        // The checked block only wraps an identity cast from long to long, so it
-                        // cannot raise an overflow. The same holds for the int and long casts in
-                        // the other Read methods.
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new Mail();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.time = reader.ReadInt64();
+                            var created = new Mail();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.time = reader.ReadInt64();
                         continue;
                     case 2:
                         if (obj == null)
@@ -226,16 +220,13 @@ using com.Renrino;
                 switch (field)
                 {
                     case 1:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MaintenanceBean();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.code = reader.ReadInt32();
+                            var created = new MaintenanceBean();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.code = reader.ReadInt32();
                         continue;
                     case 2:
                         if (obj == null)
@@ -381,28 +372,22 @@ using com.Renrino;
                 switch (field)
                 {
                     case 1:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniPokerAuto();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.money = reader.ReadInt32();
+                            var created = new MiniPokerAuto();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.money = reader.ReadInt32();
                         continue;
                     case 2:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniPokerAuto();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.currencyType = reader.ReadInt32();
+                            var created = new MiniPokerAuto();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.currencyType = reader.ReadInt32();
                         continue;
                     case 3:
                         if (obj == null)
@@ -467,16 +452,13 @@ using com.Renrino;
                 switch (field)
                 {
                     case 1:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniPokerResult();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.cardType = reader.ReadInt32();
+                            var created = new MiniPokerResult();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.cardType = reader.ReadInt32();
                         continue;
                     case 2:
                         {
@@ -568,28 +550,22 @@ using com.Renrino;
                 switch (field)
                 {
                     case 1:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniPokerStart();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.money = reader.ReadInt32();
+                            var created = new MiniPokerStart();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.money = reader.ReadInt32();
                         continue;
                     case 2:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniPokerStart();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.currencyType = reader.ReadInt32();
+                            var created = new MiniPokerStart();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.currencyType = reader.ReadInt32();
                         continue;
                     default:
                         if (obj == null)
@@ -671,40 +647,31 @@ using com.Renrino;
                         }
                         continue;
                     case 2:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBet();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.type = reader.ReadInt32();
+                            var created = new MiniSicBoBet();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.type = reader.ReadInt32();
                         continue;
                     case 3:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBet();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.money = reader.ReadInt64();
+                            var created = new MiniSicBoBet();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.money = reader.ReadInt64();
                         continue;
                     case 4:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBet();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.currencyType = reader.ReadInt32();
+                            var created = new MiniSicBoBet();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.currencyType = reader.ReadInt32();
                         continue;
                     case 5:
                         if (obj == null)
@@ -766,40 +733,31 @@ using com.Renrino;
                 switch (field)
                 {
                     case 1:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBetInfo();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.money = reader.ReadInt64();
+                            var created = new MiniSicBoBetInfo();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.money = reader.ReadInt64();
                         continue;
                     case 2:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBetInfo();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.playerCount = reader.ReadInt32();
+                            var created = new MiniSicBoBetInfo();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.playerCount = reader.ReadInt32();
                         continue;
                     case 3:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBetInfo();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.userBet = reader.ReadInt64();
+                            var created = new MiniSicBoBetInfo();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.userBet = reader.ReadInt64();
                         continue;
                     default:
                         if (obj == null)
@@ -850,52 +808,40 @@ using com.Renrino;
                 switch (field)
                 {
                     case 1:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBetResponse();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.error = reader.ReadInt32();
+                            var created = new MiniSicBoBetResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.error = reader.ReadInt32();
                         continue;
                     case 2:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBetResponse();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.type = reader.ReadInt32();
+                            var created = new MiniSicBoBetResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.type = reader.ReadInt32();
                         continue;
                     case 3:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBetResponse();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.money = reader.ReadInt64();
+                            var created = new MiniSicBoBetResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.money = reader.ReadInt64();
                         continue;
                     case 4:
-                        checked
+                        if (obj == null)
                         {
-                            if (obj == null)
-                            {
-                                var created = new MiniSicBoBetResponse();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
-                            }
-                            obj.currency = reader.ReadInt32();
+                            var created = new MiniSicBoBetResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
+                        obj.currency = reader.ReadInt32();
                         continue;
                     default:
                         if (obj == null)

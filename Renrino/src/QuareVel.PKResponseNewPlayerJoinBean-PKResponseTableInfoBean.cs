@@ -50,8 +50,7 @@ public sealed partial class QuareVel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(avatar, writer);
         }
         // Unknown fields captured while reading are written back here, after every known field.
-        // They survive a round trip, but their position relative to known fields can change. The
-        // cast throws if the type does not implement IExtensible.
+        // They survive a round trip, but their position relative to known fields can change.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>

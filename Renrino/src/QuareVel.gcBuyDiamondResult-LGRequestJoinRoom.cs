@@ -11,12 +11,12 @@ private static void Write(com.Renrino.gcBuyDiamondResult obj, ProtoBuf.ProtoWrit
 // out as 08 AC 02, where 0x08 is the header (1 << 3 | 0) and AC 02 is 300 as a two-byte varint.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt64(obj.diamond, writer);
-long objgc = obj.gc;
+long gc = obj.gc;
 	// gc is omitted at 0. When it is absent, Read leaves gc at whatever the freshly built object
 	// holds.
-	if(objgc != 0L) {
+	if(gc != 0L) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(objgc, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(gc, writer);
 	}
 // Writes the unknown fields that Read's default case captured, after the known ones, so they
 // survive a read-then-write pass.
@@ -66,31 +66,31 @@ switch(field) { default: {
 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.Renrino.GMMaintancePokerTableInfo(), reader);
 return obj; }
 private static void Write(com.Renrino.GrowthMissionInfo obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.GrowthMissionInfo)) ThrowUnexpectedSubtype(typeof(com.Renrino.GrowthMissionInfo), obj.GetType());
-string objid = obj.id;
+string id = obj.id;
 	// id is skipped when it is null or empty.
-	if (objid != null && objid != "") {
+	if (id != null && id != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objid, writer);
+	ProtoBuf.ProtoWriter.WriteString(id, writer);
 };
-string objuid = obj.uid;
+string uid = obj.uid;
 	// uid, name and nameDesciption are skipped only when null. An empty value is sent as a
 	// zero-length field; for uid that is 0x12 0x00, since 0x12 = 2 << 3 | 2.
-	if (objuid != null) {
+	if (uid != null) {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objuid, writer);
+	ProtoBuf.ProtoWriter.WriteString(uid, writer);
 }
 // type and fields 6 to 10 are always written, including 0 and false.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
-string objname = obj.name;
-	if (objname != null) {
+string name = obj.name;
+	if (name != null) {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objname, writer);
+	ProtoBuf.ProtoWriter.WriteString(name, writer);
 }
-string objnameDesciption = obj.nameDesciption;
-	if (objnameDesciption != null) {
+string nameDesciption = obj.nameDesciption;
+	if (nameDesciption != null) {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objnameDesciption, writer);
+	ProtoBuf.ProtoWriter.WriteString(nameDesciption, writer);
 }
 	ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt64(obj.goal, writer);
@@ -144,35 +144,35 @@ return obj; }
 /// IAPItem therefore encodes to nothing beyond its extension data.
 /// </summary>
 private static void Write(com.Renrino.IAPItem obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.IAPItem)) ThrowUnexpectedSubtype(typeof(com.Renrino.IAPItem), obj.GetType());
-string objreciept = obj.reciept;
-	if (objreciept != null && objreciept != "") {
+string reciept = obj.reciept;
+	if (reciept != null && reciept != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objreciept, writer);
+	ProtoBuf.ProtoWriter.WriteString(reciept, writer);
 };
-string objtransactionID = obj.transactionID;
-	if (objtransactionID != null && objtransactionID != "") {
+string transactionID = obj.transactionID;
+	if (transactionID != null && transactionID != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objtransactionID, writer);
+	ProtoBuf.ProtoWriter.WriteString(transactionID, writer);
 };
-string objproductType = obj.productType;
-	if (objproductType != null && objproductType != "") {
+string productType = obj.productType;
+	if (productType != null && productType != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objproductType, writer);
+	ProtoBuf.ProtoWriter.WriteString(productType, writer);
 };
-string objstoreSpecificId = obj.storeSpecificId;
-	if (objstoreSpecificId != null && objstoreSpecificId != "") {
+string storeSpecificId = obj.storeSpecificId;
+	if (storeSpecificId != null && storeSpecificId != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objstoreSpecificId, writer);
+	ProtoBuf.ProtoWriter.WriteString(storeSpecificId, writer);
 };
 string id = obj.id;
 	if (id != null && id != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 	ProtoBuf.ProtoWriter.WriteString(id, writer);
 };
-int objplatform = obj.platform;
-	if(objplatform != 0) {
+int platform = obj.platform;
+	if(platform != 0) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(objplatform, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(platform, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 private static com.Renrino.IAPItem Read(com.Renrino.IAPItem obj, ProtoBuf.ProtoReader reader) { int field;
@@ -205,10 +205,10 @@ return obj; }
 /// message.
 /// </summary>
 private static void Write(com.Renrino.IAPItemSuccess obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.IAPItemSuccess)) ThrowUnexpectedSubtype(typeof(com.Renrino.IAPItemSuccess), obj.GetType());
-long objdiamond = obj.diamond;
-	if(objdiamond != 0L) {
+long diamond = obj.diamond;
+	if(diamond != 0L) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(objdiamond, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(diamond, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 private static com.Renrino.IAPItemSuccess Read(com.Renrino.IAPItemSuccess obj, ProtoBuf.ProtoReader reader) { int field;
@@ -226,64 +226,64 @@ return obj; }
 /// skipped when null or empty. Every number is skipped at 0, and inGame when false.
 /// </summary>
 private static void Write(com.Renrino.LGPlayerInfo obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.LGPlayerInfo)) ThrowUnexpectedSubtype(typeof(com.Renrino.LGPlayerInfo), obj.GetType());
-string objplayerName = obj.playerName;
-	if (objplayerName != null) {
+string playerName = obj.playerName;
+	if (playerName != null) {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objplayerName, writer);
+	ProtoBuf.ProtoWriter.WriteString(playerName, writer);
 }
-string objnickName = obj.nickName;
-	if (objnickName != null && objnickName != "") {
+string nickName = obj.nickName;
+	if (nickName != null && nickName != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objnickName, writer);
+	ProtoBuf.ProtoWriter.WriteString(nickName, writer);
 };
-long objchip = obj.chip;
-	if(objchip != 0L) {
+long chip = obj.chip;
+	if(chip != 0L) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(objchip, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(chip, writer);
 	}
 // position, role and betType are int32 varints. A negative value is sign-extended to 64 bits, so
 // -1 takes ten bytes on the wire instead of one.
-int objposition = obj.position;
-	if(objposition != 0) {
+int position = obj.position;
+	if(position != 0) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(objposition, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(position, writer);
 	}
-int objrole = obj.role;
-	if(objrole != 0) {
+int role = obj.role;
+	if(role != 0) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(objrole, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(role, writer);
 	}
-long objmoneyOnTable = obj.moneyOnTable;
-	if(objmoneyOnTable != 0L) {
+long moneyOnTable = obj.moneyOnTable;
+	if(moneyOnTable != 0L) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(objmoneyOnTable, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(moneyOnTable, writer);
 	}
-bool objinGame = obj.inGame;
+bool inGame = obj.inGame;
 	// false is not written. The reader then keeps the member's initial value instead of setting it
 	// explicitly.
-	if(objinGame) { 
+	if(inGame) { 
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteBoolean(objinGame, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(inGame, writer);
 	}
-int objbetType = obj.betType;
-	if(objbetType != 0) {
+int betType = obj.betType;
+	if(betType != 0) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(objbetType, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(betType, writer);
 	}
-long objchipBeforeMatch = obj.chipBeforeMatch;
-	if(objchipBeforeMatch != 0L) {
+long chipBeforeMatch = obj.chipBeforeMatch;
+	if(chipBeforeMatch != 0L) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(objchipBeforeMatch, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(chipBeforeMatch, writer);
 	}
-string objavatar = obj.avatar;
-	if (objavatar != null && objavatar != "") {
+string avatar = obj.avatar;
+	if (avatar != null && avatar != "") {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-	ProtoBuf.ProtoWriter.WriteString(objavatar, writer);
+	ProtoBuf.ProtoWriter.WriteString(avatar, writer);
 };
-long objchipBetInMatch = obj.chipBetInMatch;
-	if(objchipBetInMatch != 0L) {
+long chipBetInMatch = obj.chipBetInMatch;
+	if(chipBetInMatch != 0L) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(objchipBetInMatch, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(chipBetInMatch, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 /// <summary>
@@ -329,15 +329,15 @@ return obj; }
 private static void Write(com.Renrino.LGRequestAutoTableInfo obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(com.Renrino.LGRequestAutoTableInfo)) ThrowUnexpectedSubtype(typeof(com.Renrino.LGRequestAutoTableInfo), obj.GetType());
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt32(obj.roomId, writer);
-bool objobserver = obj.observer;
-	if(objobserver) { 
+bool observer = obj.observer;
+	if(observer) { 
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteBoolean(objobserver, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(observer, writer);
 	}
-bool objautoBuyIn = obj.autoBuyIn;
-	if(objautoBuyIn) { 
+bool autoBuyIn = obj.autoBuyIn;
+	if(autoBuyIn) { 
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteBoolean(objautoBuyIn, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(autoBuyIn, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 private static com.Renrino.LGRequestAutoTableInfo Read(com.Renrino.LGRequestAutoTableInfo obj, ProtoBuf.ProtoReader reader) { int field;
@@ -363,15 +363,15 @@ private static void Write(com.Renrino.LGRequestJoinRoom obj, ProtoBuf.ProtoWrite
 // roomID is always written, so a room of 0 still arrives as an explicit field 1.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt32(obj.roomID, writer);
-bool objisObserver = obj.isObserver;
-	if(objisObserver) { 
+bool isObserver = obj.isObserver;
+	if(isObserver) { 
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteBoolean(objisObserver, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(isObserver, writer);
 	}
-bool objisAutoBuyin = obj.isAutoBuyin;
-	if(objisAutoBuyin) { 
+bool isAutoBuyin = obj.isAutoBuyin;
+	if(isAutoBuyin) { 
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteBoolean(objisAutoBuyin, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(isAutoBuyin, writer);
 	}
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer); }
 }
