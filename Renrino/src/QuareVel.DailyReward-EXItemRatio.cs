@@ -19,7 +19,7 @@ public sealed partial class QuareVel : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(instance.day, dest);
 		List<com.Renrino.ConfigDayDailyReward> config;
-		config = ((instance.config));
+		config = instance.config;
 		if(config==null) {} else
 			{
 			foreach (com.Renrino.ConfigDayDailyReward dayConfig in config)
@@ -113,7 +113,7 @@ public sealed partial class QuareVel : TypeModel
 		{
 		if(instance.GetType()!=typeof(com.Renrino.DiamondItem)) ThrowUnexpectedSubtype(typeof(com.Renrino.DiamondItem), instance.GetType());
 		string id;
-		id = ((instance.id));
+		id = instance.id;
 		if(id==null) {} else
 			{
 			// Null strings are omitted. An empty string is still written as a zero-length field
@@ -123,7 +123,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		string name;
-		name = ((instance.name));
+		name = instance.name;
 		if(name==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -131,7 +131,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		string description;
-		description = ((instance.description));
+		description = instance.description;
 		if(description==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -159,7 +159,7 @@ public sealed partial class QuareVel : TypeModel
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(instance.vb, dest);
 		string iapGGPackage;
-		iapGGPackage = ((instance.iapGGPackage));
+		iapGGPackage = instance.iapGGPackage;
 		// Unlike the earlier strings, these two are also omitted when empty. After a read, the
 		// member then keeps whatever the constructor set instead of "".
 		if(iapGGPackage==null || iapGGPackage=="") {} else
@@ -169,7 +169,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		string iapIOSPackage;
-		iapIOSPackage = ((instance.iapIOSPackage));
+		iapIOSPackage = instance.iapIOSPackage;
 		if(iapIOSPackage==null || iapIOSPackage=="") {} else
 			{
 			ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
@@ -372,7 +372,7 @@ public sealed partial class QuareVel : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(instance.type, dest);
 		string value;
-		value = ((instance.value));
+		value = instance.value;
 		if(value==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -380,7 +380,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		string from;
-		from = ((instance.from));
+		from = instance.from;
 		if(from==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -448,7 +448,7 @@ public sealed partial class QuareVel : TypeModel
 		{
 		if(instance.GetType()!=typeof(com.Renrino.ExchangeHistory)) ThrowUnexpectedSubtype(typeof(com.Renrino.ExchangeHistory), instance.GetType());
 		List<com.Renrino.ExchangeHistoryItem> listItem;
-		listItem = ((instance.listItem));
+		listItem = instance.listItem;
 		if(listItem==null) {} else
 			{
 			foreach (com.Renrino.ExchangeHistoryItem item in listItem)
@@ -519,7 +519,7 @@ public sealed partial class QuareVel : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(instance.time, dest);
 		string content;
-		content = ((instance.content));
+		content = instance.content;
 		if(content==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -527,7 +527,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		string status;
-		status = ((instance.status));
+		status = instance.status;
 		if(status==null) {} else
 			{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -595,7 +595,7 @@ public sealed partial class QuareVel : TypeModel
 		{
 		if(instance.GetType()!=typeof(com.Renrino.ExchangeMessage)) ThrowUnexpectedSubtype(typeof(com.Renrino.ExchangeMessage), instance.GetType());
 		int type;
-		type = ((instance.type));
+		type = instance.type;
 		// In this type, zero values and null or empty strings are omitted. A read then leaves
 		// type, value, amount and phone at the constructor's values when the sender had 0 or "".
 		if(type==0) {} else
@@ -605,7 +605,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		long value;
-		value = ((instance.value));
+		value = instance.value;
 		if(value==0) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -613,7 +613,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		int amount;
-		amount = ((instance.amount));
+		amount = instance.amount;
 		if(amount==0) {} else
 			{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
@@ -621,7 +621,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		string phone;
-		phone = ((instance.phone));
+		phone = instance.phone;
 		if(phone==null || phone=="") {} else
 			{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -692,7 +692,7 @@ public sealed partial class QuareVel : TypeModel
 		{
 		if(instance.GetType()!=typeof(com.Renrino.ExchangeMessageGcoin)) ThrowUnexpectedSubtype(typeof(com.Renrino.ExchangeMessageGcoin), instance.GetType());
 		string account;
-		account = ((instance.account));
+		account = instance.account;
 		// Same omission rule as ExchangeMessage: a null or empty account and a zero value send
 		// nothing.
 		if(account==null || account=="") {} else
@@ -702,7 +702,7 @@ public sealed partial class QuareVel : TypeModel
 			}
 
 		long value;
-		value = ((instance.value));
+		value = instance.value;
 		if(value==0) {} else
 			{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);

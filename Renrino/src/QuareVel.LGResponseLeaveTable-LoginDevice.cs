@@ -286,7 +286,7 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt64(obj.ante, writer);
         // A zero expRate is omitted. Since -0f == 0f, negative zero is omitted as well.
         float expRate = obj.expRate;
-        if (expRate != (float)0)
+        if (expRate != 0f)
         {
             // Fixed32 always costs four bytes after the header 0x25, whatever the value.
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
@@ -437,19 +437,19 @@ public sealed partial class QuareVel : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteSingle(obj.sendXcoinFriendTax, writer);
         long agentMin = obj.sendXcoinAgentMin;
         // A zero agentMin is omitted. Read then cannot tell a zero from an absent field.
-        if (agentMin != (long)0)
+        if (agentMin != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(agentMin, writer);
         }
         long agentMax = obj.sendXcoinAgentMax;
-        if (agentMax != (long)0)
+        if (agentMax != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(agentMax, writer);
         }
         float agentTax = obj.sendXcoinAgentTax;
-        if (agentTax != (float)0)
+        if (agentTax != 0f)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
             ProtoBuf.ProtoWriter.WriteSingle(agentTax, writer);

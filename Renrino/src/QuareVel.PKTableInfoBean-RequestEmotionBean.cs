@@ -327,12 +327,11 @@ using com.Renrino;
             List<int> keys = value.keys;
             if (keys != null)
             {
-                List<int> items = keys;
                 // Example: keys [1, 300] produce 0x08 0x01 0x08 0xAC 0x02, five bytes in all.
-                for (int i = 0; i < items.Count; i++)
+                for (int i = 0; i < keys.Count; i++)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(items[i], dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(keys[i], dest);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -555,10 +554,9 @@ using com.Renrino;
             List<global::com.Renrino.RankUserInfo> listUser = value.listUser;
             if (listUser != null)
             {
-                List<global::com.Renrino.RankUserInfo> items = listUser;
-                for (int i = 0; i < items.Count; i++)
+                for (int i = 0; i < listUser.Count; i++)
                 {
-                    global::com.Renrino.RankUserInfo rankUserInfo = items[i];
+                    global::com.Renrino.RankUserInfo rankUserInfo = listUser[i];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem frame the nested message with its length prefix.
                     // They must be paired around the nested Write for every element.
