@@ -15,9 +15,8 @@ public sealed partial class QuareVel : TypeModel
         {
             if (instance == null)
             {
-                RequestEmotionBean created;
-                instance = created = new RequestEmotionBean();
-                ProtoReader.NoteObject(created, source);
+                instance = new RequestEmotionBean();
+                ProtoReader.NoteObject(instance, source);
             }
             if (field == 3)
             {
@@ -28,9 +27,8 @@ public sealed partial class QuareVel : TypeModel
         }
         if (instance == null)
         {
-            RequestEmotionBean created;
-            instance = created = new RequestEmotionBean();
-            ProtoReader.NoteObject(created, source);
+            instance = new RequestEmotionBean();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
